@@ -1,0 +1,489 @@
+using System;
+using System.Text;
+using System.IO;
+namespace obrazce
+{
+    public class jsDxfSablony
+    {
+        // sklada vystupni DXF ze vzoru a transformovanych entit a aktualizuje handly
+
+        private string m_strVzor;
+
+        public jsDxfSablony(string strVzor)
+        {
+            m_strVzor = strVzor;
+        }
+
+        public bool Uloz(bool bPoleMaTexty, System.Collections.ArrayList listDxfSablon, string cestaVykresu)
+        {
+            int lenSeznamuDxfSablon = listDxfSablon.Count;
+            string  strTransformovanyVysledek = null;
+            jsDxf dxfSablona = null;
+
+            // naplneni mapy transformovanymi entitami dle jejich indexu v poli
+
+            System.Collections.Hashtable mapaTransformovanychEntit = new System.Collections.Hashtable();
+
+            for (int i = 0; i < lenSeznamuDxfSablon; i++)
+            {
+                if (!bPoleMaTexty)
+                {
+                    dxfSablona = (jsDxf)listDxfSablon[i];
+                    strTransformovanyVysledek = dxfSablona.VratTransformovaneEntity();
+                }
+                else // seznam obsahuje primo texty entit
+                {
+                    strTransformovanyVysledek = (string)listDxfSablon[i];
+                }
+
+                mapaTransformovanychEntit.Add(i.ToString(), strTransformovanyVysledek);
+            }
+            return UlozWork(dxfSablona, cestaVykresu, mapaTransformovanychEntit);
+        }
+
+
+        private bool UlozWork(jsDxf dxfSablona, string cestaVykresu, System.Collections.Hashtable mapaTransformovanychEntit)
+        {
+            string strentitPredtransformujici = null, strentitPotransformujici = null;
+
+            System.Text.StringBuilder builder = new System.Text.StringBuilder();
+
+            string strSablona_copy;
+
+            strSablona_copy = m_strVzor;
+
+            // pocatek sekce entit
+
+            int pocAsci = PocatekSekceEntitDxf(ref strSablona_copy);
+
+            if (pocAsci == -1) return false;
+
+            int konAsci = KonecSekceEntitDxf(ref strSablona_copy, pocAsci);
+
+            if (konAsci == -1) return false;
+
+            int pocetZnaku = strSablona_copy.Length;
+
+
+            strentitPredtransformujici = strSablona_copy.Substring(0, pocAsci);// cast pred entitami
+
+            // cast za entitami
+
+            strentitPotransformujici = strSablona_copy.Substring(konAsci, pocetZnaku - konAsci);
+
+            string strHandle = VratHandleZeSouboru(strSablona_copy);
+
+            builder.Append(strentitPredtransformujici);
+
+            // use iterator to iterate hashtable 
+
+            System.Collections.IDictionaryEnumerator enumerator = mapaTransformovanychEntit.GetEnumerator();
+
+            string strentitTransformujici = "";
+
+            while (enumerator.MoveNext())
+            {
+                strentitTransformujici = (string)enumerator.Value;
+                AktualizujHandleVsTringTransformed(ref strHandle, ref strentitTransformujici);
+                builder.Append(strentitTransformujici);
+            }
+
+            builder.Append(strentitPotransformujici);
+
+            string strReal_copy = builder.ToString();
+
+            ZapisHandleDoSouboru(ref strReal_copy, strHandle);
+            // zapis souboru
+            try
+            {
+                System.Text.Encoding enc = System.Text.Encoding.GetEncoding(1250);
+
+                using (StreamWriter outputFile = new StreamWriter(cestaVykresu, false, enc))
+                {
+                    outputFile.Write(strReal_copy);
+                }
+
+
+                return true;
+
+            }
+            catch
+            {
+                return false;
+            }
+
+        }
+
+        private int PocatekSekceEntitDxf(ref string strSoubor)
+        {
+
+            string strMarkerEntit = "ENTITIES\r\n";
+
+            int currPosition = strSoubor.IndexOf(strMarkerEntit, 0);
+
+            if (currPosition == -1) return -1;
+
+            currPosition += strMarkerEntit.Length;
+
+            return currPosition;
+
+        }
+
+        private int KonecSekceEntitDxf(ref string strSoubor, int startSekce)
+        {
+
+            string strMarkerEntit0 = "  0\r\nENDSEC";
+
+            int currPositionEnd = strSoubor.IndexOf(strMarkerEntit0, startSekce);
+
+            return currPositionEnd;
+        }
+
+
+
+        private string VratHandleZeSouboru(string strSoubor)
+        {
+            int pozicent = strSoubor.IndexOf("$HANDSEED");
+
+            if (pozicent == -1)
+                return null;
+
+            int pozicetr = strSoubor.IndexOf("\n", pozicent) + 1;
+
+            pozicetr = strSoubor.IndexOf("\n", pozicetr) + 1;
+            int pozicence = strSoubor.IndexOf("\n", pozicetr) - 1;
+
+            return strSoubor.Substring(pozicetr, pozicence - pozicetr);
+        }
+
+        // Handle z radku za $HANDSEED je vstupni, po praci se vraci dalsi volny handle
+
+        private void AktualizujHandleVsTringTransformed(ref string strHandle, ref string transformovaneEntity)
+        {   /*pouzivame mapu ve ktere ukladame predchazejici handly a k nim
+              * se vztahujici nove handly*/
+
+            System.Collections.Hashtable handly = new System.Collections.Hashtable();
+
+            // promena obsahujici predchazejici handle
+            string strHandleOld = "";
+            // skipovana cast
+            string strStringSkip;
+            // StringBuilder mutable string
+            System.Text.StringBuilder stringbuilder = new System.Text.StringBuilder();
+
+            int currMarkerPos, currMarkerPosEnd;
+
+            string markInitKod5 = "\r\n  5\r\n";
+            string markEndKodX = "\r\n";
+
+            // stanoveni maxima
+
+            int maxIndex = transformovaneEntity.Length;
+
+            int currInitMarkPos = 0;
+
+            while (true)
+            {
+                // vyhledani prvniho indexu
+
+                currMarkerPos = transformovaneEntity.IndexOf(markInitKod5, currInitMarkPos);
+
+                // pokud je mark v indexu
+
+                if (currMarkerPos == -1) // nenalezeno, cyklus konci
+                {
+                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkPos, maxIndex - currInitMarkPos));
+                    break;
+                }
+
+                currMarkerPos += markInitKod5.Length;
+
+                currMarkerPosEnd = transformovaneEntity.IndexOf(markEndKodX, currMarkerPos);
+
+                // nalezena entita pred aktualizaci
+
+                strStringSkip = transformovaneEntity.Substring(currInitMarkPos, currMarkerPos - currInitMarkPos);
+
+                stringbuilder.Append(strStringSkip);
+
+                strHandleOld = transformovaneEntity.Substring(currMarkerPos, currMarkerPosEnd - currMarkerPos);
+
+                strHandleOld.Replace(" ","");
+
+                // pouziti aktualni handle na aktualizaci handle v entite 
+
+                stringbuilder.Append(strHandle);
+
+                // mapovani 
+
+                if (!handly.Contains(strHandleOld))
+                {
+                    handly.Add(strHandleOld, strHandle);
+                }
+
+                VratDalsiHandleHex(ref strHandle);
+
+                currInitMarkPos = currMarkerPosEnd;
+            }
+
+            transformovaneEntity = stringbuilder.ToString();
+
+            AktualizujHandleHatch(ref transformovaneEntity, handly);
+
+            AktualizujHandleReactors(ref transformovaneEntity, handly);
+        }
+
+
+
+        private void AktualizujHandleReactors(ref string transformovaneEntity, System.Collections.Hashtable mapaHandlu)
+        {
+
+            /*pouzivame mapu ve ktere jsou predchazejici handly a k nim
+             * se vztahujici nove handly*/
+
+            string arkro = "{ACAD_REACTORS\r\n";
+            string blano = "\r\n";
+            string assoco = "330\r\n";
+
+            int currInitMarkmPos = 0;
+            int currMarkPos, currMarkPosEnd;// lokalni markery
+            int currKonecHandlu = 0;
+
+            int currMarkerPosEnd = 0;
+            int currMarkerPosEnd2;
+
+            System.Text.StringBuilder stringbuilder = new System.Text.StringBuilder();
+            string strskip = "";
+            string strHandleOld = "";
+            string strHandleNew = "";
+            string strPoleRactorsu = "";
+
+            int maxIndex = transformovaneEntity.Length;
+
+
+            while (true)
+            {
+                currMarkPos = transformovaneEntity.IndexOf(arkro, currInitMarkmPos);
+
+                if (currMarkPos == -1) // neni, zbytek se pripoji
+                {
+                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkmPos, maxIndex - currInitMarkmPos));
+                    transformovaneEntity = stringbuilder.ToString();
+                    return;
+                }
+
+                currMarkPosEnd = currMarkPos;
+                currMarkerPosEnd2 = -1;
+                strPoleRactorsu = "";
+
+
+                while (true)
+                {
+                    if (currMarkerPosEnd2 == -1)
+                    {
+                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkPosEnd);
+                        currMarkerPosEnd = currMarkPos;
+                    }
+                    else 
+                    {
+                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkerPosEnd2);
+                        int mrkNxyz = transformovaneEntity.IndexOf(blano, currMarkerPosEnd2);
+                        mrkNxyz += blano.Length;
+
+                        if (currMarkPos > mrkNxyz + 1)
+                        {
+                            break;
+                        }
+
+
+                    }
+
+                    if (currMarkPos == -1)
+                    {
+                        break;
+                    }
+
+                    currMarkPos += assoco.Length;
+                    currKonecHandlu = transformovaneEntity.IndexOf(blano, currMarkPos);
+
+                    strHandleOld = transformovaneEntity.Substring(currMarkPos, currKonecHandlu - currMarkPos);
+
+                    currKonecHandlu += blano.Length;
+
+                    if (strHandleOld.IndexOf(blano) != -1)
+                    {
+                        break;
+                    }
+
+                    strHandleOld.Replace(" ", "");
+
+                    // string type based on map
+
+                    strHandleNew = (string)mapaHandlu[strHandleOld];
+
+                    strPoleRactorsu += assoco;
+
+                    strPoleRactorsu += strHandleNew;
+
+                    strPoleRactorsu += blano;
+
+                    currMarkerPosEnd2 = currMarkPos;
+                }
+
+                strskip = transformovaneEntity.Substring(currInitMarkmPos, currMarkerPosEnd - currInitMarkmPos);
+
+                stringbuilder.Append(strskip);
+
+                stringbuilder.Append(strPoleRactorsu);
+
+                currInitMarkmPos = currKonecHandlu;
+
+            }
+        }
+
+  
+        private void AktualizujHandleHatch(ref string transformovaneEntity, System.Collections.Hashtable mapaHandlu)
+        {
+
+            /*pouzivame mapu ve ktere jsou predchazejici handly a k nim
+             * se vztahujici nove handly*/
+
+            string arkro = "HATCH";
+            string eutra = " 97\r\n";
+            string blano = "\r\n";
+            string assoco = "330\r\n";
+
+            int	currInitMarkmPos = 0;
+            int currMarkPos;
+            int currKonecHandlu = 0;
+            int currMarkerPosEnd = 0;// lokalni markery
+            int currMarkerPosEnd2;
+            int currMarkiet;// lokalni markery
+
+            System.Text.StringBuilder stringbuilder = new System.Text.StringBuilder();
+            string strskip = "";
+
+            string strHandleOld = "";
+            string strHandleNew = "";
+            string strPoleRactorsu = "";
+
+            int maxIndex = transformovaneEntity.Length;
+                                     
+
+            while (true)
+            {
+                currMarkPos = transformovaneEntity.IndexOf(arkro, currInitMarkmPos);
+
+                if (currMarkPos == -1)
+                {
+                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkmPos, maxIndex - currInitMarkmPos));
+                    transformovaneEntity = stringbuilder.ToString();
+                    return;
+                }
+
+                currMarkiet = transformovaneEntity.IndexOf(eutra, currMarkPos);
+
+
+                currMarkerPosEnd2 = -1;
+                strPoleRactorsu = "";
+
+                while (true)
+                {
+                    if (currMarkerPosEnd2 == -1)
+                    {
+                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkiet);
+                        currMarkerPosEnd = currMarkPos;
+                    }
+                    else
+                    {
+                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkerPosEnd2);
+                        int mrkNxyz = transformovaneEntity.IndexOf(blano, currMarkerPosEnd2);
+                        mrkNxyz += blano.Length;
+
+                        if (currMarkPos > mrkNxyz + 1)
+                        {
+                            break;
+                        }
+
+
+                    }
+                    if (currMarkPos == -1)
+                    {
+                        break;
+                    }
+
+                    currMarkPos += assoco.Length;
+                    currKonecHandlu = transformovaneEntity.IndexOf(blano, currMarkPos);
+
+                    strHandleOld = transformovaneEntity.Substring(currMarkPos, currKonecHandlu - currMarkPos);
+
+                    currKonecHandlu += blano.Length;
+
+                    if (strHandleOld.IndexOf(blano) != -1)
+                    {
+                        break;
+                    }
+                    strHandleOld.Replace(" ", "");
+
+                    strHandleNew = (string)mapaHandlu[strHandleOld];
+
+                    strPoleRactorsu += assoco;
+                    strPoleRactorsu += strHandleNew;
+                    strPoleRactorsu += blano;
+                    currMarkerPosEnd2 = currMarkPos;
+                }
+
+                strskip = transformovaneEntity.Substring(currInitMarkmPos, currMarkerPosEnd - currInitMarkmPos);
+
+                stringbuilder.Append(strskip);
+
+                stringbuilder.Append(strPoleRactorsu);
+
+                currInitMarkmPos = currKonecHandlu;
+
+            }
+        }
+
+        private bool ZapisHandleDoSouboru(ref string strSoubor, string strHandle)
+        {
+            string strVstup;
+            string strVystup;
+
+            int pozicent = strSoubor.IndexOf("$HANDSEED");
+
+            if (pozicent == -1)
+                return false;
+
+            int pozicetr = strSoubor.IndexOf("\n", pozicent) + 1;
+
+            pozicetr = strSoubor.IndexOf("\n", pozicetr) + 1;
+
+            int pozicence = strSoubor.IndexOf("\n", pozicetr) - 1;
+
+            int pozicence1 = strSoubor.Length;
+
+            strVstup = strSoubor.Substring(0, pozicetr);
+
+            strVystup = strSoubor.Substring(pozicence, pozicence1 - pozicence);
+
+            strSoubor = strVstup;
+
+            strSoubor = strSoubor + strHandle;
+
+            strSoubor = strSoubor + strVystup;
+
+            return true;
+        }
+
+        private void VratDalsiHandleHex(ref string oldHandle)
+        {
+            int ic = int.Parse(oldHandle, System.Globalization.NumberStyles.AllowHexSpecifier);
+
+            ic++;
+
+            string out_hex = string.Format("{0:X}", ic);
+
+            oldHandle = out_hex;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Globalization;
+
+namespace obrazce
+{
+    public class Global
+    {
+        public const int POCET_DES_MIST = 8;
+
+        public static double ToDouble(object obj)
+        {
+            try
+            {
+                CultureInfo provider = CultureInfo.InvariantCulture;
+                return Convert.ToDouble(obj.ToString().Replace(",", "."), provider);
+            }
+            catch { }
+            return 0;
+        }
+
+        public static float ToFloat(object obj)
+        {
+            try
+            {
+                CultureInfo provider = CultureInfo.InvariantCulture;
+                return float.Parse(obj.ToString().Replace(",", "."), provider);
+            }
+            catch { }
+            return 0;
+        }
+
+        public static int ToInt(object obj)
+        {
+            try
+            {
+                return Convert.ToInt32(obj.ToString());
+            }
+            catch { }
+            return 0;
+        }
+
+        public static string FormatovaniCislaDXF(double c)
+        {
+            return c.ToString().Replace(",", ".");
+        }
+
+        public static float Max(float[] array)
+        {
+            float fMaxValue = float.MinValue;
+            for (int i = 0; i < array.Length; i++)
+            {
+                if (fMaxValue < array[i]) fMaxValue = array[i];
+            }
+            return fMaxValue;
+        }
+
+        public static float Min(float[] array)
+        {
+            float fMinValue = float.MaxValue;
+            for (int i = 0; i < array.Length; i++)
+            {
+                if (fMinValue > array[i]) fMinValue = array[i];
+            }
+            return fMinValue;
+        }
+    }
+}

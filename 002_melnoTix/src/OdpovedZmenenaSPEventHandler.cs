@@ -1,0 +1,12 @@
+using System;
+
+namespace melnoTix
+{
+    /// <summary>
+    /// Reprezentuje metodu, na kterou se odkážou všechny změny odpovědi
+    /// v kontrolce typu Scitacka.
+    /// </summary>
+    /// <param name="sender">Objekt zasílající událost.</param>
+    /// <param name="e">Argumenty události.</param>
+    public delegate void OdpovedZmenenaSPEventHandler(object sender, EventArgs e);
+}
