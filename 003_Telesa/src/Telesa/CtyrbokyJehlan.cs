@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using obrazce;
 using melnoTix;
+using Global = obrazce.Global;
 
 namespace telesa
 {
@@ -37,7 +38,7 @@ namespace telesa
 
             switch (m_metodaVypoctu)
             {
-                case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaa2:
+                case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2:
                     // nelze spolu porovnávat navzájem stranu A a stranu B
                     // musí se porovnávat stejné strany
                     if (m_stranaA2 >= m_stranaA) { chyba = "Velikost hrany v úrovni řezu musí být menší než strana v podstavě"; return false; }
@@ -57,7 +58,7 @@ namespace telesa
             }
             
             Obdelnik obdelnik1 = new Obdelnik(m_stranaA, m_stranaB, 0, m_jednotkyDelky, "°");
-            if (obdelnik1.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB) == false) { return false; }
+            if (obdelnik1.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS) == false) { return false; }
             obdelnik1.VyznamPlochy = "Dolní podstava";
 
             double vyskaBokuJehlan = koeficient * m_vyska / (1 - koeficient);
@@ -70,33 +71,33 @@ namespace telesa
             kvadr1 = new Kvadr(kvadr1.StranaB, kvadr1.StranaA, kvadr1.StranaC, 0, 0, m_jednotkyDelky);
             if (kvadr1.DopocitatTeleso(ref chyba, KvadrMetodaVypoctu.eStranaABC) == false) { return false; }
             Obdelnik obdelnik2 = new Obdelnik(kvadr1.Stenova_uhlopricka, (m_stranaA + m_stranaA2) / 2, 0, m_jednotkyDelky, "°");
-            if (obdelnik2.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB) == false) { return false; }
+            if (obdelnik2.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS) == false) { return false; }
             double uhlopricka1 = obdelnik2.Uhlopricka;
 
             obdelnik2 = new Obdelnik(stenova_uhlopricka_kvadru1, (m_stranaB + m_stranaB2) / 2, 0, m_jednotkyDelky, "°");
-            if (obdelnik2.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB) == false) { return false; }
+            if (obdelnik2.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS) == false) { return false; }
             double uhlopricka2 = obdelnik2.Uhlopricka;
            
             if (vyskaBokuJehlan == 0)       // stěny jsou trojúhelníky
             {
                 Trojuhelnik trojuhelnikA_1 = new Trojuhelnik(m_stranaA, telesova_uhlopricka_kvadru1, telesova_uhlopricka_kvadru1,
                                                                 0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
-                if (trojuhelnikA_1.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eStranaAStranaBStranaC) == false) { return false; }
+                if (trojuhelnikA_1.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS) == false) { return false; }
                 trojuhelnikA_1.VyznamPlochy = "Stěna nad stranou A";
 
                 Trojuhelnik trojuhelnikA_2 = new Trojuhelnik(m_stranaA, telesova_uhlopricka_kvadru1, telesova_uhlopricka_kvadru1,
                                                                 0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
-                if (trojuhelnikA_2.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eStranaAStranaBStranaC) == false) { return false; }
+                if (trojuhelnikA_2.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS) == false) { return false; }
                 trojuhelnikA_2.VyznamPlochy = "Stěna nad stranou A";
 
                 Trojuhelnik trojuhelnikB_1 = new Trojuhelnik(m_stranaB, telesova_uhlopricka_kvadru1, telesova_uhlopricka_kvadru1,
                                                                 0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
-                if (trojuhelnikB_1.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eStranaAStranaBStranaC) == false) { return false; }
+                if (trojuhelnikB_1.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS) == false) { return false; }
                 trojuhelnikB_1.VyznamPlochy = "Stěna nad stranou B";
 
                 Trojuhelnik trojuhelnikB_2 = new Trojuhelnik(m_stranaB, telesova_uhlopricka_kvadru1, telesova_uhlopricka_kvadru1,
                                                               0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
-                if (trojuhelnikB_2.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eStranaAStranaBStranaC) == false) { return false; }
+                if (trojuhelnikB_2.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS) == false) { return false; }
                 trojuhelnikB_2.VyznamPlochy = "Stěna nad stranou B";
 
                 double plochaBokuct = trojuhelnikA_1.Plocha + trojuhelnikA_2.Plocha + trojuhelnikB_1.Plocha + trojuhelnikB_2.Plocha;
@@ -116,27 +117,27 @@ namespace telesa
             else
             {
                 Obdelnik obdelnik3 = new Obdelnik(m_stranaA2, m_stranaB2, 0, m_jednotkyDelky, "°");
-                obdelnik3.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB);
+                obdelnik3.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS);
                 obdelnik3.VyznamPlochy = "Horní podstava";
 
                 Ctyruhelnik ctyruhelnikA1 = new Ctyruhelnik(m_stranaA, telesova_uhlopricka_kvadru1, m_stranaA2, telesova_uhlopricka_kvadru1,
                                                             uhlopricka1, uhlopricka1, m_jednotkyDelky, "°");
-                if (ctyruhelnikA1.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.eStranaAStranaBStranaCStranaDUhlopricka1Uhlopricka2) == false) { return false; }
+                if (ctyruhelnikA1.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.e4S1U) == false) { return false; }
                 ctyruhelnikA1.VyznamPlochy = "Stěna nad stranou A";
 
                 Ctyruhelnik ctyruhelnikA2 = new Ctyruhelnik(m_stranaA, telesova_uhlopricka_kvadru1, m_stranaA2, telesova_uhlopricka_kvadru1,
                                                             uhlopricka1, uhlopricka1, m_jednotkyDelky, "°");
-                if (ctyruhelnikA2.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.eStranaAStranaBStranaCStranaDUhlopricka1Uhlopricka2) == false) { return false; }
+                if (ctyruhelnikA2.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.e4S1U) == false) { return false; }
                 ctyruhelnikA2.VyznamPlochy = "Stěna nad stranou A";
 
                 Ctyruhelnik ctyruhelnikB1 = new Ctyruhelnik(m_stranaB, telesova_uhlopricka_kvadru1, m_stranaB2, telesova_uhlopricka_kvadru1,
                                                             uhlopricka2, uhlopricka2, m_jednotkyDelky, "°");
-                if (ctyruhelnikB1.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.eStranaAStranaBStranaCStranaDUhlopricka1Uhlopricka2) == false) { return false; }
+                if (ctyruhelnikB1.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.e4S1U) == false) { return false; }
                 ctyruhelnikB1.VyznamPlochy = "Stěna nad stranou B";
 
                 Ctyruhelnik ctyruhelnikB2 = new Ctyruhelnik(m_stranaB, telesova_uhlopricka_kvadru1, m_stranaB2, telesova_uhlopricka_kvadru1,
                                                             uhlopricka2, uhlopricka2, m_jednotkyDelky, "°");
-                if (ctyruhelnikB2.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.eStranaAStranaBStranaCStranaDUhlopricka1Uhlopricka2) == false) { return false; }
+                if (ctyruhelnikB2.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.e4S1U) == false) { return false; }
                 ctyruhelnikB2.VyznamPlochy = "Stěna nad stranou B";
 
                 double plochaBokuctverce = ctyruhelnikA1.Plocha + ctyruhelnikA2.Plocha +
@@ -169,7 +170,7 @@ namespace telesa
 
             switch (m_metodaVypoctu)
             {
-                case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaa2:
+                case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2:
                     return "ABVA2: A = " + m_stranaA.ToString() + a + ", B = " + m_stranaB.ToString() + a + ", V = " + m_vyska.ToString() + a + ", A2 = " + m_stranaA2.ToString() + a;
                     
                 case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaB2:
@@ -186,7 +187,7 @@ namespace telesa
         {
             switch (m_metodaVypoctu)
             {
-                case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaa2:
+                case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2:
                     return "Strana a, strana b, výška, strana a2";
 
                 case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaB2:
@@ -224,7 +225,7 @@ namespace telesa
             string serializedData = this.GetType().Name + ";" + m_metodaVypoctu.ToString() + ";" + m_jednotkyDelky + ";";
             switch (m_metodaVypoctu)
             {
-                case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaa2:
+                case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2:
                     serializedData += m_stranaA.ToString() + ";" + m_stranaB.ToString() + ";" + m_vyska.ToString() + ";" + m_stranaA2.ToString();
                     break;
 
@@ -257,7 +258,7 @@ namespace telesa
 
                 switch (metoda)
                 {
-                    case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaa2:
+                    case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2:
                         stranaA = Global.ToDouble(casti[3]);
                         stranaB = Global.ToDouble(casti[4]);
                         vyska   = Global.ToDouble(casti[5]);

@@ -59,7 +59,7 @@ namespace telesa
         public Hashtable VratMapuRozmeru(string kod)
         {
             Hashtable mapaRozmeru = new Hashtable();
-            TypVyberuVtabulce f = TypVyberuVtabulce.eDlouhy;
+            TypVyberuVtabulce f = TypVyberuVtabulce.ePresneRovno;
             m_tabulka.VratMapuPromennych(ref mapaRozmeru, ref kod, f);
 
             // vyřazení neplatných položek

@@ -71,7 +71,7 @@ namespace telesa
             //dolni podstava - pravidelny mnohouhelnik
             PravidelnyMnohouhelnik podstava;
             podstava = new PravidelnyMnohouhelnik(m_pocet_sten, m_strana, 0, 0, m_jednotkyDelky, "°");
-            if (false == podstava.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eStranaRKruhu))
+            if (false == podstava.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eStrana))
             {
                 return false;
             }
@@ -85,7 +85,7 @@ namespace telesa
             //obdlon - vnitrni velikosi z hrany
             Obdelnik obdelnik;
             obdelnik = new Obdelnik(podstava.RKruzniceOpsana, (m_vyska + m_vyska2), 0, m_jednotkyDelky, "°");
-            if (false == obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB))
+            if (false == obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS))
             {
                 return false;
             }
@@ -94,7 +94,7 @@ namespace telesa
             
             //obdlon - vnitrni velikosi z odvesny
             obdelnik = new Obdelnik((m_strana - m_strana2) / 2, 0, tuhaSB, m_jednotkyDelky, "°");
-            if (false == obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAUhlopricka))
+            if (false == obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSU))
             {
                 return false;
             }
@@ -103,7 +103,7 @@ namespace telesa
 
             //obdlon - vnitrni velikosi z pulky
             obdelnik = new Obdelnik((m_strana + m_strana2) / 2, stranaB, 0, m_jednotkyDelky, "°");
-            if (false == obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB))
+            if (false == obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS))
             {
                 return false;
             }
@@ -122,7 +122,7 @@ namespace telesa
                 do
                 {
                     bocniStena = new Trojuhelnik(m_strana, tuhaSB, tuhaSB, 0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
-                    if (false == bocniStena.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eUHUV))
+                    if (false == bocniStena.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS))
                     {
                         return false;
                     }
@@ -139,7 +139,7 @@ namespace telesa
             {//jehlan s zadanou vyskou i vyskou v rovine rezu
                 //horni podstava
                 PravidelnyMnohouhelnik horniPodstava = new PravidelnyMnohouhelnik(m_pocet_sten, m_strana2, 0, 0, m_jednotkyDelky, "°");
-                horniPodstava.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eStranaRKruhu);
+                horniPodstava.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eStrana);
                 horniPodstava.VyznamPlochy = "Horní podstava";
                 //boční stěna
                 m_plochy.Clear();
@@ -150,7 +150,7 @@ namespace telesa
                 do
                 {
                     bocniStena = new Ctyruhelnik(m_strana, tuhaSB, m_strana2, tuhaSB, tuhaSD, tuhaSD, m_jednotkyDelky, "°");
-                    if (false == bocniStena.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.eStranyUhlopricky))
+                    if (false == bocniStena.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.e4S1U))
                     {
                         return false;
                     }
@@ -205,7 +205,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -217,7 +217,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -229,7 +229,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -241,7 +241,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -253,7 +253,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }

@@ -42,7 +42,7 @@ namespace telesa
             if (m_metodaVypoctu == KulovaUsecMetodaVypoctu.ePolomerVyska)
             {
                kruh = new Kruh(m_polomer, 0, m_jednotkyDelky, "°"); //prumer se dopocita
-                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer))
+                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR))
                 {
                     return false;
                 }
@@ -51,7 +51,7 @@ namespace telesa
             else if (m_metodaVypoctu == KulovaUsecMetodaVypoctu.ePrumerVyska)
             {
                 kruh = new Kruh(0, m_prumer, m_jednotkyDelky, "°"); //polomer se dopocita
-                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePrumer))
+                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eD))
                 {
                     return false;
                 }
@@ -70,7 +70,7 @@ namespace telesa
 
             double polomer = System.Math.Sqrt(m_polomer * m_polomer - (m_polomer - m_vyska) * (m_polomer - m_vyska)); //pomocny polomer (podstava a)
             kruh = new Kruh(polomer, 0, m_jednotkyDelky, "°");
-            if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer))
+            if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR))
             {
                 return false;
             }
@@ -189,7 +189,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -201,7 +201,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -213,7 +213,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }

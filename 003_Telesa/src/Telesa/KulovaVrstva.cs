@@ -45,7 +45,7 @@ namespace telesa
             if (m_metodaVypoctu == KulovaVrstvaMetodaVypoctu.ePolomerVyskaVyska2)
             {
                 kruh = new Kruh(m_polomer, 0, m_jednotkyDelky, "°"); //prumer se dopocita
-                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer))
+                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR))
                 {
                     return false;
                 }
@@ -54,7 +54,7 @@ namespace telesa
             else if (m_metodaVypoctu == KulovaVrstvaMetodaVypoctu.ePrumerVyskaVyska2)
             {
                 kruh = new Kruh(0, m_prumer, m_jednotkyDelky, "°"); //polomer se dopocita
-                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePrumer))
+                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eD))
                 {
                     return false;
                 }
@@ -81,12 +81,12 @@ namespace telesa
             //vrchni polomer
             double polomer = System.Math.Sqrt(m_polomer * m_polomer - (m_polomer - m_vyska2) * (m_polomer - m_vyska2));
             kruh = new Kruh(polomer, 0, m_jednotkyDelky, "°");
-            kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer);
+            kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR);
             kruh.VyznamPlochy = "Horní podstava kulové vrstvy";
             //spodni polomer
             double polomer2 = System.Math.Sqrt(m_polomer * m_polomer - (m_polomer - m_vyska - m_vyska2) * (m_polomer - m_vyska - m_vyska2));
             kruh2 = new Kruh(polomer2, 0, m_jednotkyDelky, "°");
-            kruh2.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer);
+            kruh2.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR);
             kruh2.VyznamPlochy = "Dolní podstava kulové vrstvy";
 
 
@@ -205,7 +205,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -217,7 +217,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -229,7 +229,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -241,7 +241,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }

@@ -42,7 +42,7 @@ namespace telesa
             if (m_metodaVypoctu == KulovaVysecMetodaVypoctu.ePolomerVyska)
             {
                 kruh = new Kruh(m_polomer, 0, m_jednotkyDelky, "°"); //prumer se dopocita
-                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer))
+                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR))
                 {
                     return false;
                 }
@@ -51,7 +51,7 @@ namespace telesa
             else if (m_metodaVypoctu == KulovaVysecMetodaVypoctu.ePrumerVyska)
             {
                 kruh = new Kruh(0, m_prumer, m_jednotkyDelky, "°"); //polomer se dopocita
-                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePrumer))
+                if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eD))
                 {
                     return false;
                 }
@@ -91,7 +91,7 @@ namespace telesa
 
             vysec = new Vysec(r, x, x, m_jednotkyDelky, "°");
             string errMsg = "";
-            if (false == vysec.DopocitatObrazec(ref errMsg, VysecMetodaVypoctu.eRLOblouku))
+            if (false == vysec.DopocitatObrazec(ref errMsg, VysecMetodaVypoctu.eRU))
             {
                 return false;
             }
@@ -100,7 +100,7 @@ namespace telesa
 
             //dopocet podstavy
             kruh = new Kruh(polomer, 0, m_jednotkyDelky, "°"); //obsah protehne ve spodni podstave kuloveho vrchliku
-            if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer))
+            if (false == kruh.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR))
             {
                 return false;
             }
@@ -220,7 +220,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -232,7 +232,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }
@@ -244,7 +244,7 @@ namespace telesa
         {
             get
             {
-                if (false == TelesaGlobal.m_tridaJeInicializovana)
+                if (false == telesa.bO)
                 {//musi existovat instance - knihovna je inicializovana
                     return 0;
                 }

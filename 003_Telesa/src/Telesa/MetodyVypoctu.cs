@@ -1,5 +1,4 @@
 using obrazce;
-using jednotky;
 
 
 namespace telesa

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using obrazce;
 using melnoTix;
+using Global = obrazce.Global;
 
 namespace telesa
 {
@@ -69,13 +70,13 @@ namespace telesa
             {
                 case RotacniKuzelMetodaVypoctu.eVyskaPolomery:
                     obd = new Obdelnik((Math.Abs(m_polomer1 - m_polomer2)), m_vyska, 0, m_jednotkyDelky, "°");
-                    if (obd.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB) == false) { return false; }
+                    if (obd.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS) == false) { return false; }
 
                     kruh1 = new Kruh(m_polomer1, 0, m_jednotkyDelky, "°");
-                    kruh1.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer);
+                    kruh1.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR);
                     chyba = "";
                     kruh2 = new Kruh(m_polomer2, 0, m_jednotkyDelky, "°");
-                    if (kruh2.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer) == false) { return false; }
+                    if (kruh2.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR) == false) { return false; }
 
                     m_strana = obd.Uhlopricka;
                     
@@ -83,13 +84,13 @@ namespace telesa
 
                 case RotacniKuzelMetodaVypoctu.eStranaPolomery:
                     obd = new Obdelnik((Math.Abs(m_polomer1 - m_polomer2)), 0, m_strana, m_jednotkyDelky, "°");
-                    if (obd.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eUhlopricka) == false) { return false; }
+                    if (obd.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSU) == false) { return false; }
 
                     kruh1 = new Kruh(m_polomer1, 0, m_jednotkyDelky, "°");
-                    kruh1.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer);
+                    kruh1.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR);
                     chyba = "";
                     kruh2 = new Kruh(m_polomer2, 0, m_jednotkyDelky, "°");
-                    if (kruh2.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer) == false) { return false; }
+                    if (kruh2.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR) == false) { return false; }
                     m_vyska = obd.StranaB;
                     break;
 
@@ -102,11 +103,11 @@ namespace telesa
             double uhel1 = 2 * Math.PI * m_polomer2 / strana1;
             double uhel2 = new JednUhlu().VratHodnotu("°", "rad", uhel1);
             vysMezi = new VysecMezikruzi(strana1, d, uhel1, uhel2, m_jednotkyDelky, "°");
-            if (vysMezi.DopocitatObrazec(ref chyba, VyseceMezikruziMetodaVypoctu.eStrana1Stranaa1UhelRad) == false) { return false; }
+            if (vysMezi.DopocitatObrazec(ref chyba, VyseceMezikruziMetodaVypoctu.eR1R2Uhel) == false) { return false; }
 
             vysMezi2 = new Vysec(m_strana, uhel1, uhel2, m_jednotkyDelky, "°");
             string xx = "";
-            if (vysMezi2.DopocitatObrazec(ref xx, VysecMetodaVypoctu.eStranaUhelRad) == false) { return false; }
+            if (vysMezi2.DopocitatObrazec(ref xx, VysecMetodaVypoctu.eRU) == false) { return false; }
             
 
             

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using obrazce;
 using melnoTix;
+using Global = obrazce.Global;
 
 namespace telesa
 {
@@ -52,10 +53,10 @@ namespace telesa
 
             switch (m_metodaVypoctu)
             {
-                case TrojbokyHranolMetodaVypoctu.eStranaAStranaBStranaCVyska:
+                case TrojbokyHranolMetodaVypoctu.eStranyVyska:
                     // dotopopočet hodnot zadaného trojúhelníka
                     trojuh1 = new Trojuhelnik(m_stranaA, m_stranaB,m_stranaC, 0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
-                    if (trojuh1.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eStranaAStranaBStranaC) == false) { return false; }
+                    if (trojuh1.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS) == false) { return false; }
                     break;
 
                 default:
@@ -64,21 +65,21 @@ namespace telesa
 
             trojuh1.VyznamPlochy = "Podstava";
             Trojuhelnik trojuh2 = new Trojuhelnik(m_stranaA, m_stranaB, m_stranaC , 0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
-            if (trojuh2.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eStranaAStranaBStranaC) == false) { return false; }
+            if (trojuh2.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS) == false) { return false; }
             trojuh2.VyznamPlochy = "Podstava";
 
             
 
             Obdelnik obdelnikBokA = new Obdelnik(m_stranaA, m_vyska, 0, m_jednotkyDelky, "°");
-            if (obdelnikBokA.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB) == false) { return false; }
+            if (obdelnikBokA.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS) == false) { return false; }
             obdelnikBokA.VyznamPlochy = "Boční stěna A";
 
             Obdelnik obdelnikBokB = new Obdelnik(m_stranaB, m_vyska, 0, m_jednotkyDelky, "°");
-            if (obdelnikBokB.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB) == false) { return false; }
+            if (obdelnikBokB.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS) == false) { return false; }
             obdelnikBokB.VyznamPlochy = "Boční stěna B";
 
             Obdelnik obdelnikBokC = new Obdelnik(m_stranaC, m_vyska, 0, m_jednotkyDelky, "°");
-            if (obdelnikBokC.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAStranaB) == false) { return false; }
+            if (obdelnikBokC.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS) == false) { return false; }
             obdelnikBokC.VyznamPlochy = "Boční stěna C";
 
 
@@ -104,7 +105,7 @@ namespace telesa
 
             switch (m_metodaVypoctu)
             {
-                case TrojbokyHranolMetodaVypoctu.eStranaAStranaBStranaCVyska:                   
+                case TrojbokyHranolMetodaVypoctu.eStranyVyska:                   
                     return "SSSV: a = " + m_stranaA.ToString() + a + ", b = " + m_stranaB.ToString() + a + ", c = " + m_stranaC.ToString() + a + ", v = " + m_vyska.ToString() + a;
                     
 
@@ -119,7 +120,7 @@ namespace telesa
             string serializedData = this.GetType().Name + ";" + m_metodaVypoctu.ToString() + ";" + m_jednotkyDelky + ";";
             switch (m_metodaVypoctu)
             {
-                case TrojbokyHranolMetodaVypoctu.eStranaAStranaBStranaCVyska:
+                case TrojbokyHranolMetodaVypoctu.eStranyVyska:
                     serializedData += m_stranaA.ToString() + ";" + m_stranaB.ToString() + ";" + m_stranaC.ToString() + ";" + m_vyska.ToString();
                     break;
 
@@ -147,7 +148,7 @@ namespace telesa
                 
                 switch (metoda)
                 {
-                    case TrojbokyHranolMetodaVypoctu.eStranaAStranaBStranaCVyska:
+                    case TrojbokyHranolMetodaVypoctu.eStranyVyska:
                         stranaA = Global.ToDouble(casti[3]);
                         stranaB = Global.ToDouble(casti[4]);
                         stranaC = Global.ToDouble(casti[5]);
@@ -171,7 +172,7 @@ namespace telesa
         {
             switch (m_metodaVypoctu)
             {
-                case TrojbokyHranolMetodaVypoctu.eStranaAStranaBStranaCVyska:
+                case TrojbokyHranolMetodaVypoctu.eStranyVyska:
                     return "Strana a, strana b, strana c, výška";
 
                 default:

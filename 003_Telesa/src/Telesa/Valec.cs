@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using obrazce;
-using jednotky;
 
 namespace telesa
 {
@@ -50,7 +49,7 @@ namespace telesa
 			{
 				podstava = new Kruh(m_polomer, 0, m_jednotkyDelky, "°");
 				podstava.VyznamPlochy = "Podstava";
-				if( !podstava.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer) )
+				if( !podstava.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR) )
 				{
 					return false;
 				}
@@ -60,7 +59,7 @@ namespace telesa
 			{
 				podstava = new Kruh(0, m_prumer, m_jednotkyDelky, "°");
 				podstava.VyznamPlochy = "Podstava";
-				if( !podstava.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePrumer) )
+				if( !podstava.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eD) )
 				{
 					return false;
 				}
@@ -73,13 +72,13 @@ namespace telesa
 
 			Kruh podstava2 = new Kruh(m_polomer, 0, m_jednotkyDelky, "°");
 			podstava2.VyznamPlochy = "Podstava";
-			if( !podstava2.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePolomer) )
+			if( !podstava2.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR) )
 			{
 				return false;
 			}
 			Obdelnik plst = new Obdelnik(m_vyska, podstava.Obvod, 0, m_jednotkyDelky, "°");
 			plst.VyznamPlochy = "Plášť";
-			if( !plst.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eDelkyStran) )
+			if( !plst.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS) )
 			{
 				return false;
 			}
@@ -147,7 +146,7 @@ namespace telesa
 		{
 			get
 			{
-				if( !Global.bO)
+				if( !telesa.bO)
 				{
 					return 0;
 				}
@@ -159,7 +158,7 @@ namespace telesa
 		{
 			get
 			{
-				if( !Global.bO)
+				if( !telesa.bO)
 				{
 					return 0;
 				}
@@ -171,7 +170,7 @@ namespace telesa
 		{
 			get
 			{
-				if( !Global.bO)
+				if( !telesa.bO)
 				{
 					return 0;
 				}

@@ -17,7 +17,7 @@ namespace obrazce
         /// </summary>
         private double m_uhelPresneZadany = 0;
 
-        private VyseceMezikruziMetodaVypoctu m_metodaVypoctu = VyseceMezikruziMetodaVypoctu.eRU;
+        private VyseceMezikruziMetodaVypoctu m_metodaVypoctu = VyseceMezikruziMetodaVypoctu.eR1R2Uhel;
 
         private double m_strana = 0;
 
@@ -204,7 +204,7 @@ namespace obrazce
 
         public override String VratVlastnosti()
         {
-            if (m_metodaVypoctu == VyseceMezikruziMetodaVypoctu.eRU)
+            if (m_metodaVypoctu == VyseceMezikruziMetodaVypoctu.eR1R2Uhel)
             {
                 return "R1R2U: R1 = " + Math.Round(m_polomerVnejsi, 8) + " " + m_jednotkyDelky +
                         ", R2 = " + Math.Round(m_polomerVnitrni, 8) + " " + m_jednotkyDelky +
@@ -221,7 +221,7 @@ namespace obrazce
                 m_jednotkyDelky + ";" +
                 m_jednotkyUhlu + ";";
 
-            if (m_metodaVypoctu == VyseceMezikruziMetodaVypoctu.eRU)
+            if (m_metodaVypoctu == VyseceMezikruziMetodaVypoctu.eR1R2Uhel)
             {
                 ret += m_polomerVnejsi.ToString() + ";" + m_polomerVnitrni.ToString() + ";" + m_uhelPresneZadany.ToString();
             }
@@ -257,7 +257,7 @@ namespace obrazce
 
             switch (metoda)
             {
-                case VyseceMezikruziMetodaVypoctu.eRU:
+                case VyseceMezikruziMetodaVypoctu.eR1R2Uhel:
                     double polomerVnejsi = Global.ToDouble(casti[4]);
                     double polomerVnitrni = Global.ToDouble(casti[5]);
                     double uhelPresne = Global.ToDouble(casti[6]);

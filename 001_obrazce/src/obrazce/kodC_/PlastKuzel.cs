@@ -1,4 +1,3 @@
-using Jednotky;
 using System;
 
 namespace obrazce

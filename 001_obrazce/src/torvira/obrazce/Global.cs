@@ -44,7 +44,7 @@ namespace obrazce
             return c.ToString().Replace(",", ".");
         }
 
-        public static float Max(float[] array)
+        public static float Max(params float[] array)
         {
             float fMaxValue = float.MinValue;
             for (int i = 0; i < array.Length; i++)
@@ -54,7 +54,7 @@ namespace obrazce
             return fMaxValue;
         }
 
-        public static float Min(float[] array)
+        public static float Min(params float[] array)
         {
             float fMinValue = float.MaxValue;
             for (int i = 0; i < array.Length; i++)

@@ -34,7 +34,7 @@ namespace obrazce
 
             switch (metodaVypoctu)
             {
-                case MnohouhelnikMetodaVypoctu.eNS:
+                case MnohouhelnikMetodaVypoctu.eStrana:
                     if (m_delkaStrany <= 0)
                     {
                         errorMessage = "Nebyla správně zadána délka strany mnohoúhelníku.";
@@ -98,7 +98,7 @@ namespace obrazce
 
         public override string VratVlastnosti()
         {
-            if(m_metodaVypoctu == MnohouhelnikMetodaVypoctu.eNS)
+            if(m_metodaVypoctu == MnohouhelnikMetodaVypoctu.eStrana)
             {
                 return "NS: N = " + m_pocetStran + ", S = " + Math.Round(m_delkaStrany, Global.POCET_DES_MIST) + " " + m_jednotkyDelky;
             }
@@ -119,7 +119,7 @@ namespace obrazce
 
             switch (m_metodaVypoctu)
             {
-                case MnohouhelnikMetodaVypoctu.eNS:
+                case MnohouhelnikMetodaVypoctu.eStrana:
                     obsah += m_pocetStran.ToString() + ";" + m_delkaStrany.ToString();
                     break;
                 case MnohouhelnikMetodaVypoctu.eRKruzniceOpsana:
@@ -162,7 +162,7 @@ namespace obrazce
             pocetStran = Global.ToInt(casti[4]);
             switch (metodaVypoctu)
             {
-                case MnohouhelnikMetodaVypoctu.eNS:
+                case MnohouhelnikMetodaVypoctu.eStrana:
                     dDelkaStrany = Global.ToDouble(casti[5]);
                     break;
                 case MnohouhelnikMetodaVypoctu.eRKruzniceOpsana:
@@ -190,7 +190,7 @@ namespace obrazce
         {
             switch (m_metodaVypoctu)
             {
-                case MnohouhelnikMetodaVypoctu.eNS:
+                case MnohouhelnikMetodaVypoctu.eStrana:
                     return "Počet stran, Strana";
                 case MnohouhelnikMetodaVypoctu.eRKruzniceOpsana:
                     return "Počet stran, Poloměr kr.opsaná";

@@ -324,6 +324,69 @@ namespace obrazce
       }
     }
 
+    public void SpocitatNejmensiObdelnik(ref double minSirka, ref double minVyska)
+    {
+      SizeF rozmery = MinRozmeryPlatnaProNakresleni;
+      minSirka = rozmery.Width;
+      minVyska = rozmery.Height;
+    }
+
+    //teziste se u nepravidelneho mnohouhelniku nepocita
+    public void KresliTeziste(Graphics grh, Pen pero, float scaleX, float scaleY, float pocatekX, float pocatekY)
+    {
+    }
+
+    public void KresliTezisteDXF(ref ArrayList poleDxfEntit, string hladina, float scaleX, float scaleY, float pocatekX, float pocatekY)
+    {
+    }
+
+    private Obdelnik OkolniObdelnik()
+    {
+      double minSirka = 0;
+      double minVyska = 0;
+      SpocitatNejmensiObdelnik(ref minSirka, ref minVyska);
+      Obdelnik okolniObdelnik = new Obdelnik(minSirka, minVyska, 0, m_jednotkyDelky, m_jednotkyUhlu);
+      string pomError = "";
+      okolniObdelnik.DopocitatObrazec(ref pomError, ObdlnMetodaVypoctu.eSS);
+      okolniObdelnik.Posun(false, MinX, MinY);
+      return okolniObdelnik;
+    }
+
+    public void KresliNejmensiObdelnik(Graphics grh, Pen pero, float scaleX, float scaleY, float pocatekX, float pocatekY)
+    {
+      OkolniObdelnik().Kresli(grh, pero, scaleX, scaleY, pocatekX, pocatekY);
+    }
+
+    public void KresliNejmensiObdelnikDXF(ref ArrayList poleDxfEntit, string hladina, float scaleX, float scaleY, float pocatekX, float pocatekY)
+    {
+      OkolniObdelnik().KresliDXF(ref poleDxfEntit, hladina, scaleX, scaleY, pocatekX, pocatekY);
+    }
+
+    public void KresliDXF(ref ArrayList poleDxfEntit, string hladina, float scaleX, float scaleY, float pocatekX, float pocatekY)
+    {
+      for (int i = 0; i < m_parametry.Count; i++)
+      {
+        PointF A = m_parametry[i].Vrchol.VratBod().BodProKresleniDxf(scaleX, scaleY, pocatekX, pocatekY);
+        PointF B = m_parametry[(i + 1) % m_parametry.Count].Vrchol.VratBod().BodProKresleniDxf(scaleX, scaleY, pocatekX, pocatekY);
+        string dxfText = DxfTexty.ZakladPrimka.Replace("@LYstart", Global.FormatovaniCislaDXF(A.Y));
+        dxfText = dxfText.Replace("@LYend", Global.FormatovaniCislaDXF(B.Y));
+        dxfText = dxfText.Replace("@LXstart", Global.FormatovaniCislaDXF(A.X));
+        dxfText = dxfText.Replace("@LXend", Global.FormatovaniCislaDXF(B.X));
+        dxfText = dxfText.Replace("@HLADINA", hladina);
+        poleDxfEntit.Add(dxfText);
+      }
+    }
+
+    public override string VratVlastnosti()
+    {
+      return VratPopisPouziteMetodyVypoctu() + ": " + m_parametry.Count + " vrcholů";
+    }
+
+    public override string UlozitObjekt()
+    {
+      throw new NotImplementedException();
+    }
+
     public override string Nazev
     {
       get

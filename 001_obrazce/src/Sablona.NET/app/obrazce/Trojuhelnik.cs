@@ -626,7 +626,7 @@ namespace obrazce
         /// <returns>obvod</returns>
 		private double SpocitatObvod ()
 		{
-			if(!obrazce.KontrolaProudu)
+			if(!obrazce.bO)
 				return 0;
 			return m_stranaA + m_stranaB + m_stranaC;
 		}
@@ -637,7 +637,7 @@ namespace obrazce
         /// <returns>plocha</returns>
 		private double SpocitatPlochu ()
 		{
-			if(!obrazce.KontrolaProudu)
+			if(!obrazce.bO)
 				return 0;
 			double obvod = SpocitatObvod()/2;
 			return Math.Sqrt(obvod * (obvod - m_stranaA) * (obvod - m_stranaB) * (obvod - m_stranaC));
@@ -668,37 +668,37 @@ namespace obrazce
 		/// StranaA
 		/// </summary>
 		public double StranaA
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_stranaA; } }
+		{ get { if(!obrazce.bO)return 0; return m_stranaA; } }
 
 		/// <summary>
 		/// StranaB
 		/// </summary>
 		public double StranaB
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_stranaB; } }
+		{ get { if(!obrazce.bO)return 0; return m_stranaB; } }
 
 		/// <summary>
 		/// StranaC
 		/// </summary>
 		public double StranaC
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_stranaC; } }
+		{ get { if(!obrazce.bO)return 0; return m_stranaC; } }
 
 		/// <summary>
 		/// Alfa
 		/// </summary>
 		public double Alfa
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_alfa; } }
+		{ get { if(!obrazce.bO)return 0; return m_alfa; } }
 
 		/// <summary>
 		/// Beta
 		/// </summary>
 		public double Beta
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_beta; } }
+		{ get { if(!obrazce.bO)return 0; return m_beta; } }
 
 		/// <summary>
 		/// Gamma
 		/// </summary>
 		public double Gamma
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_gamma; } }
+		{ get { if(!obrazce.bO)return 0; return m_gamma; } }
 		
 
 
@@ -706,19 +706,19 @@ namespace obrazce
 		/// AlfaPresneZad
 		/// </summary>
 		public double AlfaPresneZad
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_alfaPresneZad; } }
+		{ get { if(!obrazce.bO)return 0; return m_alfaPresneZad; } }
 
 		/// <summary>
 		/// BetaPresneZad
 		/// </summary>
 		public double BetaPresneZad
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_betaPresneZad; } }
+		{ get { if(!obrazce.bO)return 0; return m_betaPresneZad; } }
 
 		/// <summary>
 		/// GammaPresneZad
 		/// </summary>
 		public double GammaPresneZad
-		{ get { if(!obrazce.KontrolaProudu)return 0; return m_gammaPresneZad; } }
+		{ get { if(!obrazce.bO)return 0; return m_gammaPresneZad; } }
 		
 
 		/// <summary>
@@ -2080,27 +2080,27 @@ namespace obrazce
 			ObecnaRovnicePrimky primkaAC = new ObecnaRovnicePrimky (m_A_aktual, m_C_aktual);
 			ObecnaRovnicePrimky primkaBC = new ObecnaRovnicePrimky (m_B_aktual, m_C_aktual);
 
-			if (primkaAB.TestPolohy2Bodu (m_C_aktual, b1) == OdchylkaBoduOdPrimky.eNalezi &&
-			    primkaAC.TestPolohy2Bodu (m_B_aktual, b1) == OdchylkaBoduOdPrimky.eNalezi &&
-			    primkaBC.TestPolohy2Bodu (m_A_aktual, b1) == OdchylkaBoduOdPrimky.eNalezi)
+			if (primkaAB.TestPolohy2Bodu (m_C_aktual, b1) == VzajemnaPolohaViceBodu.eStejnaPolorovina &&
+			    primkaAC.TestPolohy2Bodu (m_B_aktual, b1) == VzajemnaPolohaViceBodu.eStejnaPolorovina &&
+			    primkaBC.TestPolohy2Bodu (m_A_aktual, b1) == VzajemnaPolohaViceBodu.eStejnaPolorovina)
 			{
 				b1EQ = true;
 			}
-			if (primkaAB.TestPolohy2Bodu (m_C_aktual, b2) == OdchylkaBoduOdPrimky.eNalezi &&
-			    primkaAC.TestPolohy2Bodu (m_B_aktual, b2) == OdchylkaBoduOdPrimky.eNalezi &&
-			    primkaBC.TestPolohy2Bodu (m_A_aktual, b2) == OdchylkaBoduOdPrimky.eNalezi)
+			if (primkaAB.TestPolohy2Bodu (m_C_aktual, b2) == VzajemnaPolohaViceBodu.eStejnaPolorovina &&
+			    primkaAC.TestPolohy2Bodu (m_B_aktual, b2) == VzajemnaPolohaViceBodu.eStejnaPolorovina &&
+			    primkaBC.TestPolohy2Bodu (m_A_aktual, b2) == VzajemnaPolohaViceBodu.eStejnaPolorovina)
 			{
 				b2EQ = true;
 			}
-			if (primkaAB.TestPolohy2Bodu (m_C_aktual, b3) == OdchylkaBoduOdPrimky.eNalezi &&
-			    primkaAC.TestPolohy2Bodu (m_B_aktual, b3) == OdchylkaBoduOdPrimky.eNalezi &&
-			    primkaBC.TestPolohy2Bodu (m_A_aktual, b3) == OdchylkaBoduOdPrimky.eNalezi)
+			if (primkaAB.TestPolohy2Bodu (m_C_aktual, b3) == VzajemnaPolohaViceBodu.eStejnaPolorovina &&
+			    primkaAC.TestPolohy2Bodu (m_B_aktual, b3) == VzajemnaPolohaViceBodu.eStejnaPolorovina &&
+			    primkaBC.TestPolohy2Bodu (m_A_aktual, b3) == VzajemnaPolohaViceBodu.eStejnaPolorovina)
 			{
 				b3EQ = true;
 			}
-			if (primkaAB.TestPolohy2Bodu (m_C_aktual, b4) == OdchylkaBoduOdPrimky.eNalezi &&
-			    primkaAC.TestPolohy2Bodu (m_B_aktual, b4) == OdchylkaBoduOdPrimky.eNalezi &&
-			    primkaBC.TestPolohy2Bodu (m_A_aktual, b4) == OdchylkaBoduOdPrimky.eNalezi)
+			if (primkaAB.TestPolohy2Bodu (m_C_aktual, b4) == VzajemnaPolohaViceBodu.eStejnaPolorovina &&
+			    primkaAC.TestPolohy2Bodu (m_B_aktual, b4) == VzajemnaPolohaViceBodu.eStejnaPolorovina &&
+			    primkaBC.TestPolohy2Bodu (m_A_aktual, b4) == VzajemnaPolohaViceBodu.eStejnaPolorovina)
 			{
 				b4EQ = true;
 			}

@@ -55,7 +55,7 @@ namespace telesa
             m_metodaVypoctu = metodaVypoctu;
 
             PravidelnyMnohouhelnik mnohouhelnik;
-            if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStrana)
+            if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStranaVyska)
             {
                 mnohouhelnik = new PravidelnyMnohouhelnik(m_pocet_sten, m_strana, 0, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
                 if (!mnohouhelnik.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eStrana)) return false;
@@ -65,14 +65,14 @@ namespace telesa
             else if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eRKruzniceOpsanaVyska)
             {
                 mnohouhelnik = new PravidelnyMnohouhelnik(m_pocet_sten, 0, m_r_kruznice_opsane, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!mnohouhelnik.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eRopsana)) return false;
+                if (!mnohouhelnik.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eRKruzniceOpsana)) return false;
                 m_strana = mnohouhelnik.DelkaStrany;
                 m_r_kruznice_vepsane = mnohouhelnik.RKruzniceVepsana;
             }
             else if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eRKruzniceVepsanaVyska)
             {
                 mnohouhelnik = new PravidelnyMnohouhelnik(m_pocet_sten, 0, 0, m_r_kruznice_vepsane, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!mnohouhelnik.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eRvepsana)) return false;
+                if (!mnohouhelnik.DopocitatObrazec(ref chyba, MnohouhelnikMetodaVypoctu.eRKruzniceVepsana)) return false;
                 m_strana = mnohouhelnik.DelkaStrany;
                 m_r_kruznice_opsane = mnohouhelnik.RKruzniceOpsana;
             }
@@ -93,7 +93,7 @@ namespace telesa
             do
             {
                 obdelnik = new Obdelnik(m_strana, m_vyska, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
                 obdelnik.VyznamPlochy = "Boční stěna";
                 m_plochy.Add(obdelnik);
                 x++;
@@ -122,7 +122,7 @@ namespace telesa
         public override string VratVlastnosti()
         {
             string text = " " + m_jednotkyDelky;
-            if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStrana)
+            if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStranaVyska)
                 return "AVn: A = " + m_strana.ToString() + text + ", V = " + m_vyska.ToString() + text + ", n = " + m_pocet_sten.ToString();
             else
                 if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eRKruzniceOpsanaVyska)
@@ -140,7 +140,7 @@ namespace telesa
         public override string UlozitObjekt()
         {
             string str = this.GetType().Name + ";" + m_metodaVypoctu.ToString() + ";" + m_jednotkyDelky + ";";
-            if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStrana)
+            if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStranaVyska)
                 str += m_strana.ToString() + ";" + m_vyska.ToString() + ";" + m_pocet_sten.ToString();
             else
                 if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eRKruzniceOpsanaVyska)
@@ -194,7 +194,7 @@ namespace telesa
                     pSten = Global.ToInt(casti[5]);
                 }
                 else
-                    if (metV == KolmyHranolMetodaVypoctu.eStrana)
+                    if (metV == KolmyHranolMetodaVypoctu.eStranaVyska)
                     {
                         strana = Global.ToDouble(casti[3]);
                         vyska = Global.ToDouble(casti[4]);
@@ -218,7 +218,7 @@ namespace telesa
         /// <returns></returns>
         public override string VratPopisPouziteMetodyVypoctu()
         {
-            if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStrana)
+            if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStranaVyska)
                 return "Strana, výška, počet stěn";
             else
             if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eRKruzniceOpsanaVyska)

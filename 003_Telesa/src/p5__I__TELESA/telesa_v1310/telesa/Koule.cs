@@ -46,17 +46,17 @@ namespace telesa
             m_metodaVypoctu = metodaVypoctu;
 
             Kruh obrazec;
-            if (m_metodaVypoctu == KouleMetodaVypoctu.eRadius)
+            if (m_metodaVypoctu == KouleMetodaVypoctu.ePolomer)
             {
                 obrazec = new Kruh(m_polomer, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obrazec.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eRadius)) return false;
+                if (!obrazec.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eR)) return false;
                 m_prumer = obrazec.Prumer;
             }
             else
             if (m_metodaVypoctu == KouleMetodaVypoctu.ePrumer)
             {
                 obrazec = new Kruh(0, m_prumer, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obrazec.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.ePrumer)) return false;
+                if (!obrazec.DopocitatObrazec(ref chyba, KruhMetodaVypoctu.eD)) return false;
                 m_polomer = obrazec.Polomer;
             }
             else throw new Exception("Exception: neznámá metoda výpočtu.");
@@ -83,7 +83,7 @@ namespace telesa
         /// <returns></returns>
         public override string VratVlastnosti()
         {
-            if (m_metodaVypoctu == KouleMetodaVypoctu.eRadius)
+            if (m_metodaVypoctu == KouleMetodaVypoctu.ePolomer)
                 return "R: R = " + m_polomer.ToString() + " " + m_jednotkyDelky;
             else
             if (m_metodaVypoctu == KouleMetodaVypoctu.ePrumer)
@@ -99,7 +99,7 @@ namespace telesa
         public override string UlozitObjekt()
         {
             string str = this.GetType().Name + ";" + m_metodaVypoctu.ToString() + ";" + m_jednotkyDelky + ";";
-            if (m_metodaVypoctu == KouleMetodaVypoctu.eRadius)
+            if (m_metodaVypoctu == KouleMetodaVypoctu.ePolomer)
                 str += m_polomer.ToString();
             else
             if (m_metodaVypoctu == KouleMetodaVypoctu.ePrumer)
@@ -133,7 +133,7 @@ namespace telesa
             double polomer = 0;
 
             // vytvoření instance
-            if (metV == KouleMetodaVypoctu.eRadius)
+            if (metV == KouleMetodaVypoctu.ePolomer)
             {
                 polomer = Global.ToDouble(casti[3]);
             }
@@ -160,7 +160,7 @@ namespace telesa
         /// <returns></returns>
         public override string VratPopisPouziteMetodyVypoctu()
         {
-            if (m_metodaVypoctu == KouleMetodaVypoctu.eRadius)
+            if (m_metodaVypoctu == KouleMetodaVypoctu.ePolomer)
                 return "Poloměr";
             else
             if (m_metodaVypoctu == KouleMetodaVypoctu.ePrumer)

@@ -54,9 +54,9 @@ namespace telesa
             {
                 // výpočet nynější metody
                 ctvStena = new Ctverec(m_strana, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStena.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eStrana)) return false;
+                if (!ctvStena.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eS)) return false;
                 obdelTelVeliky = new Obdelnik(ctvStena.Uhlopricka, m_strana, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obdelTelVeliky.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!obdelTelVeliky.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
                 
                 // výpočet základních parametrů
                 m_stenova_uhlopricka = ctvStena.Uhlopricka;
@@ -67,10 +67,10 @@ namespace telesa
             {
                 // výpočet nynější metody
                 ctvStena = new Ctverec(0, m_stenova_uhlopricka, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStena.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eUhlopricka)) return false;
+                if (!ctvStena.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eU)) return false;
 
                 obdelTelVeliky = new Obdelnik(m_stenova_uhlopricka, ctvStena.StranaA, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obdelTelVeliky.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!obdelTelVeliky.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
 
                 // výpočet základních parametrů
                 m_strana = ctvStena.StranaA;
@@ -84,10 +84,10 @@ namespace telesa
 
                 // výpočet nynější metody
                 ctvStena = new Ctverec(m_strana, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStena.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eStrana)) return false;
+                if (!ctvStena.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eS)) return false;
 
                 obdelTelVeliky = new Obdelnik(ctvStena.Uhlopricka, m_strana, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obdelTelVeliky.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!obdelTelVeliky.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
 
                 // výpočet základních parametrů
                 m_stenova_uhlopricka = ctvStena.Uhlopricka;
@@ -95,7 +95,7 @@ namespace telesa
             else throw new Exception("Exception: neznámá metoda výpočtu.");
 
             ctvStena = new Ctverec(m_strana, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-            if (!ctvStena.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eStrana)) return false;
+            if (!ctvStena.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eS)) return false;
             ctvStena.VyznamPlochy = "Stěna";
 
             m_plocha = 6 * ctvStena.Plocha;

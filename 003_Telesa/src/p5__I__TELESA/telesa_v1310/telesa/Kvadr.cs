@@ -55,15 +55,15 @@ namespace telesa
             m_metodaVypoctu = metodaVypoctu;
 
             Obdelnik ctvStenaA, ctvStenaB, ctvStenaC, obdelTelesovaUhlopricka,obdelKvadr;
-            if (m_metodaVypoctu == KvadrMetodaVypoctu.eSranaABC)
+            if (m_metodaVypoctu == KvadrMetodaVypoctu.eStranaABC)
             {
                 // výpočet nynější metody
                 ctvStenaA = new Obdelnik(m_stranaA, m_stranaB, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStenaA.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!ctvStenaA.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
                 ctvStenaC = new Obdelnik(m_stranaA, m_stranaC, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStenaC.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!ctvStenaC.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
                 obdelTelesovaUhlopricka = new Obdelnik(ctvStenaC.Uhlopricka, m_stranaB, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obdelTelesovaUhlopricka.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!obdelTelesovaUhlopricka.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
 
                 // výpočet základních parametrů
                 m_stenova_uhlopricka = ctvStenaC.Uhlopricka;
@@ -74,13 +74,13 @@ namespace telesa
             {
                 // výpočet nynější metody
                 ctvStenaA = new Obdelnik(m_stranaA, m_stranaB, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStenaA.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!ctvStenaA.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
 
                 ctvStenaC = new Obdelnik(m_stranaA, 0, m_stenova_uhlopricka, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStenaC.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eUhlopricka)) return false;
+                if (!ctvStenaC.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSU)) return false;
 
                 obdelTelesovaUhlopricka = new Obdelnik(ctvStenaC.Uhlopricka, m_stranaB, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obdelTelesovaUhlopricka.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!obdelTelesovaUhlopricka.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
 
                 // výpočet základních parametrů
                 m_stranaC = ctvStenaC.StranaB;
@@ -91,13 +91,13 @@ namespace telesa
             {
                 // výpočet nynější metody
                 ctvStenaA = new Obdelnik(m_stranaA, m_stranaB, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStenaA.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+                if (!ctvStenaA.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
 
                 obdelTelesovaUhlopricka = new Obdelnik(m_stranaB, 0, m_telesova_uhlopricka,m_jednotkyDelky,DEFAULTNI_JEDNOTKY_UHLU);
-                if (!obdelTelesovaUhlopricka.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eUhlopricka)) return false;
+                if (!obdelTelesovaUhlopricka.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSU)) return false;
 
                 ctvStenaC = new Obdelnik(m_stranaA, 0, obdelTelesovaUhlopricka.StranaB, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-                if (!ctvStenaC.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eUhlopricka)) return false;
+                if (!ctvStenaC.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSU)) return false;
 
                 // výpočet základních parametrů
                 m_stranaC = ctvStenaC.StranaB;
@@ -109,10 +109,10 @@ namespace telesa
             ctvStenaA.VyznamPlochy = "Podstava";
             ctvStenaC.VyznamPlochy = "Boční stěna nad A";
             ctvStenaB = new Obdelnik(m_stranaA, m_stranaB, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-            if (!ctvStenaB.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+            if (!ctvStenaB.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
             ctvStenaB.VyznamPlochy = "Podstava";
             obdelKvadr = new Obdelnik(m_stranaB, m_stranaC, 0, m_jednotkyDelky, DEFAULTNI_JEDNOTKY_UHLU);
-            if (!obdelKvadr.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStranaAB)) return false;
+            if (!obdelKvadr.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS)) return false;
             obdelKvadr.VyznamPlochy = "Boční stěna nad B";
 
             m_plocha = ctvStenaA.Plocha + ctvStenaB.Plocha + 2 * ctvStenaC.Plocha + 2 * obdelKvadr.Plocha;
@@ -145,7 +145,7 @@ namespace telesa
         public override string VratVlastnosti()
         {
             string text = " " + m_jednotkyDelky;
-            if (m_metodaVypoctu == KvadrMetodaVypoctu.eSranaABC)
+            if (m_metodaVypoctu == KvadrMetodaVypoctu.eStranaABC)
                 return "ABC: A = " + m_stranaA.ToString() + text + ", B = " + m_stranaB.ToString() + text + ", C = " + m_stranaC.ToString() + text;
             else
             if (m_metodaVypoctu == KvadrMetodaVypoctu.eSranaABStenovaUhlopricka)
@@ -164,7 +164,7 @@ namespace telesa
         public override string UlozitObjekt()
         {
             string str = this.GetType().Name + ";" + m_metodaVypoctu.ToString() + ";" + m_jednotkyDelky + ";";
-            if (m_metodaVypoctu == KvadrMetodaVypoctu.eSranaABC)
+            if (m_metodaVypoctu == KvadrMetodaVypoctu.eStranaABC)
                 str += m_stranaA.ToString() + ";" + m_stranaB.ToString() + ";" + m_stranaC.ToString();
             else
             if (m_metodaVypoctu == KvadrMetodaVypoctu.eSranaABStenovaUhlopricka)
@@ -204,7 +204,7 @@ namespace telesa
             double telesovaUhlopricka = 0;
 
             // vytvoření instance
-            if (metV == KvadrMetodaVypoctu.eSranaABC)
+            if (metV == KvadrMetodaVypoctu.eStranaABC)
             {
                 stranaA = Global.ToDouble(casti[3]);
                 stranaB = Global.ToDouble(casti[4]);
@@ -242,7 +242,7 @@ namespace telesa
         /// <returns></returns>
         public override string VratPopisPouziteMetodyVypoctu()
         {
-            if (m_metodaVypoctu == KvadrMetodaVypoctu.eSranaABC)
+            if (m_metodaVypoctu == KvadrMetodaVypoctu.eStranaABC)
                 return "Strana a, strana b, strana c";
             else
             if (m_metodaVypoctu == KvadrMetodaVypoctu.eSranaABStenovaUhlopricka)

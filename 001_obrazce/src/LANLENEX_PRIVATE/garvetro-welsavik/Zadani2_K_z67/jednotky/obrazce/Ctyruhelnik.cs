@@ -677,7 +677,7 @@ namespace obrazce
         /// <returns>Obvod čtyřúhelníku v jednotkách zadávání.</returns>
         public double SpocitatObvod()
         {
-            if (!Stav.IsObrazecOtevren)
+            if (!obrazce.bO)
             {
                 return 0;
             }
@@ -729,7 +729,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -744,7 +744,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -759,7 +759,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -774,7 +774,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -789,7 +789,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -804,7 +804,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -819,7 +819,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -834,7 +834,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -849,7 +849,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
@@ -864,7 +864,7 @@ namespace obrazce
         {
             get
             {
-                if (!Stav.IsObrazecOtevren)
+                if (!obrazce.bO)
                 {
                     return 0;
                 }
