@@ -131,9 +131,9 @@ namespace melnoTix.telesaKontrolky
             KolmyHranol tKH = new KolmyHranol(strana, rKruznO, rKruznV, vyska, pocetS, m_zvolJednDelky);
 
             bool zXPocitano = false;
-            if (rbAVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eAVn) == false) zXPocitano = true;
-            if (rbRoVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eRoVn) == false) zXPocitano = true;
-            if (rbRvVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eRvVn) == false) zXPocitano = true;
+            if (rbAVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eStranaVyska) == false) zXPocitano = true;
+            if (rbRoVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eRKruzniceOpsanaVyska) == false) zXPocitano = true;
+            if (rbRvVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eRKruzniceVepsanaVyska) == false) zXPocitano = true;
             if (zXPocitano == true)
             {
                 if (FocusNaTextbox() == false)

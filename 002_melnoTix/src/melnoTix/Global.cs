@@ -7,6 +7,10 @@ namespace melnoTix
 {
     public class Global
     {
+        // měřítko textů a kót pro výkres DXF (kreslí se 1:1)
+        public const float TEXT_PHYScaleX = 1f;
+        public const float TEXT_PHYScaleY = 1f;
+
         public static bool OtevriSoubor(string cesta)
         {
             bool bVrat = true;

@@ -377,7 +377,7 @@ namespace melnoTix
 				TypJednotek velicina = (TypJednotek)((ComboBox)m_pracovniTxb.Tag).Tag;
 				double hodnota = Global.ToDouble(m_pracovniTxb.Text);
 
-				if(velicina == TypJednotek.obsah)
+				if(velicina == TypJednotek.eObsah)
 				{
 					if(m_pracovniTxb.ReadOnly == true && hodnota > 0)
 					{
@@ -392,7 +392,7 @@ namespace melnoTix
 						tsmiPametObsahuVlozit.Visible = true;
 					}
 				}
-				else if(velicina == TypJednotek.objem)
+				else if(velicina == TypJednotek.eObjem)
 				{
 					if(m_pracovniTxb.ReadOnly == true && hodnota > 0)
 					{
@@ -407,7 +407,7 @@ namespace melnoTix
 						tsmiPametObjemuVlozit.Visible = true;
 					}
 				}
-				else if(velicina == TypJednotek.hmotnost)
+				else if(velicina == TypJednotek.eHmotnost)
 				{
 					if(m_pracovniTxb.ReadOnly == true && hodnota > 0)
 					{

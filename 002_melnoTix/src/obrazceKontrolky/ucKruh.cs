@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using melnoTix.jednotkyKontrolky;
-using jednotky;
 
 namespace melnoTix.obrazceKontrolky {
     public class ucKruh : UserControl, IObrazec {
@@ -39,7 +37,7 @@ namespace melnoTix.obrazceKontrolky {
             obrazce.Kruh kruh = new obrazce.Kruh(polo, prum, m_zvolJednDelky, m_zvolJednUhlu);
 
             if (rbD.Checked) {
-                if (kruh.DopocitatObrazec(ref sExceptionMsg, obrazce.KruhMetodaVypoctu.eRsZNS) == false) {
+                if (kruh.DopocitatObrazec(ref sExceptionMsg, obrazce.KruhMetodaVypoctu.eD) == false) {
                     Nastroje.ZobrazitChybovouZpravu(this.FindForm(), sExceptionMsg);
                     NovyVypocet();
                     return null;
@@ -49,7 +47,7 @@ namespace melnoTix.obrazceKontrolky {
                 else txbPolomer.Text = kruh.Polomer.ToString();
 
             } else if (rbR.Checked) {
-                if (kruh.DopocitatObrazec(ref sExceptionMsg, obrazce.KruhMetodaVypoctu.eDsZNS) == false) {
+                if (kruh.DopocitatObrazec(ref sExceptionMsg, obrazce.KruhMetodaVypoctu.eR) == false) {
                     Nastroje.ZobrazitChybovouZpravu(this.FindForm(), sExceptionMsg);
                     NovyVypocet();
                     return null;
@@ -177,10 +175,10 @@ namespace melnoTix.obrazceKontrolky {
             if (obrazec is obrazce.Kruh) {
                 obrazce.Kruh kruh = (obrazce.Kruh)obrazec;
 
-                if (kruh.MetodaVypoctu == obrazce.KruhMetodaVypoctu.eRsZNS) {
+                if (kruh.MetodaVypoctu == obrazce.KruhMetodaVypoctu.eD) {
                     rbD.Checked = true;
                     txbPrumer.Text = kruh.Prumer.ToString();
-                } else if (kruh.MetodaVypoctu == obrazce.KruhMetodaVypoctu.eDsZNS) {
+                } else if (kruh.MetodaVypoctu == obrazce.KruhMetodaVypoctu.eR) {
                     rbR.Checked = true;
                     txbPolomer.Text = kruh.Polomer.ToString();
                 }

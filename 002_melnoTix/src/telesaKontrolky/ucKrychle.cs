@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using telesa;
 using obrazce;
-using jednotky;
 using melnoTix.obrazceKontrolky;
 
 namespace melnoTix.telesaKontrolky
@@ -94,11 +93,11 @@ namespace melnoTix.telesaKontrolky
 
             Krychle krychle = new Krychle(strana, stenUhlopricka, telUhlopricka, m_zvolJednDelky);
             bool bChyba = false;
-            if (rbA.Checked && (!krychle.DopocitatTeleso(ref s_zprava, KrychleMetodaVypoctu.VypoctiStranu_Z_U)))
+            if (rbA.Checked && (!krychle.DopocitatTeleso(ref s_zprava, KrychleMetodaVypoctu.eStrana)))
                 bChyba = true;
-            if (rbU1.Checked && (!krychle.DopocitatTeleso(ref s_zprava, KrychleMetodaVypoctu.VypoctiUs_Z_Us)))
+            if (rbU1.Checked && (!krychle.DopocitatTeleso(ref s_zprava, KrychleMetodaVypoctu.eStenovaUhlopricka)))
                 bChyba = true;
-            if (rbU2.Checked && (!krychle.DopocitatTeleso(ref s_zprava, KrychleMetodaVypoctu.VypoctiUt_Z_Ut)))
+            if (rbU2.Checked && (!krychle.DopocitatTeleso(ref s_zprava, KrychleMetodaVypoctu.eTelesovaUhlopricka)))
                 bChyba = true;
 
             if (bChyba)

@@ -186,7 +186,7 @@ namespace melnoTix.telesaKontrolky
             //Průměr z poloměru a výšky.
             if (rbRV.Checked)
             {
-                if (teleso.DopocitatTeleso(ref zprava, KulovaUsecMetodaVypoctu.ePolomerVyskaPrumer) == false)
+                if (teleso.DopocitatTeleso(ref zprava, KulovaUsecMetodaVypoctu.ePolomerVyska) == false)
                 {
                     chyba = true;
                 }
@@ -194,7 +194,7 @@ namespace melnoTix.telesaKontrolky
             //Poloměr z průměru a výšky.
             if (rbDV.Checked)
             {
-                if (teleso.DopocitatTeleso(ref zprava, KulovaUsecMetodaVypoctu.ePrumerVyskaPolomer) == false)
+                if (teleso.DopocitatTeleso(ref zprava, KulovaUsecMetodaVypoctu.ePrumerVyska) == false)
                 {
                     chyba = true;
                 }

@@ -122,9 +122,9 @@ namespace melnoTix.telesaKontrolky
 
             KulovaVrstva kv = new KulovaVrstva(polomer, prumer, vyska, vyska2, m_zvolJednDelky);
             bool bError = false;
-            if (rbRVV2.Checked && !kv.DopocitatTeleso(ref chybovaHlaseni, KulovaVrstvaMetodaVypoctu.RVV2))
+            if (rbRVV2.Checked && !kv.DopocitatTeleso(ref chybovaHlaseni, KulovaVrstvaMetodaVypoctu.ePolomerVyskaVyska2))
                 bError = true;
-            if (rbDVV2.Checked && !kv.DopocitatTeleso(ref chybovaHlaseni, KulovaVrstvaMetodaVypoctu.DVV2))
+            if (rbDVV2.Checked && !kv.DopocitatTeleso(ref chybovaHlaseni, KulovaVrstvaMetodaVypoctu.ePrumerVyskaVyska2))
                 bError = true;
             
             if (bError)

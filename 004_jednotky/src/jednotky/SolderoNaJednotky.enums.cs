@@ -92,7 +92,8 @@ namespace melnoTix
 		eOtacky,
         eMomentSily,
         eZrychleni,
-        eTuhost
+        eTuhost,
+        eEmpty = -1
     }
 
 

@@ -182,9 +182,9 @@ namespace melnoTix
 		public void NastavitNejmensiMoznyObdelnik()
 		{
 			m_trjuhelnikNatoceny = new obrazce.Trojuhelnik(m_trjuhelnik);
-			m_trjuhelnikNatoceny.DopocitatSouradniceOstatnichVrcholu(dopocitatObrysovouObdelnik: false, prepocetNatoceni: false);
+			m_trjuhelnikNatoceny.DopocitatSouradniceOstatnichVrcholu(false, false);
 			m_trjuhelnikNatoceny.SpocitatNejmensiObdelnik(ref m_nejmensiObdSirka, ref m_nejmensiObdVyska, ref m_nejmensiObdNatoceni);
-			m_trjuhelnikNatoceny.Rotace(zohlednitPrepocetNatoceni: true, m_nejmensiObdNatoceni);
+			m_trjuhelnikNatoceny.Rotace(true, m_nejmensiObdNatoceni);
 			m_aktualniObdSirka = m_nejmensiObdSirka;
 			m_aktualniObdVyska = m_nejmensiObdVyska;
 			m_aktualniObdNatoceni = m_nejmensiObdNatoceni;
@@ -194,7 +194,7 @@ namespace melnoTix
 		{
 			if (m_trjuhelnik != null)
 			{
-				m_trjuhelnikNatoceny.Rotace(zohlednitPrepocetNatoceni: true, uhel);
+				m_trjuhelnikNatoceny.Rotace(true, uhel);
 				SizeF obrysovyObdelnik = m_trjuhelnikNatoceny.MinRozmeryPlatnaProNakresleni;
 				m_aktualniObdSirka = obrysovyObdelnik.Width;
 				m_aktualniObdVyska = obrysovyObdelnik.Height;
@@ -292,7 +292,7 @@ namespace melnoTix
 			cmbJednotkyPloch.Items.Clear();
 			cmbJednKMP.Items.Clear();
 			JednDelky jednDelky = new JednDelky();
-			string[] nazvyJednotek = jednDelky.NazvyJednotek;
+			ArrayList nazvyJednotek = jednDelky.NazvyJednotek;
 			foreach (string text in nazvyJednotek)
 			{
 				if (text != "', \"")
@@ -302,7 +302,7 @@ namespace melnoTix
 			}
 			VybratHodnotuComboBoxu(cmbJednotkyDelky, jednDelky.JmenoSIjednotky);
 			JednObsahu jednObsahu = new JednObsahu();
-			string[] nazvyJednotek2 = jednObsahu.NazvyJednotek;
+			ArrayList nazvyJednotek2 = jednObsahu.NazvyJednotek;
 			foreach (string text2 in nazvyJednotek2)
 			{
 				if (text2 != "', \"")
@@ -312,7 +312,7 @@ namespace melnoTix
 			}
 			VybratHodnotuComboBoxu(cmbJednotkyPloch, jednObsahu.JmenoSIjednotky);
 			JednUhlu jednUhlu = new JednUhlu();
-			string[] nazvyJednotek3 = jednUhlu.NazvyJednotek;
+			ArrayList nazvyJednotek3 = jednUhlu.NazvyJednotek;
 			foreach (string text3 in nazvyJednotek3)
 			{
 				if (text3 == "°" || text3 == "rad" || text3 == "g")
@@ -322,7 +322,7 @@ namespace melnoTix
 			}
 			VybratHodnotuComboBoxu(cmbUhly, jednUhlu.JmenoSIjednotky);
 			JednKvadrMomentuPrurezu jednKvadrMomentuPrurezu = new JednKvadrMomentuPrurezu();
-			string[] nazvyJednotek4 = jednKvadrMomentuPrurezu.NazvyJednotek;
+			ArrayList nazvyJednotek4 = jednKvadrMomentuPrurezu.NazvyJednotek;
 			foreach (string text4 in nazvyJednotek4)
 			{
 				cmbJednKMP.Items.Add(text4);
@@ -420,7 +420,7 @@ namespace melnoTix
 				obrazce.jsDxfSablony jsDxfSablony = new obrazce.jsDxfSablony(Resources.sablona_dxf);
 				ArrayList arrayList = new ArrayList();
 				ZiskatDXFDataTrojuhelnik(ref arrayList);
-				if (!jsDxfSablony.Uloz(hlavicka: true, arrayList, sfdDXFSoubory.FileName))
+				if (!jsDxfSablony.Uloz(true, arrayList, sfdDXFSoubory.FileName))
 				{
 					MessageBox.Show(this, "Nepodařilo se vytvořit výkres DXF s trojúhelníkem.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
@@ -491,7 +491,7 @@ namespace melnoTix
 				obrazce.jsDxfSablony jsDxfSablony = new obrazce.jsDxfSablony(Resources.sablona_dxf);
 				ArrayList arrayList = new ArrayList();
 				ZiskatDxfDataTrjSNejmObd(ref arrayList);
-				if (!jsDxfSablony.Uloz(hlavicka: true, arrayList, sfdDXFSoubory.FileName))
+				if (!jsDxfSablony.Uloz(true, arrayList, sfdDXFSoubory.FileName))
 				{
 					MessageBox.Show(this, "Nepodařilo se vytvořit výkres DXF s trojúhelníkem.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using melnoTix.obrazce;
+using obrazce;
 
 namespace melnoTix.obrazceKontrolky
 {
@@ -34,7 +34,7 @@ namespace melnoTix.obrazceKontrolky
 
             if (rbS.Checked)
 	        {
-                if (!ob.DopocitatObrazec(ref chybovaZprava, MnohouhelnikMetodaVypoctu.eRkruzniceOpsana_Strana))
+                if (!ob.DopocitatObrazec(ref chybovaZprava, MnohouhelnikMetodaVypoctu.eStrana))
                 {
                     Nastroje.ZobrazitChybovouZpravu(FindForm(), chybovaZprava);
                     NovyVypocet();
@@ -57,7 +57,7 @@ namespace melnoTix.obrazceKontrolky
             }
             else if(rbRop.Checked)
             {
-                if(!ob.DopocitatObrazec(ref chybovaZprava, MnohouhelnikMetodaVypoctu.eS_Rop))
+                if(!ob.DopocitatObrazec(ref chybovaZprava, MnohouhelnikMetodaVypoctu.eRKruzniceOpsana))
                 {
                     Nastroje.ZobrazitChybovouZpravu(FindForm(), chybovaZprava);
                     NovyVypocet();
@@ -79,7 +79,7 @@ namespace melnoTix.obrazceKontrolky
             }
             else if(rbRvp.Checked)
             {
-                if(!ob.DopocitatObrazec(ref chybovaZprava, MnohouhelnikMetodaVypoctu.eS_Rvp))
+                if(!ob.DopocitatObrazec(ref chybovaZprava, MnohouhelnikMetodaVypoctu.eRKruzniceVepsana))
                 {
                     Nastroje.ZobrazitChybovouZpravu(FindForm(), chybovaZprava);
                     NovyVypocet();
@@ -337,17 +337,17 @@ namespace melnoTix.obrazceKontrolky
             PravidelnyMnohouhelnik ob = (PravidelnyMnohouhelnik)obrazec;
             txbPocetStran.Text = ob.PocetStran.ToString();
 
-            if(ob.MetodaVypoctu == MnohouhelnikMetodaVypoctu.eRkruzniceOpsana_Strana)
+            if(ob.MetodaVypoctu == MnohouhelnikMetodaVypoctu.eStrana)
             {
                 rbS.Checked = true;
                 txbStrana.Text = ob.DelkaStrany.ToString();
             }
-            else if(ob.MetodaVypoctu == MnohouhelnikMetodaVypoctu.eS_Rop)
+            else if(ob.MetodaVypoctu == MnohouhelnikMetodaVypoctu.eRKruzniceOpsana)
             {
                 rbRop.Checked = true;
                 txbROpsana.Text = ob.RKruzniceOpsana.ToString();
             }
-            else if(ob.MetodaVypoctu == MnohouhelnikMetodaVypoctu.eS_Rvp)
+            else if(ob.MetodaVypoctu == MnohouhelnikMetodaVypoctu.eRKruzniceVepsana)
             {
                 rbRvp.Checked = true;
                 txbRVepsana.Text = ob.RKruzniceVepsana.ToString();

@@ -145,13 +145,13 @@ namespace melnoTix.obrazceKontrolky
 
 		private void AktualizovatToolTipy()
 		{
-			ttInfo.SetToolTip( this.txbA, Global.VratCisloOddeleneMezeramiPoTisicich( this.txbA.Text ) );
-			ttInfo.SetToolTip( this.txbB, Global.VratCisloOddeleneMezeramiPoTisicich( this.txbB.Text ) );
-			ttInfo.SetToolTip( this.txbC, Global.VratCisloOddeleneMezeramiPoTisicich( this.txbC.Text ) );
+			ttInfo.SetToolTip( this.txbA, melnoTix.Global.VratCisloOddeleneMezeramiPoTisicich( this.txbA.Text ) );
+			ttInfo.SetToolTip( this.txbB, melnoTix.Global.VratCisloOddeleneMezeramiPoTisicich( this.txbB.Text ) );
+			ttInfo.SetToolTip( this.txbC, melnoTix.Global.VratCisloOddeleneMezeramiPoTisicich( this.txbC.Text ) );
 
-			ttInfo.SetToolTip( this.txbAlfa, Global.VratCisloOddeleneMezeramiPoTisicich( this.txbAlfa.Text ) );
-			ttInfo.SetToolTip( this.txbBeta, Global.VratCisloOddeleneMezeramiPoTisicich( this.txbBeta.Text ) );
-			ttInfo.SetToolTip( this.txbGamma, Global.VratCisloOddeleneMezeramiPoTisicich( this.txbGamma.Text ) );
+			ttInfo.SetToolTip( this.txbAlfa, melnoTix.Global.VratCisloOddeleneMezeramiPoTisicich( this.txbAlfa.Text ) );
+			ttInfo.SetToolTip( this.txbBeta, melnoTix.Global.VratCisloOddeleneMezeramiPoTisicich( this.txbBeta.Text ) );
+			ttInfo.SetToolTip( this.txbGamma, melnoTix.Global.VratCisloOddeleneMezeramiPoTisicich( this.txbGamma.Text ) );
 		}
 
         public void NovyVypocet()
@@ -263,7 +263,7 @@ namespace melnoTix.obrazceKontrolky
 			if ( txb.ReadOnly == false && txb.Text == "" )
 				txb.Text = "?";
             
-            this.ttInfo.SetToolTip( txb, Global.VratCisloOddeleneMezeramiPoTisicich( txb.Text ) );			   
+            this.ttInfo.SetToolTip( txb, melnoTix.Global.VratCisloOddeleneMezeramiPoTisicich( txb.Text ) );			   
 		}
 
 		private void txbKeyEnter_KeyDown( object sender, KeyEventArgs e )

@@ -127,11 +127,11 @@ namespace melnoTix.telesaKontrolky
             bool bChyba = false;    //Pokud nastane chyba, nastaví se ano
 
             if (rbSVVn.Checked)
-                if (!jehlan.DopocitatTeleso(ref sChybnaHodnota, JehlanMetodaVypoctu.eSVVn))
+                if (!jehlan.DopocitatTeleso(ref sChybnaHodnota, JehlanMetodaVypoctu.eStranaVyskaVyska2))
                     bChyba = true;
 
             if (rbSVSn.Checked)
-                if (!jehlan.DopocitatTeleso(ref sChybnaHodnota, JehlanMetodaVypoctu.eSVSn))
+                if (!jehlan.DopocitatTeleso(ref sChybnaHodnota, JehlanMetodaVypoctu.eStranaVyskaStrana2))
                     bChyba = true;
 
 

@@ -31,7 +31,7 @@ namespace melnoTix.obrazceKontrolky
             double rVnitrni = Global.ToDouble(this.txbRVnitrni.Text);
             double rVnejsi = Global.ToDouble(this.txbRVnejsi.Text);
             double presnyUhel = Global.ToDouble(this.txbUhel.Text);
-            double uhelVrad = new JednotkyUhlu.JednUhlu().VratHodnotu("rad", this.m_zvolJednUhlu, presnyUhel);
+            double uhelVrad = new JednUhlu().VratHodnotu("rad", this.m_zvolJednUhlu, presnyUhel);
             string chyba = "";
             obrazce.VysecMezikruzi vseceMezikruzi = new obrazce.VysecMezikruzi(
                 rVnejsi, rVnitrni, uhelVrad, presnyUhel, this.m_zvolJednDelky, this.m_zvolJednUhlu);
@@ -39,7 +39,7 @@ namespace melnoTix.obrazceKontrolky
 
             if (this.rbR1R2U.Checked)
             {
-                if (!vseceMezikruzi.DopocitatObrazec(ref chyba, obrazce.VyseceMezikruziMetodaVypoctu.R1R2U)){
+                if (!vseceMezikruzi.DopocitatObrazec(ref chyba, obrazce.VyseceMezikruziMetodaVypoctu.eR1R2Uhel)){
                     Nastroje.ZobrazitChybovouZpravu(this.FindForm(), chyba);
                     NovyVypocet();
                     return null;
@@ -171,7 +171,7 @@ namespace melnoTix.obrazceKontrolky
             string stara = this.m_zvolJednUhlu;
             this.m_zvolJednUhlu = novaJednotka;
             this.lblJednUhel.Text = novaJednotka;
-            JednotkyUhlu.JednUhlu jednUhlu = new JednotkyUhlu.JednUhlu();
+            JednUhlu jednUhlu = new JednUhlu();
 
             //provadet zaokrouhleni nastavim
             if (this.Tag is ucObrazce && ((ucObrazce)this.Tag).ZaokrouhleniNastaveno)
@@ -189,7 +189,7 @@ namespace melnoTix.obrazceKontrolky
         }
         public void ZmenitJednotkyDelek(ComboBox cmbJednotky)
         {
-            if (!(cmbJednotky.Tag is Nastroje.TypJednotek && (Nastroje.TypJednotek)cmbJednotky.Tag == Nastroje.TypJednotek.eDelka))
+            if (!(cmbJednotky.Tag is TypJednotek && (TypJednotek)cmbJednotky.Tag == TypJednotek.eDelka))
                 throw new Exception("Změna jednotek délek obrazce: Je vyžadován objekt třídy ComboBox s hodnotou \"TypJednotek.eDelka\" v tagu.");
 
             string novaJednotkaDelky = cmbJednotky.SelectedItem.ToString();
@@ -222,7 +222,7 @@ namespace melnoTix.obrazceKontrolky
             
             switch (vm.MetodaVypoctu)
             {
-                case obrazce.VyseceMezikruziMetodaVypoctu.R1R2U:
+                case obrazce.VyseceMezikruziMetodaVypoctu.eR1R2Uhel:
                     this.rbR1R2U.Checked = true;
                     this.txbRVnitrni.Text = vm.PolomerVnitrni.ToString();
                     this.txbRVnejsi.Text = vm.PolomerVnejsi.ToString();
@@ -251,7 +251,7 @@ namespace melnoTix.obrazceKontrolky
 
             string jednotkyPlochy = "";
             if (this.Parent is ucObrazce) jednotkyPlochy = ((ucObrazce)this.Parent).JednotkyPlochy;
-            else jednotkyPlochy = new JednotkyObsahu.JednObsahu().JmenoSIjednotky;
+            else jednotkyPlochy = new JednObsahu().JmenoSIjednotky;
 
             dlg.NastavitObrazec(vyseceMezikruzi, jednotkyPlochy);
 

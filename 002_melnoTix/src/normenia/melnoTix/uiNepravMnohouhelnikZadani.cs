@@ -85,7 +85,7 @@ namespace melnoTix {
 			//Aktuální úhel převedený do zadané jednotky
 			txbUhel.Text=Global.Zaokrouhleni(pomUhel.VratHodnotu(jednUhlu,"rad",this.m_udaj.UhelRad))+"";
 			
-			if (typZadani==NepravidelnyMnohouhelnik.MetodaVypoctu.SouradniceXaY) {
+			if (typZadani==NepravidelnyMnohouhelnik.MetodaVypoctu.eVrcholy) {
 				#region Zadání bodů pomocí definování souřadnicic metodou Zadání X a Y
 				txbX.Text= this.m_udaj.Vrchol.X.ToString();//Uloží se aktuální souřadnice zadaného bodu v mnohoúhelníku podle souřadnice X
 				txbY.Text= this.m_udaj.Vrchol.Y.ToString();//Uloží se aktuální souřadnice zadaného bodu v mnohoúhelníku podle souřadnice Y
@@ -103,7 +103,7 @@ namespace melnoTix {
 				txbVzdalenost.ReadOnly=true;
 				#endregion
 			}
-			else if (typZadani==NepravidelnyMnohouhelnik.MetodaVypoctu.DelkaAUhel) {
+			else if (typZadani==NepravidelnyMnohouhelnik.MetodaVypoctu.eVzdalenosti) {
 				#region Zadání bodů pomocí definování délček a úhlů mezi nimi pomocí metody Delka a úhel
 				txbX.Text= Global.Zaokrouhleni(this.m_udaj.Vrchol.X)+"";//Uloží se aktuální souřadnice zadaného bodu v mnohoúhelníku podle souřadnice X
 				txbY.Text= Global.Zaokrouhleni(this.m_udaj.Vrchol.Y)+"";//Uloží se aktuální souřadnice zadaného bodu v mnohoúhelníku podle souřadnice Y

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Drawing;
 using System.IO;
 using obrazce;
-using jednotky;
 using telesa;
 using System.Windows.Forms;
 
@@ -993,7 +992,7 @@ namespace melnoTix
 			{
 				radek = (uiRadekPametiPlochy)panelRadek.Controls[i];
 
-				if (radek.PlochaVpameti.TypOperaceSObjektem == TypOperace.ePlus)
+				if (radek.PlochaVpameti.TypOperaceSObjektem == TypOperace.eScitani)
 					dOperace = 1.0;
 				else if (radek.PlochaVpameti.TypOperaceSObjektem == TypOperace.eOdcitani)
 					dOperace = -1.0;
@@ -1032,7 +1031,7 @@ namespace melnoTix
 			{
 				radek = (uiRadekPametiPlochy)panelRadek.Controls[i];
 
-				if (radek.TelesoVpameti.TypOperaceSObjektem == TypOperace.ePlus)
+				if (radek.TelesoVpameti.TypOperaceSObjektem == TypOperace.eScitani)
 					dOperace = 1.0;
 				else if (radek.TelesoVpameti.TypOperaceSObjektem == TypOperace.eOdcitani)
 					dOperace = -1.0;
@@ -1067,7 +1066,7 @@ namespace melnoTix
 			{
 				radek = (uiRadekPametiPlochy)panelRadek.Controls[i];
 
-				if (radek.TelesoVpameti.TypOperaceSObjektem == TypOperace.ePlus)
+				if (radek.TelesoVpameti.TypOperaceSObjektem == TypOperace.eScitani)
 					dOperace = 1.0;
 				else if (radek.TelesoVpameti.TypOperaceSObjektem == TypOperace.eOdcitani)
 					dOperace = -1.0;

@@ -161,9 +161,9 @@ namespace melnoTix.telesaKontrolky
       bool chybaVypoctu = false;                //po spočtení/nespočtení indikuje jestli se kontrolka vrátila do stavu povoleného
 
       //výpočet v závislosti na zvolené výpočetní metodě 
-      if (rbVRR.Checked && !rotKuzel.DopocitatTeleso(ref chyba, RotacniKuzelMetodaVypoctu.VRR))        //metoda VRR
+      if (rbVRR.Checked && !rotKuzel.DopocitatTeleso(ref chyba, RotacniKuzelMetodaVypoctu.eVyskaPolomery))        //metoda VRR
         chybaVypoctu = true;
-      if (rbSRR.Checked && !rotKuzel.DopocitatTeleso(ref chyba, RotacniKuzelMetodaVypoctu.SRR))        //metoda SRR
+      if (rbSRR.Checked && !rotKuzel.DopocitatTeleso(ref chyba, RotacniKuzelMetodaVypoctu.eStranaPolomery))        //metoda SRR
         chybaVypoctu = true;
 
       #endregion

@@ -5,12 +5,6 @@ using obrazce;
 using telesa;
 
 namespace melnoTix {
-    /// <summary>
-    /// Delegát pro událost změna v odpovědi.
-    /// </summary>
-    /// <param name="sender"></param>
-    /// <param name="e"></param>
-    public delegate void OdpovedZmenenaEventHandler(object sender, EventArgs e);
     
     /// <summary>
     /// Uživatelské rozhraní pro nastavení parametrů pro jeden řádek s plochou, objemem, nebo hmotností.

@@ -91,11 +91,11 @@ namespace melnoTix.telesaKontrolky
             bool error = false;
 
             if (rbR.Checked == true)
-                if (koule.DopocitatTeleso(ref message, telesa.KouleMetodaVypoctu.Polomer) == false)
+                if (koule.DopocitatTeleso(ref message, telesa.KouleMetodaVypoctu.ePolomer) == false)
                     error = true;
 
             if (rbD.Checked == true)
-                if (koule.DopocitatTeleso(ref message, telesa.KouleMetodaVypoctu.Prumer) == false)
+                if (koule.DopocitatTeleso(ref message, telesa.KouleMetodaVypoctu.ePrumer) == false)
                     error = true;
 
             if (error) {

@@ -37,7 +37,7 @@ namespace melnoTix.obrazceKontrolky
 
             if (rbS.Checked)
             {
-                if (!ctverec.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.S) )
+                if (!ctverec.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eS) )
                 {
                     Nastroje.ZobrazitChybovouZpravu(FindForm(), chyba);
                     NovyVypocet();
@@ -51,7 +51,7 @@ namespace melnoTix.obrazceKontrolky
             }
             else if (rbU.Checked)
             {
-                if (!ctverec.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.U))
+                if (!ctverec.DopocitatObrazec(ref chyba, CtvrcMetodaVypoctu.eU))
                 {
                     Nastroje.ZobrazitChybovouZpravu(FindForm(), chyba);
                     NovyVypocet();
@@ -227,12 +227,12 @@ namespace melnoTix.obrazceKontrolky
                 return;
             Ctverec ctverec = (Ctverec)obrazec;
 
-            if (ctverec.MetodaVypoctu == CtvrcMetodaVypoctu.S)
+            if (ctverec.MetodaVypoctu == CtvrcMetodaVypoctu.eS)
             {
                 rbS.Checked = true;
                 txbStranaA.Text = ctverec.StranaA.ToString();
             }
-            else if (ctverec.MetodaVypoctu == CtvrcMetodaVypoctu.U)
+            else if (ctverec.MetodaVypoctu == CtvrcMetodaVypoctu.eU)
             {
                 rbU.Checked = true;
                 txbUhlopricka.Text = ctverec.Uhlopricka.ToString();

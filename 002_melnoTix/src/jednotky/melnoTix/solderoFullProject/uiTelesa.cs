@@ -42,7 +42,7 @@ namespace melnoTix {
         public uiTelesa() {
             InitializeComponent();
 
-            cmbJednotkyDelky.Tag = TypJednotek.jednRozmery;
+            cmbJednotkyDelky.Tag = TypJednotek.eDelka;
 
             nastavitMozneObrazce();
             nastavitObjektyKontrolky();
@@ -137,13 +137,13 @@ namespace melnoTix {
 			// chytré textboxy potřebujou znát svůj par. combobox kvůli najíždění na jeho aktuální hodnotu
 			// a zároveň je aktuální combobox potřeba připravit na to, že na něj budou ukazovat textboxy
 			txbPlocha.Tag = cmbJednotkyPlocha;
-			cmbJednotkyPlocha.Tag = TypJednotek.jednObsah;
+			cmbJednotkyPlocha.Tag = TypJednotek.eObsah;
 			txbObjem.Tag = cmbJednotkyObjem;
-			cmbJednotkyObjem.Tag = TypJednotek.jednObjem;
+			cmbJednotkyObjem.Tag = TypJednotek.eObjem;
 			txbHmotnost.Tag = cmbJednotkyHmotnost;
-			cmbJednotkyHmotnost.Tag = TypJednotek.jednHmotnost;
+			cmbJednotkyHmotnost.Tag = TypJednotek.eHmotnost;
 			txbHustota.Tag = cmbJednotkyHustota;
-			cmbJednotkyHustota.Tag = TypJednotek.jednHustota;
+			cmbJednotkyHustota.Tag = TypJednotek.eHustota;
 		}
 
 		private static void VybratHodnotuComboBoxu(ComboBox comboBox, string hledHodnota) {

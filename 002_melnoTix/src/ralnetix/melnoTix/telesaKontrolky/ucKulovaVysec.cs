@@ -143,9 +143,9 @@ namespace melnoTix.telesaKontrolky
             String strChyba = "";
             KulovaVysec teleso = new KulovaVysec (polomer, prumer, vyska, m_zvolJednDelky);
             bool chyba = false;
-            if (rbRV.Checked && !teleso.DopocitatTeleso (ref strChyba, KulovaVysecMetodaVypoctu.eRV))
+            if (rbRV.Checked && !teleso.DopocitatTeleso (ref strChyba, KulovaVysecMetodaVypoctu.ePolomerVyska))
                chyba = true;
-            if (rbDV.Checked && !teleso.DopocitatTeleso (ref strChyba, KulovaVysecMetodaVypoctu.eDV))
+            if (rbDV.Checked && !teleso.DopocitatTeleso (ref strChyba, KulovaVysecMetodaVypoctu.ePrumerVyska))
                chyba = true;
 
             if (chyba)

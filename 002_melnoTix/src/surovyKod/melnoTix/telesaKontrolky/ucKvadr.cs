@@ -48,13 +48,13 @@ namespace melnoTix.telesaKontrolky
             Kvadr kvadrObj = new Kvadr(a, b, c, us, ut, m_zvolJednDelky);
             badData = false;
             if (this.rbABC.Checked) {
-                if (!kvadrObj.DopocitatTeleso(ref chybovaZprava, KvadrMetodaVypoctu.eABC)) badData = true;
+                if (!kvadrObj.DopocitatTeleso(ref chybovaZprava, KvadrMetodaVypoctu.eStranaABC)) badData = true;
             }
             if (this.rbABUs.Checked) {
-                if (!kvadrObj.DopocitatTeleso(ref chybovaZprava, KvadrMetodaVypoctu.eABUs)) badData = true;
+                if (!kvadrObj.DopocitatTeleso(ref chybovaZprava, KvadrMetodaVypoctu.eSranaABStenovaUhlopricka)) badData = true;
             }
             if (this.rbABUt.Checked) {
-                if (!kvadrObj.DopocitatTeleso(ref chybovaZprava, KvadrMetodaVypoctu.eABUt)) badData = true;
+                if (!kvadrObj.DopocitatTeleso(ref chybovaZprava, KvadrMetodaVypoctu.eStranaABTelesovaUhlopricka)) badData = true;
             }
 
             if (badData) {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using telesa;
-using Konstanty;
 
 namespace melnoTix.telesaKontrolky
 {
@@ -120,7 +119,7 @@ namespace melnoTix.telesaKontrolky
 
             if (rbSSSV.Checked)
             {
-                if (Teleso.DopocitatTeleso(ref Chyba, telesa.TrojbokyHranolMetodaVypoctu.SSSV) == false)
+                if (Teleso.DopocitatTeleso(ref Chyba, telesa.TrojbokyHranolMetodaVypoctu.eStranyVyska) == false)
                 {
                     NepocitatVysledek = true;
                 }

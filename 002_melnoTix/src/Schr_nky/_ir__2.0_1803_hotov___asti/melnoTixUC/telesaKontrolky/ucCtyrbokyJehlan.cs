@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using melnoTix.obrazceKontrolky;
 using telesa;
-using jednotky;
 
 
 namespace melnoTix.telesaKontrolky
@@ -142,10 +141,10 @@ namespace melnoTix.telesaKontrolky
             bool chybaRozmeru = false;
 
             if (rbSSVSa.Checked) 
-                if (!(telFunkce.DopocitatTeleso(ref hlaska, CtyrbokyJehlanMetodaVypoctu.eSSVSa))) chybaRozmeru = true;
+                if (!(telFunkce.DopocitatTeleso(ref hlaska, CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2))) chybaRozmeru = true;
 
             if (rbSSVSb.Checked) 
-                if (!(telFunkce.DopocitatTeleso(ref hlaska, CtyrbokyJehlanMetodaVypoctu.eSSVSb))) chybaRozmeru = true;
+                if (!(telFunkce.DopocitatTeleso(ref hlaska, CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaB2))) chybaRozmeru = true;
 
 
             if (chybaRozmeru)

@@ -36,7 +36,7 @@ namespace melnoTix.obrazceKontrolky
             Obdelnik obrazec = new Obdelnik(strA, strB, uhlo, this.m_zvolJednDelky, this.m_zvolJednUhlu);
             if (rbSS.Checked)
             {
-                if (!obrazec.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStraSei))
+                if (!obrazec.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSS))
                 {
                     Nastroje.ZobrazitChybovouZpravu(base.FindForm(), chyba);
                     this.NovyVypocet();
@@ -54,7 +54,7 @@ namespace melnoTix.obrazceKontrolky
             }
             else if (rbSU.Checked)
             {
-                if (!obrazec.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eStrUhla))
+                if (!obrazec.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSU))
                 {
                     Nastroje.ZobrazitChybovouZpravu(base.FindForm(), chyba);
                     this.NovyVypocet();
@@ -255,13 +255,13 @@ namespace melnoTix.obrazceKontrolky
 
             Obdelnik obdelnik = (Obdelnik)obrazec;
             
-            if (obdelnik.MetodaVypoctu == ObdlnMetodaVypoctu.eStraSei)
+            if (obdelnik.MetodaVypoctu == ObdlnMetodaVypoctu.eSS)
             {
                 rbSS.Checked = true;
                 this.txbStranaA.Text = obdelnik.StranaA.ToString();
                 this.txbStranaB.Text = obdelnik.StranaB.ToString();
             }
-            else if (obdelnik.MetodaVypoctu == ObdlnMetodaVypoctu.eStrUhla)
+            else if (obdelnik.MetodaVypoctu == ObdlnMetodaVypoctu.eSU)
             {
                 rbSU.Checked = true;
                 this.txbStranaA.Text = obdelnik.StranaA.ToString();
