@@ -459,7 +459,7 @@ namespace melnoTix
         {
             string chyba, vzorec, vysledek, vszorec, velicina;
             ResitelSIvzorcu rsSI = new ResitelSIvzorcu();
-            if (!rsSI.VyresVzorec(txtVzorec.Text, m_mapaZnacek, out vzorec, out chyba, out vszorec, out velicina, out vysledek))
+            if (!rsSI.VyresVzorec(txtVzorec.Text, m_mapaZnacek, out vysledek, out chyba, out vszorec, out velicina, out vzorec))
             {
                 txtVzorec.Text = vszorec;
                 txtVysledek.Text = "";

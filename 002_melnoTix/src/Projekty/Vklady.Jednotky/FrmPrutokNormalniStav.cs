@@ -178,6 +178,7 @@ namespace melnoTix
 
 			// dopočtení poměru hustot
 			double hustota = tlakZadani * teplotaVysledek / (teplotaZadani * tlakVysledek);
+			if (JednPrutoku.JeJednotkaN (JednPrutokVysledek)) hustota = 1.0 / hustota; // JednPrutoku dělí koefN při převodu na Nm3
 
 			// dopočítání výsledné hodnoty v jednotkách cmbJednVysledek.SelectedItem
 			txbVysledek.Text = Global.Zaokrouhleni (m_jPrutoku.VratHodnotu (Convert.ToString(cmbJednVysledek.SelectedItem),
