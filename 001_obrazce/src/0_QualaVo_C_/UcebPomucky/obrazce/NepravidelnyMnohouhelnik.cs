@@ -56,18 +56,13 @@ namespace obrazce
 
       zu_A.Delka = zu_A.Vrchol.VzdalenostOdBodu(m_parametry[0].Vrchol);
 
-      DopocitatVnitrniUhlyPlochu();
-
-      return true;
+      return DopocitatVnitrniUhlyPlochu(chyby);
     }
 
-    private void DopocitatVnitrniUhlyPlochu()
+    private bool DopocitatVnitrniUhlyPlochu(ArrayList chyby)
     {
       if (m_parametry.Count < 3)
-        return; 
-
-      if (m_parametry.Count == 3)
-        return;
+        return true; 
 
       Dictionary<ZadaniUdaj, ObecnaRovniceUsecky> dict = new Dictionary<ZadaniUdaj, ObecnaRovniceUsecky>();
       dict.Add(m_parametry[m_parametry.Count - 1], new ObecnaRovniceUsecky(m_parametry[m_parametry.Count - 1].Vrchol, m_parametry[0].Vrchol));
@@ -91,8 +86,14 @@ namespace obrazce
       List<ZadaniUdaj> zpracBody = new List<ZadaniUdaj>(m_parametry);
       List<VnitrniTrojuhelnik> vnitrniTrojuhelniky = new List<VnitrniTrojuhelnik>();
       int zacatekZkousky = 0;
+      int pocetZkousek = 0; //od posledniho nalezeneho trojuhelniku
       while (zpracBody.Count > 3)
       {
+        if (pocetZkousek++ > zpracBody.Count)
+        {
+          chyby.Add("Mnohoúhelník nelze rozdělit na trojúhelníky (hrany se protínají nebo vrcholy splývají).");
+          return false;
+        }
         if (zacatekZkousky >= zpracBody.Count)
           zacatekZkousky = 0;
 
@@ -163,12 +164,16 @@ namespace obrazce
           //je uvnitr
           vnitrniTrojuhelniky.Add(VnitrniTrojuhelnik.SestrojitVnitrniTrj(zu_A, zu_B, zu_C));
           zpracBody.Remove(zu_B);
+          dict[zu_A] = new ObecnaRovniceUsecky(zu_A.Vrchol, zu_C.Vrchol); //odriznuty trojuhelnik uz nepatri do obrysu
+          dict.Remove(zu_B);
+          pocetZkousek = 0;
         }
         else
           zacatekZkousky++;
       }
 
       vnitrniTrojuhelniky.Add(VnitrniTrojuhelnik.SestrojitVnitrniTrj(zpracBody[0], zpracBody[1], zpracBody[2]));
+      vnitrniTrojuhelniky.RemoveAll(trj => trj == null); //trojuhelnik s body na primce se nesestroji, nema plochu
 
       m_plocha = 0d;
       foreach (VnitrniTrojuhelnik trj in vnitrniTrojuhelniky)
@@ -178,11 +183,13 @@ namespace obrazce
 
       foreach (ZadaniUdaj zu in m_parametry)
       {
+        m_obvod += zu.Delka;
         foreach (VnitrniTrojuhelnik trj in vnitrniTrojuhelniky)
         {
           zu.UhelRad += trj.ZiskatUhelVrcholu(zu);
         }
       }
+      return true;
     }
 
     private bool Dopocitat_PresVzdalenosti(ArrayList chyby)
@@ -213,13 +220,13 @@ namespace obrazce
         if (!trj.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS))
         {
           chyby.Add("Nepodařilo se určit polohu dalšího bodu ze vzdálenosti " + i +".");
-          break;
+          return false;
         }
         trj.DopocitatSouradniceOstatnichVrcholu(false, true);
         double uhelUsecky_AB = zu_A.Vrchol.UhelSpojniceMeziBodyOdKladneOsyXRad(zu_B.Vrchol);
-        double uhelUsecky_A_new_B_new = trj.A_aktual.UhelSpojniceMeziBodyOdKladneOsyX(trj.B_aktual);
+        double uhelUsecky_A_new_B_new = new Vrchol(trj.A_aktual.X, trj.A_aktual.Y).UhelSpojniceMeziBodyOdKladneOsyXRad(new Vrchol(trj.B_aktual.X, trj.B_aktual.Y));
         //transformace rotace, aby osa byla na spojnici A_B, viz VLASTNE NAKRESLENY OBRAZEC
-        trj.Rotace(false, uhelUsecky_AB - uhelUsecky_A_new_B_new);
+        trj.Rotace(false, (uhelUsecky_AB - uhelUsecky_A_new_B_new) * 180 / Math.PI); //Rotace chce stupne
         trj.Posun(false, Global.ToFloat(zu_A.Vrchol.X - trj.A_aktual.X), Global.ToFloat(zu_A.Vrchol.Y - trj.A_aktual.Y));
 
         zu_C.Vrchol = new Vrchol(trj.C_aktual.X, trj.C_aktual.Y);
@@ -240,7 +247,7 @@ namespace obrazce
       m_parametry[m_parametry.Count - 1].UhelRad = Uhel(m_parametry[0].Vrchol, m_parametry[m_parametry.Count - 1].Vrchol, m_parametry[m_parametry.Count - 2].Vrchol);
       m_parametry[0].UhelRad = Uhel(m_parametry[m_parametry.Count - 1].Vrchol, m_parametry[0].Vrchol, m_parametry[1].Vrchol);
       m_parametry[m_parametry.Count - 1].Delka = m_parametry[m_parametry.Count - 1].Vrchol.VzdalenostOdBodu(m_parametry[0].Vrchol);
-      return true;
+      return DopocitatVnitrniUhlyPlochu(chyby);
     }
     
 		private bool ValidaceZadani(ArrayList chyby)
