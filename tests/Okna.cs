@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace melnoTix.Tests
+{
+    // Pomůcky testů: program je složen tak, jak jej skládá frmAplikace, modální okna zpráv
+    // se zavírají sama a jejich texty se sbírají, soukromé prvky se čtou reflexí.
+    static class Okna
+    {
+        public static readonly List<string> Zpravy = new List<string>();
+
+        // Spustí akci; okno zprávy (MessageBox), které se během ní otevře, se zavře a jeho text se uloží.
+        public static T BezZprav<T>(Func<T> akce)
+        {
+            Timer casovac = new Timer();
+            casovac.Interval = 50;
+            casovac.Tick += delegate
+            {
+                foreach (Form okno in new List<Form>(EnumerujOkna()))
+                {
+                    FieldInfo text = okno.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null)
+                    {
+                        Zpravy.Add((string)text.GetValue(okno));
+                        okno.Close();
+                    }
+                }
+            };
+            casovac.Start();
+            try
+            {
+                return akce();
+            }
+            finally
+            {
+                casovac.Stop();
+                casovac.Dispose();
+            }
+        }
+
+        static IEnumerable<Form> EnumerujOkna()
+        {
+            foreach (Form f in Application.OpenForms)
+                yield return f;
+        }
+
+        public static frmAplikace Aplikace()
+        {
+            string slozka = AppDomain.CurrentDomain.BaseDirectory;
+            Environment.CurrentDirectory = slozka;
+            return BezZprav(() => new frmAplikace());
+        }
+
+        public static T Pole<T>(object objekt, string jmeno)
+        {
+            for (Type t = objekt.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(jmeno, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null)
+                    return (T)f.GetValue(objekt);
+            }
+            throw new ArgumentException(jmeno);
+        }
+
+        // Stisk klávesy Enter v poli, jako by jej zadal uživatel.
+        public static void Enter(Control pole, string text)
+        {
+            pole.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pole, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        public static object Volej(object objekt, string metoda, params object[] argumenty)
+        {
+            return objekt.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(objekt, argumenty);
+        }
+    }
+}
