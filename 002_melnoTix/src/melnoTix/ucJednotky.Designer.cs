@@ -98,7 +98,7 @@ namespace melnoTix
             // 
             this.uiStupenMinutaSekundaZadani.Location = new System.Drawing.Point(103, 40);
             this.uiStupenMinutaSekundaZadani.Name = "uiStupenMinutaSekundaZadani";
-            this.uiStupenMinutaSekundaZadani.Size = new System.Drawing.Size(100, 20);
+            this.uiStupenMinutaSekundaZadani.Size = new System.Drawing.Size(120, 20);
             this.uiStupenMinutaSekundaZadani.TabIndex = 5;
             this.uiStupenMinutaSekundaZadani.Visible = false;
             this.uiStupenMinutaSekundaZadani.OdpovedZmenena += new melnoTix.OdpovedZmenenaEventHandler(this.uiStupenMinutaSekundaZadani_OdpovedZmenena);
@@ -160,7 +160,7 @@ namespace melnoTix
             // 
             this.uiStupenMinutaSekundaVysledek.Location = new System.Drawing.Point(103, 84);
             this.uiStupenMinutaSekundaVysledek.Name = "uiStupenMinutaSekundaVysledek";
-            this.uiStupenMinutaSekundaVysledek.Size = new System.Drawing.Size(100, 20);
+            this.uiStupenMinutaSekundaVysledek.Size = new System.Drawing.Size(120, 20);
             this.uiStupenMinutaSekundaVysledek.TabIndex = 11;
             this.uiStupenMinutaSekundaVysledek.TabStop = false;
             this.uiStupenMinutaSekundaVysledek.Visible = false;
