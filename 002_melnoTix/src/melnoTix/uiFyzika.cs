@@ -30,9 +30,6 @@ namespace melnoTix
         public uiFyzika()
         {
             InitializeComponent();
-
-            // vyplní celou záložku (prvky se škálují podle písma, pevná velikost by je ořízla)
-            Dock = DockStyle.Fill;
         }
 
         #region Naplnit data pro výpočet

@@ -23,8 +23,6 @@ namespace melnoTix
         public uiSIjednotky()
         {
             InitializeComponent();
-            // vyplní celou záložku (prvky se škálují podle písma, pevná velikost by je ořízla)
-            this.Dock = System.Windows.Forms.DockStyle.Fill;
             NaplnMapuSymbolu();
             NaplnitCmbVelicin(rbSI.Checked);
 
