@@ -91,7 +91,7 @@ namespace telesa
 
             vysec = new Vysec(r, x, x, m_jednotkyDelky, "°");
             string errMsg = "";
-            if (false == vysec.DopocitatObrazec(ref errMsg, VysecMetodaVypoctu.eRU))
+            if (false == vysec.DopocitatObrazec(ref errMsg, VysecMetodaVypoctu.eRU) && m_vyska < m_polomer)  //polokoule: výseč je celý kruh
             {
                 return false;
             }
@@ -106,7 +106,7 @@ namespace telesa
             }
             kruh.VyznamPlochy = "Podstava kulové výseče";
 
-            double plocha = vysec.Plocha;
+            double plocha = (m_vyska < m_polomer) ? vysec.Plocha : Math.PI * r * r;
             double plochaPodstavy = kulovaUsec.VratVelikostPlochy() - kruh.Plocha;
             m_plocha = plocha + plochaPodstavy;
             m_objem = kulovaUsec.VratVelikostObjemu() + rotacniKuzel.VratVelikostObjemu();
