@@ -29,6 +29,7 @@ namespace melnoTix
 		{
 
 			InitializeComponent();
+			Global.ZpristupnitKontextovaMenu(this);
 
 			m_druhPameti = druhPameti;
 			m_bLzeVkladatVelicinu = bLzeVkladatVelicinu;
@@ -422,6 +423,9 @@ namespace melnoTix
 			PametTelesa radkuKPosunuObjekt = ((uiRadekPametiPlochy)panelRadek.Controls[iIndexRadkuKPosunu]).TelesoVpameti;
 			PametTelesa cilovyRadkuObjekt = ((uiRadekPametiPlochy)panelRadek.Controls[iIndexCilovehoRadku]).TelesoVpameti;
 
+			// řádky odpovídají pořadí v paměti - prohodí se i v paměti (stejně jako u ploch)
+			frmAplikace.PametObjemu.Reverse(Math.Min(iIndexRadkuKPosunu, iIndexCilovehoRadku), 2);
+
 			((uiRadekPametiPlochy)panelRadek.Controls[iIndexRadkuKPosunu]).NaplnObjem(
 				this, 
 				cilovyRadkuObjekt,
@@ -460,6 +464,9 @@ namespace melnoTix
 
 			PametTelesa radkuKPosunuObjekt = ((uiRadekPametiPlochy)panelRadek.Controls[iIndexRadkuKPosunu]).TelesoVpameti;
 			PametTelesa cilovyRadkuObjekt = ((uiRadekPametiPlochy)panelRadek.Controls[iIndexCilovehoRadku]).TelesoVpameti;
+
+			// řádky odpovídají pořadí v paměti - prohodí se i v paměti (stejně jako u ploch)
+			frmAplikace.PametHmotnosti.Reverse(Math.Min(iIndexRadkuKPosunu, iIndexCilovehoRadku), 2);
 
 			((uiRadekPametiPlochy)panelRadek.Controls[iIndexRadkuKPosunu]).NaplnHmotnost(
 				this,

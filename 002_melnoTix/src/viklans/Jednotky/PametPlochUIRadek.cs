@@ -53,6 +53,7 @@ namespace melnoTix {
         /// </summary>
         public uiRadekPametiPlochy() {
             InitializeComponent();
+            Global.ZpristupnitKontextovaMenu(this);
         }
 
         /// <summary>
@@ -289,7 +290,8 @@ namespace melnoTix {
                 cmbOperace.Items.Add(text);
             }
 
-            iIndex = cmbOperace.FindString(hodnotaPoznamky);
+            // operace, která v seznamu není (např. SEGMENTY bez segmentů), nesmí najít první položku podle prázdného textu
+            iIndex = cmbOperace.FindStringExact(hodnotaPoznamky);
 
             if (iIndex < 0) {
                 iIndex = cmbOperace.FindString(hodnotaNeuvazovat);
