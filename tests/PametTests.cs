@@ -459,10 +459,6 @@ namespace melnoTix.Tests
             TextBox objem = Okna.Pole<TextBox>(telesa, "txbObjem");
             TextBox strana = Okna.Pole<TextBox>(Okna.Pole<Control>(telesa, "ucValec"), "txbVyska");
 
-            // pravé tlačítko otevře toto menu: Mono dává přednost menu v poli context_menu (výchozí menu TextBoxu)
-            Assert.Null(Okna.Pole<ContextMenu>(objem, "context_menu"));
-            Assert.Null(Okna.Pole<ContextMenu>(Okna.Pole<TextBox>(Pamet(false, DruhPameti.eObjemy), "txtCelkemVelicina"), "context_menu"));
-
             Zvol(objem, "Kopírovat obsah buňky");
             Assert.Equal("0.008", Clipboard.GetText());
             Assert.False(Menu(objem, "Vložit do buňky").Enabled);

@@ -28,16 +28,6 @@ namespace melnoTix
             return bVrat;
         }
 
-        // Mono dává každému TextBoxu vlastní výchozí ContextMenu, které má přednost před ContextMenuStrip;
-        // poli s přiřazeným ContextMenuStrip se proto vrátí na null (ve .NET je null již od začátku).
-        public static void ZpristupnitKontextovaMenu(Control ovladac)
-        {
-            if (ovladac is TextBox && ovladac.ContextMenuStrip != null)
-                ovladac.ContextMenu = null;
-            foreach (Control potomek in ovladac.Controls)
-                ZpristupnitKontextovaMenu(potomek);
-        }
-
 
 
         public static double Zaokrouhleni(double vstup)

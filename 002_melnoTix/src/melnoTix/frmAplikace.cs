@@ -59,7 +59,6 @@ namespace melnoTix
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            Global.ZpristupnitKontextovaMenu(this);
             m_CestaExeSouboru = System.IO.Directory.GetCurrentDirectory() + "\\";
             jednotky j = new jednotky(m_CestaExeSouboru);
             obrazce.obrazce o = new obrazce.obrazce(m_CestaExeSouboru);

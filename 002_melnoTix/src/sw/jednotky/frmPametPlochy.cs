@@ -29,7 +29,6 @@ namespace melnoTix
 		{
 
 			InitializeComponent();
-			Global.ZpristupnitKontextovaMenu(this);
 
 			m_druhPameti = druhPameti;
 			m_bLzeVkladatVelicinu = bLzeVkladatVelicinu;

@@ -53,7 +53,6 @@ namespace melnoTix {
         /// </summary>
         public uiRadekPametiPlochy() {
             InitializeComponent();
-            Global.ZpristupnitKontextovaMenu(this);
         }
 
         /// <summary>
