@@ -110,6 +110,10 @@ namespace melnoTix
             penCervena.EndCap = System.Drawing.Drawing2D.LineCap.Round;
             
             VysecMezikruzi mezikruziObrazec = (VysecMezikruzi)(KreslitCelyKruh ? m_obrazecSOpsanouKruznici : m_obrazec);            
+            if (KreslitTeziste)
+            {
+                mezikruziObrazec.KresliTeziste(grh, penCerna2, scaleX, scaleY, pocatekX, pocatekY);
+            }
             if (KreslitCelyKruh)
             {
                 mezikruziObrazec.KresliCelyKruh(grh, penCervena, scaleX, scaleY, pocatekX, pocatekY);
