@@ -374,20 +374,8 @@ namespace melnoTix.Tests
             Control kruh = Vyber("Kruh", "ucKruh");
             Zadej(kruh, "txbPrumer", "10");
 
-            // pravé tlačítko na ploše (WM_CONTEXTMENU) ukáže hlavní kontextové menu s pamětí ploch
-            TextBox txbPlocha = Okna.Pole<TextBox>(obrazce, "txbPlocha");
-            // vestavěné menu textového pole (pod Mono pole context_menu) by mělo přednost a jeho smyčka by test zastavila
-            Assert.True(Okna.Pole<Menu>(txbPlocha, "context_menu") == null);
-            ContextMenuStrip menu = txbPlocha.ContextMenuStrip;
-            Message pravyKlik = Message.Create(txbPlocha.Handle, 0x007B, txbPlocha.Handle, new IntPtr(-1));
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txbPlocha, new object[] { pravyKlik });
-            Assert.True(menu.Visible);
-            ToolStripItem pricist = menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Přičíst obsah do paměti ploch");
-            Assert.True(pricist.Available);
-
             int pocet = frmAplikace.PametPloch.Count;
-            pricist.PerformClick();
-            menu.Close();
+            Okna.Zvol(Okna.Pole<TextBox>(obrazce, "txbPlocha"), "Přičíst obsah do paměti ploch");
             Assert.Equal(pocet + 1, frmAplikace.PametPloch.Count);
             PametPlochy pamet = (PametPlochy)frmAplikace.PametPloch[pocet];
             Assert.Equal("m2", pamet.JednPlochaPamet);

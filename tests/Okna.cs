@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -69,6 +70,27 @@ namespace melnoTix.Tests
         {
             pole.Text = text;
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pole, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        // Pravé tlačítko nad polem: kontextové menu pole dostane pole jako zdroj a otevírá se; vrátí položku s textem.
+        public static ToolStripItem Menu(TextBox pole, string text)
+        {
+            ContextMenuStrip menu = pole.ContextMenuStrip;
+            Volej(menu, "SetSourceControl", pole);
+            Volej(menu, "OnOpening", new CancelEventArgs());
+            foreach (ToolStripItem polozka in menu.Items)
+                if (polozka.Text == text)
+                    return polozka;
+            throw new ArgumentException(text);
+        }
+
+        // Položka menu, kterou uživatel vidí a může zvolit; menu se po volbě zavře.
+        public static void Zvol(TextBox pole, string text)
+        {
+            ToolStripItem polozka = Menu(pole, text);
+            Xunit.Assert.True(polozka.Available && polozka.Enabled, text);
+            polozka.PerformClick();
+            Volej(pole.ContextMenuStrip, "OnClosed", new ToolStripDropDownClosedEventArgs(ToolStripDropDownCloseReason.ItemClicked));
         }
 
         public static object Volej(object objekt, string metoda, params object[] argumenty)

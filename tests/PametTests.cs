@@ -41,35 +41,14 @@ namespace melnoTix.Tests
             Okna.Enter(Okna.Pole<TextBox>(Okna.Pole<Control>(telesa, "ucKrychle"), "txbA"), a);
         }
 
-        // Pravé tlačítko nad polem: menu dostane pole jako zdroj a otevírá se; vrátí položku s textem.
-        static ToolStripItem Menu(TextBox pole, string text)
-        {
-            ContextMenuStrip menu = pole.ContextMenuStrip;
-            Okna.Volej(menu, "SetSourceControl", pole);
-            Okna.Volej(menu, "OnOpening", new CancelEventArgs());
-            foreach (ToolStripItem polozka in menu.Items)
-                if (polozka.Text == text)
-                    return polozka;
-            throw new ArgumentException(text);
-        }
-
-        // Položka menu, kterou uživatel vidí a může zvolit; menu se po volbě zavře.
-        static void Zvol(TextBox pole, string text)
-        {
-            ToolStripItem polozka = Menu(pole, text);
-            Assert.True(polozka.Available && polozka.Enabled, text);
-            polozka.PerformClick();
-            Okna.Volej(pole.ContextMenuStrip, "OnClosed", new ToolStripDropDownClosedEventArgs(ToolStripDropDownCloseReason.ItemClicked));
-        }
-
         // Krychle a = 2 cm: M+ na objemu, pak a = 1 cm: M- na objemu.
         static void PlusAMinusObjemu(frmAplikace app)
         {
             uiTelesa telesa = Telesa(app, "Krychle");
             Krychle(telesa, "2");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbObjem"), "Přičíst objem do paměti objemů");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbObjem"), "Přičíst objem do paměti objemů");
             Krychle(telesa, "1");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbObjem"), "Odečíst objem od paměti objemů");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbObjem"), "Odečíst objem od paměti objemů");
         }
 
         // Okno paměti, jak jej otevírá HlavniContextoveMenu (bez modálního zobrazení).
@@ -173,8 +152,8 @@ namespace melnoTix.Tests
             Assert.Equal(0.001, druhy.VratPrepocitanyObjem(), 12);
 
             uiTelesa telesa = Okna.Pole<uiTelesa>(app, "uiTelesa");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbHmotnost"), "Odečíst hmotnost od paměti hmotností");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbHmotnost"), "Odečíst hmotnost od paměti hmotností");
             Assert.Equal(6, ((PametPlochy)frmAplikace.PametPloch[0]).VratPrepocitanouPlochu(), 12);
             PametTelesa hmotnost = (PametTelesa)frmAplikace.PametHmotnosti[0];
             Assert.Equal(TypOperace.eOdcitani, hmotnost.TypOperaceSObjektem);
@@ -208,9 +187,9 @@ namespace melnoTix.Tests
             Assert.Same(dolni, Radek(Pamet(false, DruhPameti.eObjemy), 0).TelesoVpameti);
 
             uiTelesa telesa = Okna.Pole<uiTelesa>(app, "uiTelesa");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbHmotnost"), "Přičíst hmotnost do paměti hmotností");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbHmotnost"), "Přičíst hmotnost do paměti hmotností");
             Krychle(telesa, "2");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbHmotnost"), "Přičíst hmotnost do paměti hmotností");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbHmotnost"), "Přičíst hmotnost do paměti hmotností");
             frmPametPlochy hmotnosti = Pamet(false, DruhPameti.eHmotnosti);
             PametTelesa horni = Radek(hmotnosti, 0).TelesoVpameti;
             Okna.Volej(Radek(hmotnosti, 0), "tsbPosunDolu_Click", null, EventArgs.Empty);
@@ -247,7 +226,7 @@ namespace melnoTix.Tests
             Control valec = Okna.Pole<Control>(telesa, "ucValec");
             Okna.Pole<TextBox>(valec, "txbVyska").Text = "2";
             Okna.Enter(Okna.Pole<TextBox>(valec, "txbPolomer"), "1");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
 
             frmPametPlochy pamet = Pamet(false, DruhPameti.ePlochy);
             Assert.Equal("18.8496", Celkem(pamet, "cm2"));
@@ -273,7 +252,7 @@ namespace melnoTix.Tests
             frmAplikace app = Aplikace();
             uiTelesa telesa = Telesa(app, "Krychle");
             Krychle(telesa, "2");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
             Operace(Radek(Pamet(false, DruhPameti.ePlochy), 0), "SEGMENTY");
 
             // smazání posledního segmentu (po odpovědi Ano) a nové naplnění řádků
@@ -290,7 +269,7 @@ namespace melnoTix.Tests
             frmAplikace app = Aplikace();
             uiTelesa telesa = Telesa(app, "Krychle");
             Krychle(telesa, "2");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
             PametPlochy krychle = (PametPlochy)frmAplikace.PametPloch[0];
 
             // šest stejných stěn je jeden segment s počtem 6
@@ -330,8 +309,8 @@ namespace melnoTix.Tests
             jednotky.Tag = TypJednotek.eObjem;
             pole.Tag = jednotky;
             pole.ContextMenuStrip = Okna.Pole<ContextMenuStrip>(Okna.Pole<uiTelesa>(app, "uiTelesa"), "hlavniContextoveMenu");
-            Assert.True(Menu(pole, "Vložit z paměti objemů").Available);
-            Assert.False(Menu(pole, "Přičíst objem do paměti objemů").Available);
+            Assert.True(Okna.Menu(pole, "Vložit z paměti objemů").Available);
+            Assert.False(Okna.Menu(pole, "Přičíst objem do paměti objemů").Available);
         }
 
         [Fact]
@@ -383,7 +362,7 @@ namespace melnoTix.Tests
             Control valec = Okna.Pole<Control>(telesa, "ucValec");
             Okna.Pole<TextBox>(valec, "txbVyska").Text = "2";
             Okna.Enter(Okna.Pole<TextBox>(valec, "txbPolomer"), "1");
-            Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
+            Okna.Zvol(Okna.Pole<TextBox>(telesa, "txbPlocha"), "Přičíst obsah do paměti ploch");
             frmPametPlochy pamet = Pamet(false, DruhPameti.ePlochy);
             Operace(Radek(pamet, 0), "SEGMENTY");
             Operace(Radek(pamet, 1), "NEUVAŽOVAT");
@@ -459,15 +438,15 @@ namespace melnoTix.Tests
             TextBox objem = Okna.Pole<TextBox>(telesa, "txbObjem");
             TextBox strana = Okna.Pole<TextBox>(Okna.Pole<Control>(telesa, "ucValec"), "txbVyska");
 
-            Zvol(objem, "Kopírovat obsah buňky");
+            Okna.Zvol(objem, "Kopírovat obsah buňky");
             Assert.Equal("0.008", Clipboard.GetText());
-            Assert.False(Menu(objem, "Vložit do buňky").Enabled);
+            Assert.False(Okna.Menu(objem, "Vložit do buňky").Enabled);
 
-            Zvol(strana, "Vložit do buňky");
+            Okna.Zvol(strana, "Vložit do buňky");
             Assert.Equal("0.008", strana.Text);
 
             strana.Text = "";
-            Assert.False(Menu(strana, "Kopírovat obsah buňky").Enabled);
+            Assert.False(Okna.Menu(strana, "Kopírovat obsah buňky").Enabled);
         }
 
         [Fact]

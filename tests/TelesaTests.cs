@@ -44,28 +44,6 @@ namespace melnoTix.Tests
             return s;
         }
 
-        // Otevře kontextové menu výsledkového pole jako pravé tlačítko myši a vrátí viditelné položky.
-        static string Menu(uiTelesa telesa, string pole, out ContextMenuStrip menu)
-        {
-            menu = Okna.Pole<ContextMenuStrip>(telesa, "hlavniContextoveMenu");
-            // Pravé tlačítko myši pod Mono nastaví zdroj menu touto vnitřní metodou a menu ukáže.
-            typeof(ContextMenuStrip).GetMethod("SetSourceControl", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { Okna.Pole<TextBox>(telesa, pole) });
-            menu.Show(Okna.Pole<TextBox>(telesa, pole), Point.Empty);
-            string polozky = "";
-            foreach (ToolStripItem polozka in menu.Items)
-                if (polozka.Visible && polozka.Text != "")
-                    polozky += polozka.Text + ";";
-            return polozky;
-        }
-
-        static void Klikni(ContextMenuStrip menu, string text)
-        {
-            foreach (ToolStripItem polozka in menu.Items)
-                if (polozka.Text == text)
-                    polozka.PerformClick();
-            menu.Close();
-        }
-
         #endregion
 
         #region Tělesa všemi metodami
@@ -303,13 +281,9 @@ namespace melnoTix.Tests
             Spocitej(t, "Kvádr", "ucKvadr", "rbABC", "txbA", "2", "txbB", "3", "txbC", "4");
             int objemu = frmAplikace.PametObjemu.Count, hmotnosti = frmAplikace.PametHmotnosti.Count, ploch = frmAplikace.PametPloch.Count;
 
-            ContextMenuStrip menu;
-            Assert.Contains("Přičíst objem do paměti objemů;", Menu(t, "txbObjem", out menu));
-            Klikni(menu, "Přičíst objem do paměti objemů");
-            Assert.Contains("Přičíst hmotnost do paměti hmotností;", Menu(t, "txbHmotnost", out menu));
-            Klikni(menu, "Přičíst hmotnost do paměti hmotností");
-            Assert.Contains("Přičíst obsah do paměti ploch;", Menu(t, "txbPlocha", out menu));
-            Klikni(menu, "Přičíst obsah do paměti ploch");
+            Okna.Zvol(Okna.Pole<TextBox>(t, "txbObjem"), "Přičíst objem do paměti objemů");
+            Okna.Zvol(Okna.Pole<TextBox>(t, "txbHmotnost"), "Přičíst hmotnost do paměti hmotností");
+            Okna.Zvol(Okna.Pole<TextBox>(t, "txbPlocha"), "Přičíst obsah do paměti ploch");
 
             Assert.Equal(24, ((PametTelesa)frmAplikace.PametObjemu[objemu]).VratPrepocitanyObjem(), 6);
             Assert.Equal(188400, ((PametTelesa)frmAplikace.PametHmotnosti[hmotnosti]).VratPrepocitanouHmotnost(), 6);

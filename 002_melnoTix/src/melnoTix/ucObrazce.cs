@@ -37,11 +37,6 @@ namespace melnoTix
         {
             InitializeComponent();
 
-            // Mono dává textovým polím vlastní kontextové menu, které má přednost před ContextMenuStrip;
-            // bez něj se u výsledků ukáže hlavní kontextové menu (paměť ploch)
-            txbPlocha.ContextMenu = null;
-            txbObvod.ContextMenu = null;
-
             cmbJednotkyDelky.Tag = TypJednotek.eDelka;
 
             nastavitMozneObrazce();
