@@ -266,11 +266,11 @@ namespace melnoTix.Tests
             return dlg;
         }
 
-        dlgMezikruziDetailInfo DialogMezikruzi()
+        dlgMezikruziDetailInfo DialogMezikruzi(string vnitrniPolomer = "5")
         {
             Control vysec = Vyber("Výseč mezikruží", "ucVysecMezikruzi");
             Zadej(vysec, "txbRVnejsi", "10");
-            Zadej(vysec, "txbRVnitrni", "5");
+            Zadej(vysec, "txbRVnitrni", vnitrniPolomer);
             Zadej(vysec, "txbUhel", "90");
             // jako ucVysecMezikruzi.btnDlgVlastnosti_Click, bez ShowDialog
             obrazce.VysecMezikruzi vm = (obrazce.VysecMezikruzi)Okna.Volej(vysec, "SpocitatPlochuObvod");
@@ -308,6 +308,14 @@ namespace melnoTix.Tests
                 // těžiště se v náhledu kreslí černě (je zaškrtnuto "Zobrazit těžiště v náhledu")
                 Assert.True(NakreslitAPocitat(dlg, "pnlNahled_Paint", "pnlNahled", Color.Black) > 20);
             }
+        }
+
+        [Fact]
+        public void KruhovaVysecBezVnitrnihoPolomeruSeNakresli()
+        {
+            // vnitřní poloměr 0 je dovolen (kruhová výseč), náhled v detailu ji nakreslí
+            using (dlgMezikruziDetailInfo dlg = DialogMezikruzi("0"))
+                Assert.True(NakreslitAPocitat(dlg, "pnlNahled_Paint", "pnlNahled", Color.Blue) > 100);
         }
 
         [Fact]

@@ -774,7 +774,8 @@ namespace obrazce
             graphics.DrawArc(pen, vysecVnejsi, uhelNatoceni, restAngle);
 
             RectangleF vysecVnitrni = new RectangleF(vnitrniX, vnitrniY, vnitrniWidth, vnitrniHeight);
-            graphics.DrawArc(pen, vysecVnitrni, uhelNatoceni, restAngle);
+            if (m_polomerVnitrni > 0) // vnitřní poloměr 0 (kruhová výseč) nemá oblouk; DrawArc s nulovým obdélníkem by skončil chybou
+                graphics.DrawArc(pen, vysecVnitrni, uhelNatoceni, restAngle);
         }
 
         public void KresliTeziste(Graphics graphics, Pen pen, float scaleX, float scaleY, float pocatekX, float pocatekY)
