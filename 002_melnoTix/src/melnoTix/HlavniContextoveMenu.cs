@@ -338,6 +338,7 @@ namespace melnoTix
 				return;
 
 			m_pracovniTxb.Focus();
+			Application.DoEvents(); // po zavření okna paměti se nejdřív aktivuje hlavní okno, teprve jemu jde Enter
 			SendKeys.Send("{ENTER}");
 		}
 

@@ -38,6 +38,7 @@ namespace melnoTix
             this.uiStupenMinutaSekundaVysledek = new melnoTix.uiStupenMinutaSekunda();
             this.cmbJednVysledek = new System.Windows.Forms.ComboBox();
             this.lblPopisJednVysledek = new System.Windows.Forms.Label();
+            this.hlavniContextoveMenu = new melnoTix.HlavniContextoveMenu();
             this.SuspendLayout();
             // 
             // lblVelicina
@@ -75,6 +76,7 @@ namespace melnoTix
             // txbZadani
             // 
             this.txbZadani.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txbZadani.ContextMenuStrip = this.hlavniContextoveMenu;
             this.txbZadani.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.txbZadani.Location = new System.Drawing.Point(103, 40);
             this.txbZadani.Name = "txbZadani";
@@ -137,6 +139,7 @@ namespace melnoTix
             // 
             // txbVysledek
             // 
+            this.txbVysledek.ContextMenuStrip = this.hlavniContextoveMenu;
             this.txbVysledek.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txbVysledek.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.txbVysledek.Location = new System.Drawing.Point(103, 84);
@@ -193,6 +196,17 @@ namespace melnoTix
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            // 
+            // hlavniContextoveMenu
+            // 
+            this.hlavniContextoveMenu.Aplikace = null;
+            this.hlavniContextoveMenu.Name = "hlavniContextoveMenu";
+            this.hlavniContextoveMenu.Plocha_AktualniObjektPameti = null;
+            this.hlavniContextoveMenu.Size = new System.Drawing.Size(285, 48);
+            this.hlavniContextoveMenu.Teleso_AktualniObjektPameti = null;
+            // 
+            // ucJednotky
+            // 
             this.Controls.Add(this.lblPopisJednVysledek);
             this.Controls.Add(this.cmbJednVysledek);
             this.Controls.Add(this.uiStupenMinutaSekundaVysledek);
@@ -230,5 +244,6 @@ namespace melnoTix
         private melnoTix.uiStupenMinutaSekunda uiStupenMinutaSekundaVysledek;
         private System.Windows.Forms.ComboBox cmbJednVysledek;
         private System.Windows.Forms.Label lblPopisJednVysledek;
+        private melnoTix.HlavniContextoveMenu hlavniContextoveMenu;
     }
 }

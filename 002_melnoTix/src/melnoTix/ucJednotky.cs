@@ -62,6 +62,7 @@ namespace melnoTix
         public void NaplnDuleziteObjekty(frmAplikace app)
         {
             m_aplikace = app;
+            hlavniContextoveMenu.Aplikace = app;
 
             // až teď je knihovna jednotek inicializována a lze počítat
             Prepocitat();
@@ -204,6 +205,10 @@ namespace melnoTix
             NaplnCmb(cmbJednZadani, VratNazvyJednotek(m_jednotky), VratJmenoSIjednotky(m_jednotky));
             NaplnCmb(cmbJednVysledek, VratNazvyJednotek(m_jednotky), VratJmenoSIjednotky(m_jednotky));
             m_bPlneniJednotek = false;
+
+            // chytrý textbox zadání zná svůj combobox jednotek a combobox svou veličinu (vložení z paměti)
+            txbZadani.Tag = cmbJednZadani;
+            cmbJednZadani.Tag = m_mapaVelicin[Convert.ToString(cmbVelicina.SelectedItem)];
 
             Prepocitat();
         }
@@ -358,24 +363,32 @@ namespace melnoTix
 
         private void txbZadani_Leave(object sender, EventArgs e)
         {
+            if (txbZadani.Text == m_txbPuvodniHodnota)
+                // hodnota se nezměnila (je již přepočítána)
+                return;
+            PrevzitZadani();
+        }
+
+        private void txbZadani_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter (i z kontextového menu po vložení hodnoty) vždy přepočítá
+            if (e.KeyCode == Keys.Return)
+                PrevzitZadani();
+        }
+
+        /// <summary>
+        /// Kontrola zadané hodnoty a přepočet.
+        /// </summary>
+        private void PrevzitZadani()
+        {
             if (Global.ToDouble(txbZadani.Text) == 0  &&  txbZadani.Text != "0")
             {
                 // nesprávná hodnota
                 txbZadani.Text = m_txbPuvodniHodnota;
                 return;
             }
-            if (txbZadani.Text == m_txbPuvodniHodnota)
-                // hodnota se nezměnila (je již přepočítána)
-                return;
             m_txbPuvodniHodnota = txbZadani.Text;
             Prepocitat();
-        }
-
-        private void txbZadani_KeyDown(object sender, KeyEventArgs e)
-        {
-            // pokud uživatel zadá Enter pak se svolá událost Leave
-            if (e.KeyCode == Keys.Return)
-                txbZadani_Leave(sender, e);
         }
 
         private void uiStopaPalecZadani_OdpovedZmenena(object sender, EventArgs e)
