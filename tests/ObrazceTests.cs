@@ -44,13 +44,8 @@ namespace melnoTix.Tests
             return Global.ToDouble(Okna.Pole<TextBox>(prvek, pole).Text);
         }
 
-        static string Text(Control prvek, string pole)
-        {
-            return Okna.Pole<Control>(prvek, pole).Text;
-        }
-
-        string Plocha { get { return Text(obrazce, "txbPlocha"); } }
-        string Obvod { get { return Text(obrazce, "txbObvod"); } }
+        string Plocha { get { return Okna.Text(obrazce, "txbPlocha"); } }
+        string Obvod { get { return Okna.Text(obrazce, "txbObvod"); } }
 
         // soukromé metody společného základu dialogů (dlgObrazecDetailInfo) reflexe z potomka nenajde
         static object VolejVcetneZakladu(object objekt, string metoda, object[] argumenty)
@@ -287,24 +282,24 @@ namespace melnoTix.Tests
             {
                 Control parametry = Okna.Pole<Control>(dlg, "uiTrojuhelnikParametry");
                 Assert.Equal(new[] { "4 m", "3 m", "2.4 m", "2.5 m", "1 m" },
-                    new[] { "lblVyskaA", "lblVyskaB", "lblVyskaC", "lblPolomerKruzniceOpsane", "lblPolomerKruzniceVepsane" }.Select(l => Text(parametry, l)));
+                    new[] { "lblVyskaA", "lblVyskaB", "lblVyskaC", "lblPolomerKruzniceOpsane", "lblPolomerKruzniceVepsane" }.Select(l => Okna.Text(parametry, l)));
                 Control teznice = Okna.Pole<Control>(dlg, "uiTrouhelnikTeznice");
                 Assert.Equal(new[] { "4.272 m", "3.60555 m", "2.5 m" },
-                    new[] { "lblTezniceA", "lblTezniceB", "lblTezniceC" }.Select(l => Text(teznice, l)));
+                    new[] { "lblTezniceA", "lblTezniceB", "lblTezniceC" }.Select(l => Okna.Text(teznice, l)));
                 Assert.Equal(new[] { "5 m", "2.4 m", "12 m2" },
-                    new[] { "lblStranaA", "lblStranaB", "lblPlochaNejmensi" }.Select(l => Text(dlg, l)));
+                    new[] { "lblStranaA", "lblStranaB", "lblPlochaNejmensi" }.Select(l => Okna.Text(dlg, l)));
                 Assert.True(NakreslitAPocitat(dlg, "pnlTrojuhelnikNahled_Paint", "pnlTrojuhelnikNahled", Color.Blue) > 100);
             }
 
             using (dlgMezikruziDetailInfo dlg = DialogMezikruzi())
             {
                 Control parametry = Okna.Pole<Control>(dlg, "uiMezikruziParametry");
-                Assert.Equal("15.708 m", Text(parametry, "lblObloukVnejsi"));
-                Assert.Equal("7.85398 m", Text(parametry, "lblObloukVnitrni"));
+                Assert.Equal("15.708 m", Okna.Text(parametry, "lblObloukVnejsi"));
+                Assert.Equal("7.85398 m", Okna.Text(parametry, "lblObloukVnitrni"));
                 Assert.Contains(Okna.Pole<TabPage>(dlg, "tbZakladniKruh"), Okna.Pole<TabControl>(dlg, "tbcTeziste").TabPages.Cast<TabPage>());
                 Assert.Equal(new[] { "314.159 m2", "0.1875", "4", "78.5398 m2" },
-                    new[] { "lblPlochaKruhu", "lblPodilVKruhu", "lblPocetNaKruh", "lblZbytekPlochy" }.Select(l => Text(dlg, l)));
-                Assert.Equal("7.00246 m", Text(dlg, "lblTezisteY"));
+                    new[] { "lblPlochaKruhu", "lblPodilVKruhu", "lblPocetNaKruh", "lblZbytekPlochy" }.Select(l => Okna.Text(dlg, l)));
+                Assert.Equal("7.00246 m", Okna.Text(dlg, "lblTezisteY"));
                 // těžiště se v náhledu kreslí černě (je zaškrtnuto "Zobrazit těžiště v náhledu")
                 Assert.True(NakreslitAPocitat(dlg, "pnlNahled_Paint", "pnlNahled", Color.Black) > 20);
             }
@@ -354,9 +349,9 @@ namespace melnoTix.Tests
                 Zadej(radky[2], "txbX", "4");
                 Zadej(radky[2], "txbY", "3");
                 Zadej(radky[3], "txbY", "3");
-                Assert.Equal("12", Text(dlg, "txbPlocha"));
-                Assert.Equal(new[] { "4", "3", "4", "3" }, radky.Select(r => Text(r, "txbDelka")));
-                Assert.Equal(new[] { "90", "90", "90", "90" }, radky.Select(r => Text(r, "txbUhel")));
+                Assert.Equal("12", Okna.Text(dlg, "txbPlocha"));
+                Assert.Equal(new[] { "4", "3", "4", "3" }, radky.Select(r => Okna.Text(r, "txbDelka")));
+                Assert.Equal(new[] { "90", "90", "90", "90" }, radky.Select(r => Okna.Text(r, "txbUhel")));
             }
 
             // týž obdélník délkami hran a vzdálenostmi od vrcholu ob jeden
@@ -370,8 +365,8 @@ namespace melnoTix.Tests
                 Zadej(radky[2], "txbDelka", "4");
                 Zadej(radky[2], "txbVzdalenost", "5");
                 Zadej(radky[3], "txbVzdalenost", "5");
-                Assert.Equal(new[] { "0 0", "4 0", "4 3", "0 3" }, radky.Select(r => Text(r, "txbX") + " " + Text(r, "txbY")));
-                Assert.Equal("12", Text(dlg, "txbPlocha"));
+                Assert.Equal(new[] { "0 0", "4 0", "4 3", "0 3" }, radky.Select(r => Okna.Text(r, "txbX") + " " + Okna.Text(r, "txbY")));
+                Assert.Equal("12", Okna.Text(dlg, "txbPlocha"));
             }
             Assert.Empty(Okna.Zpravy);
         }
@@ -392,7 +387,7 @@ namespace melnoTix.Tests
             Zadej(Vyber("Čtverec", "ucCtverec"), "txbStranaA", "2");
             app.PlochaObnovitPrvekZDefinice(pamet);
             Assert.Equal("Kruh", Okna.Pole<ComboBox>(obrazce, "cmbObrazce").SelectedItem);
-            Assert.Equal("10", Text(kruh, "txbPrumer"));
+            Assert.Equal("10", Okna.Text(kruh, "txbPrumer"));
             Assert.Equal("78.5398", Plocha);
         }
     }

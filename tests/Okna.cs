@@ -65,6 +65,15 @@ namespace melnoTix.Tests
             throw new ArgumentException(jmeno);
         }
 
+        // Texty prvků (oddělené mezerou), jak je vidí uživatel.
+        public static string Text(object objekt, params string[] prvky)
+        {
+            string s = "";
+            foreach (string prvek in prvky)
+                s += (s == "" ? "" : " ") + Pole<Control>(objekt, prvek).Text;
+            return s;
+        }
+
         // Stisk klávesy Enter v poli, jako by jej zadal uživatel.
         public static void Enter(Control pole, string text)
         {

@@ -36,13 +36,6 @@ namespace melnoTix.Tests
             return Okna.Pole<TextBox>(telesa, "txbObjem").Text + " " + Okna.Pole<TextBox>(telesa, "txbPlocha").Text + " " + Okna.Pole<TextBox>(telesa, "txbHmotnost").Text;
         }
 
-        static string Text(Control uc, params string[] pole)
-        {
-            string s = "";
-            foreach (string p in pole)
-                s += (s == "" ? "" : " ") + Okna.Pole<TextBox>(uc, p).Text;
-            return s;
-        }
 
         #endregion
 
@@ -55,10 +48,10 @@ namespace melnoTix.Tests
             uiTelesa t = Telesa(out app);
             Control uc = Spocitej(t, "Válec", "ucValec", "rbVR", "txbVyska", "2", "txbPolomer", "1");
             Assert.Equal("6.28319 18.8496 49323", Vysledky(t));
-            Assert.Equal("2", Text(uc, "txbPrumer"));
+            Assert.Equal("2", Okna.Text(uc, "txbPrumer"));
             uc = Spocitej(t, "Válec", "ucValec", "rbVD", "txbVyska", "10", "txbPrumer", "4");
             Assert.Equal("125.664 150.796 986460", Vysledky(t));
-            Assert.Equal("2", Text(uc, "txbPolomer"));
+            Assert.Equal("2", Okna.Text(uc, "txbPolomer"));
         }
 
         [Fact]
@@ -68,13 +61,13 @@ namespace melnoTix.Tests
             uiTelesa t = Telesa(out app);
             Control uc = Spocitej(t, "Krychle", "ucKrychle", "rbA", "txbA", "2");
             Assert.Equal("8 24 62800", Vysledky(t));
-            Assert.Equal("2.82843 3.4641", Text(uc, "txbU1", "txbU2"));
+            Assert.Equal("2.82843 3.4641", Okna.Text(uc, "txbU1", "txbU2"));
             uc = Spocitej(t, "Krychle", "ucKrychle", "rbU1", "txbU1", "2");
             Assert.Equal("2.82843 12 22203.2", Vysledky(t));
-            Assert.Equal("1.41421", Text(uc, "txbA"));
+            Assert.Equal("1.41421", Okna.Text(uc, "txbA"));
             uc = Spocitej(t, "Krychle", "ucKrychle", "rbU2", "txbU2", "3");
             Assert.Equal("5.19615 18 40789.8", Vysledky(t));
-            Assert.Equal("1.73205", Text(uc, "txbA"));
+            Assert.Equal("1.73205", Okna.Text(uc, "txbA"));
         }
 
         [Fact]
@@ -84,13 +77,13 @@ namespace melnoTix.Tests
             uiTelesa t = Telesa(out app);
             Control uc = Spocitej(t, "Kvádr", "ucKvadr", "rbABC", "txbA", "2", "txbB", "3", "txbC", "4");
             Assert.Equal("24 52 188400", Vysledky(t));
-            Assert.Equal("4.47214 5.38516", Text(uc, "txbUs", "txbUt"));
+            Assert.Equal("4.47214 5.38516", Okna.Text(uc, "txbUs", "txbUt"));
             uc = Spocitej(t, "Kvádr", "ucKvadr", "rbABUs", "txbA", "3", "txbB", "4", "txbUs", "5");
             Assert.Equal("48 80 376800", Vysledky(t));
-            Assert.Equal("4 6.40312", Text(uc, "txbC", "txbUt"));
+            Assert.Equal("4 6.40312", Okna.Text(uc, "txbC", "txbUt"));
             uc = Spocitej(t, "Kvádr", "ucKvadr", "rbABUt", "txbA", "2", "txbB", "3", "txbUt", Math.Sqrt(29).ToString(System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("24 52 188400", Vysledky(t));
-            Assert.Equal("4", Text(uc, "txbC"));
+            Assert.Equal("4", Okna.Text(uc, "txbC"));
         }
 
         [Fact]
@@ -100,10 +93,10 @@ namespace melnoTix.Tests
             uiTelesa t = Telesa(out app);
             Control uc = Spocitej(t, "Koule", "ucKoule", "rbR", "txbPolomer", "1");
             Assert.Equal("4.18879 12.5664 32882", Vysledky(t));
-            Assert.Equal("2", Text(uc, "txbPrumer"));
+            Assert.Equal("2", Okna.Text(uc, "txbPrumer"));
             uc = Spocitej(t, "Koule", "ucKoule", "rbD", "txbPrumer", "3");
             Assert.Equal("14.1372 28.2743 110977", Vysledky(t));
-            Assert.Equal("1.5", Text(uc, "txbPolomer"));
+            Assert.Equal("1.5", Okna.Text(uc, "txbPolomer"));
         }
 
         [Fact]
@@ -113,13 +106,13 @@ namespace melnoTix.Tests
             uiTelesa t = Telesa(out app);
             Control uc = Spocitej(t, "Hranol kolmý", "ucKolmyHranol", "rbAVn", "txbn", "6", "txbV", "5", "txbA", "2");
             Assert.Equal("51.9615 80.7846 407898", Vysledky(t));
-            Assert.Equal("2 1.73205", Text(uc, "txbRo", "txbRv"));
+            Assert.Equal("2 1.73205", Okna.Text(uc, "txbRo", "txbRv"));
             uc = Spocitej(t, "Hranol kolmý", "ucKolmyHranol", "rbRoVn", "txbn", "4", "txbV", "2", "txbRo", "1");
             Assert.Equal("4 15.3137 31400", Vysledky(t));
-            Assert.Equal("1.41421", Text(uc, "txbA"));
+            Assert.Equal("1.41421", Okna.Text(uc, "txbA"));
             uc = Spocitej(t, "Hranol kolmý", "ucKolmyHranol", "rbRvVn", "txbn", "4", "txbV", "2", "txbRv", "1");
             Assert.Equal("8 24 62800", Vysledky(t));
-            Assert.Equal("2", Text(uc, "txbA"));
+            Assert.Equal("2", Okna.Text(uc, "txbA"));
         }
 
         [Fact]
@@ -138,10 +131,10 @@ namespace melnoTix.Tests
             uiTelesa t = Telesa(out app);
             Control uc = Spocitej(t, "Kužel rotační", "ucRotacniKuzel", "rbVRR", "txbV", "4", "txbR1", "0", "txbR2", "3");
             Assert.Equal("37.6991 75.3982 295938", Vysledky(t));
-            Assert.Equal("5", Text(uc, "txbS"));
+            Assert.Equal("5", Okna.Text(uc, "txbS"));
             uc = Spocitej(t, "Kužel rotační", "ucRotacniKuzel", "rbSRR", "txbS", "5", "txbR1", "1", "txbR2", "4");
             Assert.Equal("87.9646 131.947 690522", Vysledky(t));
-            Assert.Equal("4", Text(uc, "txbV"));
+            Assert.Equal("4", Okna.Text(uc, "txbV"));
         }
 
         [Fact]
@@ -151,10 +144,10 @@ namespace melnoTix.Tests
             uiTelesa t = Telesa(out app);
             Control uc = Spocitej(t, "Jehlan pravidelný", "ucJehlan", "rbSVVn", "txbn", "4", "txbA", "4", "txbV", "3", "txbV2", "3");
             Assert.Equal("28 57.9473 219800", Vysledky(t));
-            Assert.Equal("2", Text(uc, "txbA2"));
+            Assert.Equal("2", Okna.Text(uc, "txbA2"));
             uc = Spocitej(t, "Jehlan pravidelný", "ucJehlan", "rbSVSn", "txbn", "6", "txbA", "6", "txbV", "2", "txbA2", "3");
             Assert.Equal("109.119 205.439 856586", Vysledky(t));
-            Assert.Equal("2", Text(uc, "txbV2"));
+            Assert.Equal("2", Okna.Text(uc, "txbV2"));
         }
 
         [Fact]
@@ -164,10 +157,10 @@ namespace melnoTix.Tests
             uiTelesa t = Telesa(out app);
             Control uc = Spocitej(t, "Jehlan 4-boký", "ucCtyrbokyJehlan", "rbSSVSa", "txbA", "4", "txbB", "6", "txbV", "3", "txbA2", "2");
             Assert.Equal("42 78.5851 329700", Vysledky(t));
-            Assert.Equal("3", Text(uc, "txbB2"));
+            Assert.Equal("3", Okna.Text(uc, "txbB2"));
             uc = Spocitej(t, "Jehlan 4-boký", "ucCtyrbokyJehlan", "rbSSVSb", "txbA", "4", "txbB", "6", "txbV", "3", "txbB2", "3");
             Assert.Equal("42 78.5851 329700", Vysledky(t));
-            Assert.Equal("2", Text(uc, "txbA2"));
+            Assert.Equal("2", Okna.Text(uc, "txbA2"));
         }
 
         [Fact]
@@ -304,7 +297,7 @@ namespace melnoTix.Tests
             app.TelesoObnovitPrvekZDefinice(objem);
             Assert.Equal("Kužel rotační", Okna.Pole<ComboBox>(t, "cmbTelesa").SelectedItem);
             Assert.Equal("87.9646 131.947 690522", Vysledky(t));
-            Assert.Equal("4", Text(Okna.Pole<Control>(t, "ucRotacniKuzel"), "txbV"));
+            Assert.Equal("4", Okna.Text(Okna.Pole<Control>(t, "ucRotacniKuzel"), "txbV"));
 
             Spocitej(t, "Válec", "ucValec", "rbVR", "txbVyska", "2", "txbPolomer", "1");
             app.PlochaObnovitPrvekZDefinice(plocha);
