@@ -403,6 +403,7 @@ namespace melnoTix {
 					NastavitNovyVysledek(m_mozneTelesa[cmbTelesa.SelectedItem.ToString()].SpocitatObjemPlochu());
 				}
             }
+            kh.Dispose();
         }
 
         private void txbHustota_Leave(object sender, EventArgs e)
