@@ -436,7 +436,7 @@ namespace melnoTix.Tests
             uiTelesa telesa = Telesa(app, "Krychle");
             Krychle(telesa, "2");
             TextBox objem = Okna.Pole<TextBox>(telesa, "txbObjem");
-            TextBox strana = Okna.Pole<TextBox>(Okna.Pole<Control>(telesa, "ucValec"), "txbVyska");
+            TextBox strana = Okna.Pole<TextBox>(Okna.Pole<Control>(telesa, "ucKvadr"), "txbA");
 
             Okna.Zvol(objem, "Kopírovat obsah buňky");
             Assert.Equal("0.008", Clipboard.GetText());

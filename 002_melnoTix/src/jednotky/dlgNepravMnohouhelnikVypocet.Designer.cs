@@ -357,7 +357,6 @@ namespace melnoTix
             this.MinimizeBox = false;
             this.Name = "dlgNepravMnohouhelnikVypocet";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Nepravidelný mnohoúhelník";
             this.gbZpusobZadani.ResumeLayout(false);
             this.gbZpusobZadani.PerformLayout();

@@ -88,7 +88,7 @@ namespace melnoTix
             // 
             this.llWeb.Location = new System.Drawing.Point(214, 12);
             this.llWeb.Name = "llWeb";
-            this.llWeb.Size = new System.Drawing.Size(116, 20);
+            this.llWeb.Size = new System.Drawing.Size(138, 20);
             this.llWeb.TabIndex = 73;
             this.llWeb.TabStop = true;
             this.llWeb.Text = "http://www.vyrobce.example";

@@ -122,6 +122,7 @@ namespace melnoTix.telesaKontrolky
             // 
             // txbUs
             // 
+            this.txbUs.ContextMenuStrip = this.hlavniContextoveMenu1;
             this.txbUs.Location = new System.Drawing.Point(30, 68);
             this.txbUs.Name = "txbUs";
             this.txbUs.Size = new System.Drawing.Size(49, 20);
@@ -132,6 +133,7 @@ namespace melnoTix.telesaKontrolky
             // 
             // txbUt
             // 
+            this.txbUt.ContextMenuStrip = this.hlavniContextoveMenu1;
             this.txbUt.Location = new System.Drawing.Point(137, 72);
             this.txbUt.Name = "txbUt";
             this.txbUt.Size = new System.Drawing.Size(49, 20);
@@ -142,6 +144,7 @@ namespace melnoTix.telesaKontrolky
             // 
             // txbA
             // 
+            this.txbA.ContextMenuStrip = this.hlavniContextoveMenu1;
             this.txbA.Location = new System.Drawing.Point(81, 1);
             this.txbA.Name = "txbA";
             this.txbA.Size = new System.Drawing.Size(49, 20);
@@ -188,6 +191,7 @@ namespace melnoTix.telesaKontrolky
             // 
             // txbB
             // 
+            this.txbB.ContextMenuStrip = this.hlavniContextoveMenu1;
             this.txbB.Location = new System.Drawing.Point(141, 21);
             this.txbB.Name = "txbB";
             this.txbB.Size = new System.Drawing.Size(49, 20);
@@ -207,6 +211,7 @@ namespace melnoTix.telesaKontrolky
             // 
             // txbC
             // 
+            this.txbC.ContextMenuStrip = this.hlavniContextoveMenu1;
             this.txbC.Location = new System.Drawing.Point(146, 48);
             this.txbC.Name = "txbC";
             this.txbC.Size = new System.Drawing.Size(49, 20);
