@@ -253,12 +253,7 @@ namespace melnoTix.Tests
             Zadej(trojuhelnik, "txbA", "3");
             Zadej(trojuhelnik, "txbB", "4");
             Zadej(trojuhelnik, "txbC", "5");
-            // jako ucTrojuhelnik.btnDlgVlastnosti_Click, bez ShowDialog
-            obrazce.Trojuhelnik trj = (obrazce.Trojuhelnik)Okna.Volej(trojuhelnik, "SpocitatPlochuObvod");
-            dlgTrojuhelnikDetailInfo dlg = new dlgTrojuhelnikDetailInfo();
-            trj.DopocitatSouradniceOstatnichVrcholu(false, true);
-            dlg.NastavitTrojuhelnik(trj, obrazce.JednotkyPlochy);
-            return dlg;
+            return Okna.Dialog<dlgTrojuhelnikDetailInfo>(() => Okna.Volej(trojuhelnik, "btnDlgVlastnosti_Click", null, EventArgs.Empty));
         }
 
         dlgMezikruziDetailInfo DialogMezikruzi(string vnitrniPolomer = "5")
@@ -267,12 +262,7 @@ namespace melnoTix.Tests
             Zadej(vysec, "txbRVnejsi", "10");
             Zadej(vysec, "txbRVnitrni", vnitrniPolomer);
             Zadej(vysec, "txbUhel", "90");
-            // jako ucVysecMezikruzi.btnDlgVlastnosti_Click, bez ShowDialog
-            obrazce.VysecMezikruzi vm = (obrazce.VysecMezikruzi)Okna.Volej(vysec, "SpocitatPlochuObvod");
-            dlgMezikruziDetailInfo dlg = new dlgMezikruziDetailInfo();
-            vm.DopocitatSouradniceOstatnichVrcholu(false);
-            dlg.NastavitObrazec(vm, obrazce.JednotkyPlochy);
-            return dlg;
+            return Okna.Dialog<dlgMezikruziDetailInfo>(() => Okna.Volej(vysec, "btnDlgVlastnosti_Click", null, EventArgs.Empty));
         }
 
         [Fact]

@@ -12,33 +12,57 @@ namespace melnoTix.Tests
     {
         public static readonly List<string> Zpravy = new List<string>();
 
-        // Spustí akci; okno zprávy (MessageBox), které se během ní otevře, se zavře a jeho text se uloží.
-        public static T BezZprav<T>(Func<T> akce)
+        // Spustí akci; každé otevřené okno (i modální, otevřené akcí) průběžně dostává obsluha.
+        static void SOkny(Action<Form> obsluha, Action akce)
         {
             Timer casovac = new Timer();
             casovac.Interval = 50;
             casovac.Tick += delegate
             {
                 foreach (Form okno in new List<Form>(EnumerujOkna()))
-                {
-                    FieldInfo text = okno.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null)
-                    {
-                        Zpravy.Add((string)text.GetValue(okno));
-                        okno.Close();
-                    }
-                }
+                    obsluha(okno);
             };
             casovac.Start();
             try
             {
-                return akce();
+                akce();
             }
             finally
             {
                 casovac.Stop();
                 casovac.Dispose();
             }
+        }
+
+        // Spustí akci; okno zprávy (MessageBox), které se během ní otevře, se zavře a jeho text se uloží.
+        public static T BezZprav<T>(Func<T> akce)
+        {
+            T vysledek = default(T);
+            SOkny(okno =>
+            {
+                FieldInfo text = okno.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null)
+                {
+                    Zpravy.Add((string)text.GetValue(okno));
+                    okno.Close();
+                }
+            }, () => vysledek = akce());
+            return vysledek;
+        }
+
+        // Spustí akci, která otevře modální dialog typu T; dialog se zavře a vrátí, aby jej test mohl číst.
+        public static T Dialog<T>(Action akce) where T : Form
+        {
+            T dialog = null;
+            SOkny(okno =>
+            {
+                if (okno is T && okno.Visible)
+                {
+                    dialog = (T)okno;
+                    okno.Close();
+                }
+            }, akce);
+            return dialog;
         }
 
         static IEnumerable<Form> EnumerujOkna()

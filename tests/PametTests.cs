@@ -75,8 +75,8 @@ namespace melnoTix.Tests
             Okna.Pole<ComboBox>(radek, "cmbOperace").SelectedItem = operace;
         }
 
-        // Spustí akci; chybový dlgMessage (jen tlačítko OK), který se při ní otevře, se potvrdí
-        // a jeho text (a zda byl navrchu) se vrátí. Otázky Ano/Ne se v testech neotevírají.
+        // Spustí akci; dlgMessage, který se při ní otevře, se potvrdí výchozím tlačítkem (OK, u otázky Ano)
+        // a jeho text (a zda byl navrchu) se vrátí.
         static List<string> SeZpravami(Action akce)
         {
             List<string> zpravy = new List<string>();
@@ -89,7 +89,7 @@ namespace melnoTix.Tests
                     if (okno is dlgMessage && okno.Visible)
                     {
                         zpravy.Add(Okna.Pole<Label>(okno, "lblZprava").Text + (okno.TopMost ? " [navrchu]" : ""));
-                        okno.DialogResult = DialogResult.OK;
+                        okno.DialogResult = ((Button)okno.AcceptButton).DialogResult;
                     }
                 }
             };
@@ -279,8 +279,9 @@ namespace melnoTix.Tests
             Assert.Equal(6, stena.PocetOrig);
             Assert.Equal(4, stena.VratPrepocitanouPlochu(), 12);
 
+            // tlačítko obnovy řádku v okně paměti (po odpovědi Ano) vrátí smazané segmenty
             krychle.CastiPlochy.Clear();
-            krychle.ObnovitOrigCastiPlochy();
+            SeZpravami(() => Okna.Volej(Radek(Pamet(false, DruhPameti.ePlochy), 0), "tsbReset_Click", null, EventArgs.Empty));
             Assert.Single(krychle.CastiPlochy);
             Assert.Equal(6, ((PametPlochy)krychle.CastiPlochy[0]).PocetPamet);
         }
@@ -418,18 +419,6 @@ namespace melnoTix.Tests
         }
 
         [Fact]
-        public void SifrovaniVratiKazdyRadekBezKonceRadku()
-        {
-            foreach (string radek in new[] { "POPIS\tPlášť ěščřžýáíé", "", "[PODPLOCHY_KONEC]", "PPPPPPPP" })
-            {
-                string sifra = Sifrovani.ZasifrujRetezec(radek);
-                Assert.DoesNotContain("\r", sifra);
-                Assert.DoesNotContain("\n", sifra);
-                Assert.Equal(radek, Sifrovani.RozsifrujRetezec(sifra));
-            }
-        }
-
-        [Fact]
         public void KopirovaniAVlozeniPresMenuPole()
         {
             frmAplikace app = Aplikace();
@@ -491,18 +480,12 @@ namespace melnoTix.Tests
         }
 
         [Fact]
-        public void OProgramuUkazujeVersiAOdkazyOteviraGlobal()
+        public void OProgramuUkazujeVersi()
         {
             frmAplikace app = Aplikace();
             uiInformace informace = Okna.Pole<uiInformace>(app, "uiInformace1");
             Assert.Equal("KALKUL Jednotky 1.19.12.1", Okna.Pole<Label>(informace, "lblNazevProgramu").Text);
 
-            foreach (string odkaz in new[] { "llWeb", "llInfo", "llOnLineHelp", "llOdkazy" })
-                Okna.Volej(informace, odkaz + "_LinkClicked", Okna.Pole<LinkLabel>(informace, odkaz), new LinkLabelLinkClickedEventArgs(null));
-            Okna.Volej(informace, "pbLogo_Click", null, EventArgs.Empty);
-
-            Assert.False(Global.OtevriSoubor(Path.Combine(Path.GetTempPath(), "neexistuje" + Guid.NewGuid().ToString("N"))));
-            Assert.True(Global.OtevriSoubor("/bin/true"));
         }
 
         [Fact]

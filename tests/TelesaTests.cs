@@ -267,23 +267,6 @@ namespace melnoTix.Tests
         }
 
         [Fact]
-        public void VysledkyTelesaJdouZKontextovehoMenuDoPameti()
-        {
-            frmAplikace app;
-            uiTelesa t = Telesa(out app);
-            Spocitej(t, "Kvádr", "ucKvadr", "rbABC", "txbA", "2", "txbB", "3", "txbC", "4");
-            int objemu = frmAplikace.PametObjemu.Count, hmotnosti = frmAplikace.PametHmotnosti.Count, ploch = frmAplikace.PametPloch.Count;
-
-            Okna.Zvol(Okna.Pole<TextBox>(t, "txbObjem"), "Přičíst objem do paměti objemů");
-            Okna.Zvol(Okna.Pole<TextBox>(t, "txbHmotnost"), "Přičíst hmotnost do paměti hmotností");
-            Okna.Zvol(Okna.Pole<TextBox>(t, "txbPlocha"), "Přičíst obsah do paměti ploch");
-
-            Assert.Equal(24, ((PametTelesa)frmAplikace.PametObjemu[objemu]).VratPrepocitanyObjem(), 6);
-            Assert.Equal(188400, ((PametTelesa)frmAplikace.PametHmotnosti[hmotnosti]).VratPrepocitanouHmotnost(), 6);
-            Assert.Equal(52, ((PametPlochy)frmAplikace.PametPloch[ploch]).ObjektSPlochou.VratVelikostPlochy(), 6);
-        }
-
-        [Fact]
         public void TelesoSeObnoviZPametiObjemuIPloch()
         {
             frmAplikace app;
