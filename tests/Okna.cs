@@ -13,7 +13,7 @@ namespace melnoTix.Tests
         public static readonly List<string> Zpravy = new List<string>();
 
         // Spustí akci; každé otevřené okno (i modální, otevřené akcí) průběžně dostává obsluha.
-        static void SOkny(Action<Form> obsluha, Action akce)
+        public static void SOkny(Action<Form> obsluha, Action akce)
         {
             Timer casovac = new Timer();
             casovac.Interval = 50;

@@ -80,29 +80,14 @@ namespace melnoTix.Tests
         static List<string> SeZpravami(Action akce)
         {
             List<string> zpravy = new List<string>();
-            Timer casovac = new Timer();
-            casovac.Interval = 50;
-            casovac.Tick += delegate
+            Okna.SOkny(okno =>
             {
-                foreach (Form okno in new ArrayList(Application.OpenForms))
+                if (okno is dlgMessage && okno.Visible)
                 {
-                    if (okno is dlgMessage && okno.Visible)
-                    {
-                        zpravy.Add(Okna.Pole<Label>(okno, "lblZprava").Text + (okno.TopMost ? " [navrchu]" : ""));
-                        okno.DialogResult = ((Button)okno.AcceptButton).DialogResult;
-                    }
+                    zpravy.Add(Okna.Pole<Label>(okno, "lblZprava").Text + (okno.TopMost ? " [navrchu]" : ""));
+                    okno.DialogResult = ((Button)okno.AcceptButton).DialogResult;
                 }
-            };
-            casovac.Start();
-            try
-            {
-                akce();
-            }
-            finally
-            {
-                casovac.Stop();
-                casovac.Dispose();
-            }
+            }, akce);
             return zpravy;
         }
 
