@@ -54,9 +54,8 @@ namespace obrazce
       Vrchol prusecik = Prusecik(orp);
 
       //je-li hranicni bod null, jedna se o obecnou uzavrenou rovnici primky
-      if (m_b1 == null && m_b2 == null)
-        return true;
-      
+      if (m_b1 != null && m_b2 != null)
+      {
       //test zda je na primkach zvoleneho useku
       if (m_b1.X < m_b2.X)
       {
@@ -67,8 +66,13 @@ namespace obrazce
       {
         if (prusecik.X < m_b2.X || prusecik.X > m_b1.X)
           return false;
+        if (m_b1.X == m_b2.X && (prusecik.Y < Math.Min(m_b1.Y, m_b2.Y) || prusecik.Y > Math.Max(m_b1.Y, m_b2.Y)))
+          return false;
+      }
       }
 
+      if (orp.m_b1 != null && orp.m_b2 != null)
+      {
       if (orp.m_b1.X < orp.m_b2.X)
       {
         if (prusecik.X < orp.m_b1.X || prusecik.X > orp.m_b2.X)
@@ -78,9 +82,12 @@ namespace obrazce
       {
         if (prusecik.X < orp.m_b2.X || prusecik.X > orp.m_b1.X)
           return false;
+        if (orp.m_b1.X == orp.m_b2.X && (prusecik.Y < Math.Min(orp.m_b1.Y, orp.m_b2.Y) || prusecik.Y > Math.Max(orp.m_b1.Y, orp.m_b2.Y)))
+          return false;
+      }
       }
 
-      if (bBezHranicBodu)
+      if (bBezHranicBodu && m_b1 != null && m_b2 != null)
       {
         if (prusecik.X == m_b2.X || prusecik.X == m_b1.X) //bez testu Y uz neni potreba
           return false;
