@@ -797,10 +797,10 @@ namespace obrazce
 		/// <returns>uloženydatagram</returns>
 		public override String UlozitObjekt ()
 		{
-			String ulozit = GetType().Name + ";" + m_metodaVypoctu.ToString()
+			String ulozit = GetType().Name + ";" + (m_metodaVypoctu == TrjuhMetodaVypoctu.eBody ? TrjuhMetodaVypoctu.eSSS : m_metodaVypoctu).ToString()
 		                    + ";" + m_jednotkyDelky + ";" + m_jednotkyUhlu + ";";
 
-			if (m_metodaVypoctu == TrjuhMetodaVypoctu.eSSS)
+			if (m_metodaVypoctu == TrjuhMetodaVypoctu.eSSS || m_metodaVypoctu == TrjuhMetodaVypoctu.eBody)
 			{
 				ulozit = ulozit + m_stranaA.ToString() + ";" + m_stranaB.ToString() + ";" + m_stranaC.ToString();
 			}
