@@ -94,6 +94,11 @@ namespace obrazce
         private bool m_bZahrnoutCelyKruhDoRozmeru = false;
 
         /// <summary>
+        /// Rohové body čtverce opsaného celému kruhu, posouvají se spolu se středem obrazce.
+        /// </summary>
+        private List<Bod> m_rohyCelehoKruhu = new List<Bod>();
+
+        /// <summary>
         /// Minimální osa X
         /// </summary>
         private float m_minX;
@@ -129,6 +134,7 @@ namespace obrazce
 
             m_delkaObloukuVnejsi = vysecMezikruzi.m_delkaObloukuVnejsi;
             m_delkaObloukuVnitrni = vysecMezikruzi.m_delkaObloukuVnitrni;
+            m_strana = vysecMezikruzi.m_strana;
 
             m_metodaVypoctu = vysecMezikruzi.m_metodaVypoctu;
 
@@ -372,6 +378,7 @@ namespace obrazce
                 DopocitatSouradniceOstatnichVrcholu(m_bZahrnoutCelyKruhDoRozmeru);
             }
 
+            Bod stredPred = new Bod(m_S_aktual);
             m_S_aktual.Rotace(uhel);
 
             m_A_LVnitrni_aktual.Rotace(uhel);
@@ -392,6 +399,11 @@ namespace obrazce
             if (m_celyKruh != null)
             {
                 m_celyKruh.Rotace(bVychazetZeZakladu, uhel);
+            }
+
+            foreach (Bod roh in m_rohyCelehoKruhu)
+            {
+                roh.Posun(m_S_aktual.X - stredPred.X, m_S_aktual.Y - stredPred.Y);
             }
 
             PrepocitatParametryPlatnaProNakresleni();
@@ -426,6 +438,11 @@ namespace obrazce
             if (m_celyKruh != null)
             {
                 m_celyKruh.Posun(bVychazetZeZakladu, x, y);
+            }
+
+            foreach (Bod roh in m_rohyCelehoKruhu)
+            {
+                roh.Posun(x, y);
             }
 
             PrepocitatParametryPlatnaProNakresleni();
@@ -511,6 +528,7 @@ namespace obrazce
             m_celyKruh = SpocitatCelyKruh();
 
             this.m_poleVymezujicichBodu.Clear();
+            m_rohyCelehoKruhu.Clear();
             this.m_poleVymezujicichBodu.Add(m_A_LVnejsi_aktual);
             this.m_poleVymezujicichBodu.Add(m_B_LVnejsi_aktual);
             this.m_poleVymezujicichBodu.Add(m_A_LVnitrni_aktual);
@@ -530,12 +548,13 @@ namespace obrazce
             {
                 m_poleVymezujicichBodu.Add(m_celyKruh.S_aktual);
                 
-                m_poleVymezujicichBodu.Add(new Bod(m_celyKruh.S_aktual.X - (float)m_celyKruh.Polomer, m_celyKruh.S_aktual.Y + (float)m_celyKruh.Polomer));
-                m_poleVymezujicichBodu.Add(new Bod(m_celyKruh.S_aktual.X - (float)m_celyKruh.Polomer, m_celyKruh.S_aktual.Y - (float)m_celyKruh.Polomer));
+                m_rohyCelehoKruhu.Add(new Bod(m_celyKruh.S_aktual.X - (float)m_celyKruh.Polomer, m_celyKruh.S_aktual.Y + (float)m_celyKruh.Polomer));
+                m_rohyCelehoKruhu.Add(new Bod(m_celyKruh.S_aktual.X - (float)m_celyKruh.Polomer, m_celyKruh.S_aktual.Y - (float)m_celyKruh.Polomer));
 
 
-                m_poleVymezujicichBodu.Add(new Bod(m_celyKruh.S_aktual.X + (float)m_celyKruh.Polomer, m_celyKruh.S_aktual.Y + (float)m_celyKruh.Polomer));
-                m_poleVymezujicichBodu.Add(new Bod(m_celyKruh.S_aktual.X + (float)m_celyKruh.Polomer, m_celyKruh.S_aktual.Y - (float)m_celyKruh.Polomer));
+                m_rohyCelehoKruhu.Add(new Bod(m_celyKruh.S_aktual.X + (float)m_celyKruh.Polomer, m_celyKruh.S_aktual.Y + (float)m_celyKruh.Polomer));
+                m_rohyCelehoKruhu.Add(new Bod(m_celyKruh.S_aktual.X + (float)m_celyKruh.Polomer, m_celyKruh.S_aktual.Y - (float)m_celyKruh.Polomer));
+                m_poleVymezujicichBodu.AddRange(m_rohyCelehoKruhu);
             }
 
             PrepocitatParametryPlatnaProNakresleni();
@@ -844,6 +863,7 @@ namespace obrazce
             PointF tBod_B_LVnejsi = m_B_LVnejsi_aktual.BodProKresleniDxf(scaleX, scaleY, pocatekX, pocatekY);
             PointF tBod_A_LVnitrni = m_A_LVnitrni_aktual.BodProKresleniDxf(scaleX, scaleY, pocatekX, pocatekY);
             PointF tBod_B_LVnitrni = m_B_LVnitrni_aktual.BodProKresleniDxf(scaleX, scaleY, pocatekX, pocatekY);
+            PointF tBodS = m_S_aktual.BodProKresleniDxf(scaleX, scaleY, pocatekX, pocatekY);
 
             float uhelNatoceni = Global.ToFloat(m_S_aktual.UhelSpojniceMeziBodyOdKladneOsyX(m_B_LVnejsi_aktual));
             float uhelNatoceni2 = Global.ToFloat(m_S_aktual.UhelSpojniceMeziBodyOdKladneOsyX(m_A_LVnejsi_aktual));
@@ -867,9 +887,9 @@ namespace obrazce
 
             String sLoubek = "";
 
-            sLoubek = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(m_S_aktual.X));
-            sLoubek = sLoubek.Replace("@YSTRED", Global.FormatovaniCislaDXF(m_S_aktual.Y));
-            sLoubek = sLoubek.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomerVnejsi));
+            sLoubek = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(tBodS.X));
+            sLoubek = sLoubek.Replace("@YSTRED", Global.FormatovaniCislaDXF(tBodS.Y));
+            sLoubek = sLoubek.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomerVnejsi * scaleX));
             sLoubek = sLoubek.Replace("@HLADINA", hladina);
             sLoubek = sLoubek.Replace("@STARTANGLE", Global.FormatovaniCislaDXF(uhelNatoceni));
             sLoubek = sLoubek.Replace("@ENDANGLE", Global.FormatovaniCislaDXF(uhelNatoceni2));
@@ -879,9 +899,9 @@ namespace obrazce
             //**************************************************************************************************
 
 
-            sLoubek = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(m_S_aktual.X));
-            sLoubek = sLoubek.Replace("@YSTRED", Global.FormatovaniCislaDXF(m_S_aktual.Y));
-            sLoubek = sLoubek.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomerVnitrni));
+            sLoubek = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(tBodS.X));
+            sLoubek = sLoubek.Replace("@YSTRED", Global.FormatovaniCislaDXF(tBodS.Y));
+            sLoubek = sLoubek.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomerVnitrni * scaleX));
             sLoubek = sLoubek.Replace("@HLADINA", hladina);
             sLoubek = sLoubek.Replace("@STARTANGLE", Global.FormatovaniCislaDXF(uhelNatoceni));
             sLoubek = sLoubek.Replace("@ENDANGLE", Global.FormatovaniCislaDXF(uhelNatoceni2));
