@@ -806,9 +806,9 @@ namespace obrazce
             float startUhel = Global.ToFloat(m_S_aktual.UhelSpojniceMeziBodyOdKladneOsyX(m_B_aktual));
             float endUhel = Global.ToFloat(m_S_aktual.UhelSpojniceMeziBodyOdKladneOsyX(m_A_aktual));
             String dxfText1 = "";
-            dxfText1 = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(m_S_aktual.X));
-            dxfText1 = dxfText1.Replace("@YSTRED", Global.FormatovaniCislaDXF(m_S_aktual.Y));
-            dxfText1 = dxfText1.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomer));
+            dxfText1 = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(bod3.X));
+            dxfText1 = dxfText1.Replace("@YSTRED", Global.FormatovaniCislaDXF(bod3.Y));
+            dxfText1 = dxfText1.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomer * scaleX));
             dxfText1 = dxfText1.Replace("@HLADINA", hladina);
             dxfText1 = dxfText1.Replace("@STARTANGLE", Global.FormatovaniCislaDXF(startUhel));
             dxfText1 = dxfText1.Replace("@ENDANGLE", Global.FormatovaniCislaDXF(endUhel));
