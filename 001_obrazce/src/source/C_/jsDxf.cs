@@ -409,7 +409,7 @@ namespace obrazce
 
             bezSekveni = odecitanyRadek.Substring(0, myEnd);
 
-            string preparovane = odecitanyRadek.Substring(myEnd, odecitanyRadek.Length - myEnd - jePromenna);
+            string preparovane = odecitanyRadek.Substring(myEnd, odecitanyRadek.Length - myEnd);
             odecitanyRadek = preparovane;
 
 
