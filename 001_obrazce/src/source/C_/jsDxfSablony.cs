@@ -319,7 +319,7 @@ namespace obrazce
 
                     // string type based on map
 
-                    strHandleNew = (string)mapaHandlu[strHandleOld];
+                    strHandleNew = (string)mapaHandlu[strHandleOld] ?? strHandleOld;
 
                     strPoleRactorsu += assoco;
 
@@ -393,6 +393,12 @@ namespace obrazce
                     {
                         currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkiet);
                         currMarkerPosEnd = currMarkPos;
+                        int mrkPrvni = transformovaneEntity.IndexOf(blano, currMarkiet + eutra.Length) + blano.Length;
+                        if (currMarkPos == -1 || currMarkPos > mrkPrvni + 1)
+                        {
+                            currMarkerPosEnd = currKonecHandlu = mrkPrvni;
+                            break;
+                        }
                     }
                     else
                     {
