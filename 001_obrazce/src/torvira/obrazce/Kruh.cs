@@ -302,7 +302,7 @@ namespace obrazce
             //Kružnice
             dxfText = DxfTexty.ZakladKruznice.Replace("@XSTRED", Global.FormatovaniCislaDXF(p.X));
             dxfText = dxfText.Replace("@YSTRED", Global.FormatovaniCislaDXF(p.Y));
-            dxfText = dxfText.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomer));
+            dxfText = dxfText.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomer * scaleX));
             dxfText = dxfText.Replace("@HLADINA", hladina);
             poleDxfEntit.Add(dxfText);
         }
