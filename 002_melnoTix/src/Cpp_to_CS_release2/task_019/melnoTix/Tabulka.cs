@@ -500,7 +500,7 @@ namespace melnoTix
                     y2 = Convert.ToDouble(VratHodnotuPromennePrimo(indexPromenne, idxBlizsiVyssi), CultureInfo.InvariantCulture);
                     a = (inputArg - x1) / (x2 - x1);
                     y = a * (y2 - y1) + y1;
-                    hodnotaPromenne = y.ToString();
+                    hodnotaPromenne = y.ToString(CultureInfo.InvariantCulture);
                     return true;
                 }
 
@@ -515,7 +515,7 @@ namespace melnoTix
                     a = (x2 - inputArg) / (y1pom - inputArg);
                     y = (y2 - a * y2pom) / (1 - a);
 
-                    hodnotaPromenne = y.ToString();
+                    hodnotaPromenne = y.ToString(CultureInfo.InvariantCulture);
                     return true;
                 }
 
@@ -528,7 +528,7 @@ namespace melnoTix
                     y2 = Convert.ToDouble(VratHodnotuPromennePrimo(indexPromenne, idxBlizsiNizsiPriNevalidnimSelektoru), CultureInfo.InvariantCulture);
                     a = (x1 - x2) / (inputArg - x2);
                     y = (y1 - y2 + a * y2) / a;
-                    hodnotaPromenne = y.ToString();
+                    hodnotaPromenne = y.ToString(CultureInfo.InvariantCulture);
                     return true;
                 }
             }
