@@ -521,6 +521,10 @@ namespace melnoTix
 
 		private void nudUhel_ValueChanged(object sender, EventArgs e)
 		{
+			if (m_trjuhelnik == null)
+			{
+				return;
+			}
 			double uhel = Global.ToDouble(nudUhel.Value);
 			NoveNatoceniTrojuhelniku(uhel);
 			AktualizovatVlastnosti();
