@@ -315,17 +315,17 @@ namespace melnoTix
             int vyska = pnlNahled.Height - 2 * pnlNahled.Height / 10;
             int pocatekX = pnlNahled.Width / 10;
             int pocatekY = 9 * pnlNahled.Height / 10;
-            if (obrazec.MinX < 0f)
-            {
-                pocatekX += Global.ToInt(Math.Round((double)(sirka * Math.Abs(obrazec.MinX) / obrazec.MinRozmeryPlatnaProNakresleni.Width)));
-            }
-            if (obrazec.MinY < 0f)
-            {
-                pocatekY -= Global.ToInt(Math.Round((double)(vyska * Math.Abs(obrazec.MinY) / obrazec.MinRozmeryPlatnaProNakresleni.Height)));
-            }
             float scaleX = (float)sirka / obrazec.MinRozmeryPlatnaProNakresleni.Width;
             float scaleY = (float)vyska / obrazec.MinRozmeryPlatnaProNakresleni.Height;
             float scale = (scaleX < scaleY) ? scaleX : scaleY;
+            if (obrazec.MinX < 0f)
+            {
+                pocatekX += Global.ToInt(Math.Round((double)(Math.Abs(obrazec.MinX) * scale)));
+            }
+            if (obrazec.MinY < 0f)
+            {
+                pocatekY -= Global.ToInt(Math.Round((double)(Math.Abs(obrazec.MinY) * scale)));
+            }
 
             obrazec.Kresli(grh, penObrys, scale, scale, pocatekX, pocatekY);
             KresliSpecialniCasti(grh, scale, scale, pocatekX, pocatekY);
