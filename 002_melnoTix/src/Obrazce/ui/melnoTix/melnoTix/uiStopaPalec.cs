@@ -178,6 +178,8 @@ namespace melnoTix
          this.TabStop = bEnable;
          if (!bEnable)
             this.Width = 100;
+         else
+            this.Width = 223;
       }
 
       #endregion
@@ -204,7 +206,8 @@ namespace melnoTix
 
          NastavToolTipy();
 
-         OdpovedZmenena(sender, e);
+         if (OdpovedZmenena != null)
+            OdpovedZmenena(sender, e);
       }
 
       private void txtStopa_KeyDown(object sender, KeyEventArgs e)
@@ -242,7 +245,8 @@ namespace melnoTix
 
          NastavToolTipy();
 
-         OdpovedZmenena(sender, e);
+         if (OdpovedZmenena != null)
+            OdpovedZmenena(sender, e);
       }
 
       private void ttInfo_Draw(object sender, DrawToolTipEventArgs e)
