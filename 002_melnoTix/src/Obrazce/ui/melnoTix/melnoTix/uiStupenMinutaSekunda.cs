@@ -122,7 +122,7 @@ namespace melnoTix
 
          NastavToolTipy();
 
-         OdpovedZmenena(sender, e);
+         if (OdpovedZmenena != null) OdpovedZmenena(sender, e);
       }
       /// <summary>
       /// Nastaví informace jako tooltipy příslušným controlům.
