@@ -137,7 +137,8 @@ namespace melnoTix
                 listViewObjekt = lvTrideny.Items[i];
                 for (j = 0; j < pocetPlatnychPozic; j++)
                 {
-                    pomocnyString += listViewObjekt.SubItems[(int)poleSloupcuProTrideni[j]].Text;
+                    if (listViewObjekt.SubItems.Count > (int)poleSloupcuProTrideni[j])
+                        pomocnyString += listViewObjekt.SubItems[(int)poleSloupcuProTrideni[j]].Text;
                 }
                 ArrayList vsechnyText = new ArrayList(0);
 
@@ -188,6 +189,7 @@ namespace melnoTix
                 }
 
             }
+            object[] puvodniRetezce = vzestupnePoradi.ToArray();
 
 
 
@@ -209,7 +211,9 @@ namespace melnoTix
             }
 
 
-            vzestupnePoradi.Sort();
+            object[] klice = vzestupnePoradi.ToArray();
+            Array.Sort(klice, puvodniRetezce);
+            vzestupnePoradi = new ArrayList(puvodniRetezce);
 
 
             if (bJsouCisla == true)
