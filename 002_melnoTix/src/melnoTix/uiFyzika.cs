@@ -143,7 +143,7 @@ namespace melnoTix
         /// </summary>
         private void Vypocitat()
         {
-            if (m_fyzika == null  ||  m_bNastaveni)
+            if (m_fyzika == null  ||  m_fyzika.Veliciny == null  ||  m_bNastaveni)
                 return;
 
             double vysledek = m_fyzika.Vypocitej(Velicina, PoradiVypoctu,
