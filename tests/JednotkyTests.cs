@@ -123,6 +123,8 @@ namespace melnoTix.Tests
             Okna.Enter(Okna.Pole<TextBox>(si, "txtVzorec"), "F*v");
             Assert.Equal("m^2 * kg / s^3", Okna.Pole<TextBox>(si, "txtVysledek").Text);
             Assert.Equal("P: Výkon [W]", Okna.Pole<TextBox>(si, "txtVyslVelicina").Text);
+            Okna.Enter(Okna.Pole<TextBox>(si, "txtVzorec"), "(F/v)^2");
+            Assert.Equal("kg^2 / s^2", Okna.Pole<TextBox>(si, "txtVysledek").Text);
 
             // chybu ukazuje uiSIjednotky v modálním dlgMessage: řešitel se volá s mapou značek karty
             Hashtable znacky = Okna.Pole<Hashtable>(si, "m_mapaZnacek");
@@ -130,7 +132,7 @@ namespace melnoTix.Tests
             Assert.False(new ResitelSIvzorcu().VyresVzorec("E+P", znacky, out vysledek, out chyba, out vzorec, out nazev, out tip));
             Assert.StartsWith("Nelze sčítat veličiny s rozdílnými jednotkami: 'E'", chyba);
             Assert.False(new ResitelSIvzorcu().VyresVzorec("2*m", znacky, out vysledek, out chyba, out vzorec, out nazev, out tip));
-            Assert.Contains("musí začínat závorkou", chyba);
+            Assert.Contains("neznámý znak '2'", chyba);
         }
 
         static void Radek(uiFyzika f, int radek, string jednotka, string hodnota)

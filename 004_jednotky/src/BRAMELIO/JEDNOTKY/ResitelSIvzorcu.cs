@@ -143,8 +143,9 @@ namespace melnoTix
                     {
                         if (mocnina != "0")
                         {
-                            // najdi poslední prvek
+                            // najdi poslední prvek, případně všechny prvky poslední závorky
                             int poz = mocninaPoz - 1;
+                            int hloubka = 0;
                             
                             if (poz >= 0)
                             {
@@ -156,7 +157,18 @@ namespace melnoTix
                                     {
                                         VzorecSI vzorSi = new VzorecSI((VzorecSI)obj, Convert.ToInt32(mocnina));
                                         charset[i] = vzorSi;
-                                        break;
+                                        if (hloubka == 0)
+                                            break;
+                                    }
+                                    else if (obj != null && obj.ToString() == ")")
+                                    {
+                                        hloubka++;
+                                    }
+                                    else if (obj != null && obj.ToString() == "(" && hloubka > 0)
+                                    {
+                                        hloubka--;
+                                        if (hloubka == 0)
+                                            break;
                                     }
                                 }
                             }
@@ -173,6 +185,11 @@ namespace melnoTix
             for (int i = 0; i < charset.Count; i++)
                 if (charset[i] != null)
                     charset2.Add(charset[i]);
+                else if (strVzorec[i] != '_' && strVzorec[i] != '^')
+                {
+                    chyba = String.Format("Chyba v zápisu vzorce - neznámý znak '{0}'.", strVzorec[i]);
+                    return false;
+                }
 
             charset = charset2;
 
