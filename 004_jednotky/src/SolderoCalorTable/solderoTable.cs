@@ -45,8 +45,8 @@ namespace melnoTix
 
                     while ((line = sr.ReadLine()) != null)
                     {
-                        if (line.Length < m_znakPoznamky.Length ||
-                            line.Substring(0, m_znakPoznamky.Length) != m_znakPoznamky)
+                        if (line.Length > 0 && (line.Length < m_znakPoznamky.Length ||
+                            line.Substring(0, m_znakPoznamky.Length) != m_znakPoznamky))
                         {
                             pocetRadku++;
                             seznamRadku.Add(line);
@@ -511,7 +511,7 @@ namespace melnoTix
 
 
                     hodnota = pomer * (xnad - xpod) + xpod;
-                    hodnotaPromenne = hodnota.ToString();
+                    hodnotaPromenne = hodnota.ToString(CultureInfo.InvariantCulture);
                     return true;
                 }
 
@@ -531,7 +531,7 @@ namespace melnoTix
 
 
                     hodnota = (x1 - (pomer * xnad)) / (1 - pomer);
-                    hodnotaPromenne = hodnota.ToString();
+                    hodnotaPromenne = hodnota.ToString(CultureInfo.InvariantCulture);
                     return true;
                 }
 
@@ -551,7 +551,7 @@ namespace melnoTix
 
 
                     hodnota = (x0 - xpod + pomer * xpod) / pomer;
-                    hodnotaPromenne = hodnota.ToString();
+                    hodnotaPromenne = hodnota.ToString(CultureInfo.InvariantCulture);
                     return true;
                 }
 
