@@ -258,14 +258,17 @@ namespace melnoTix
             if ((string)this.m_mapaJednotek[dalsiJednotka] == "sms")
             {
                 dalsiJednotka = jednotkaZakladni;
-                desetinnaHodnota = stupen + mintost(minuta) + sektost(sekunda);
+                desetinnaHodnota = stupen < 0 || (stupen == 0 && minuta < 0)
+                    ? stupen - mintost(Math.Abs(minuta)) - sektost(Math.Abs(sekunda))
+                    : stupen + mintost(minuta) + sektost(sekunda);
                 bNaDesetinnouHodnotu = false;
             }
 
             if (bNaDesetinnouHodnotu == true)
             {
-                double praveHodnotaNaRadcich = stupen + mintost(minuta) +
-                    sektost(sekunda);
+                double praveHodnotaNaRadcich = stupen < 0 || (stupen == 0 && minuta < 0)
+                    ? stupen - mintost(Math.Abs(minuta)) - sektost(Math.Abs(sekunda))
+                    : stupen + mintost(minuta) + sektost(sekunda);
 
                 desetinnaHodnota = this.VratHodnotu(dalsiJednotka, jednotkaZakladni,
                     praveHodnotaNaRadcich);
