@@ -55,6 +55,8 @@ namespace melnoTix
                     while ((line = st.ReadLine()) != null)
                     {
                         retezec = line;
+                        if (retezec.Length == 0)
+                            continue; // prazdny radek
 
                         if (retezec.Length >= m_znakPoznamky.Length)
                             if (retezec.Substring(0, m_znakPoznamky.Length).Equals(m_znakPoznamky))
