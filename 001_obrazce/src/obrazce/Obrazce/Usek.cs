@@ -941,7 +941,7 @@ namespace obrazce
             string s1 = "";
             s1 = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(bodS.X));
             s1 = s1.Replace("@YSTRED", Global.FormatovaniCislaDXF(bodS.Y));
-            s1 = s1.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomer));
+            s1 = s1.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomer * scaleX));
             s1 = s1.Replace("@HLADINA", hladina);
             s1 = s1.Replace("@STARTANGLE", Global.FormatovaniCislaDXF(uhelZacatek));
             s1 = s1.Replace("@ENDANGLE", Global.FormatovaniCislaDXF(uhelKonec));
