@@ -226,14 +226,6 @@ namespace melnoTix
 				int num2 = pnlTrojuhelnikNahled.Height - 2 * pnlTrojuhelnikNahled.Height / 10;
 				int num3 = pnlTrojuhelnikNahled.Width / 10;
 				int num4 = 9 * pnlTrojuhelnikNahled.Height / 10;
-				if (trojuhelnik.MinX < 0f)
-				{
-					num3 += Global.ToInt(System.Math.Round((double)(num * System.Math.Abs(trojuhelnik.MinX) / trojuhelnik.MinRozmeryPlatnaProNakresleni.Width)));
-				}
-				if (trojuhelnik.MinY < 0f)
-				{
-					num4 -= Global.ToInt(System.Math.Round((double)(num2 * System.Math.Abs(trojuhelnik.MinY) / trojuhelnik.MinRozmeryPlatnaProNakresleni.Height)));
-				}
 				float num5 = (float)num / trojuhelnik.MinRozmeryPlatnaProNakresleni.Width;
 				float num6 = (float)num2 / trojuhelnik.MinRozmeryPlatnaProNakresleni.Height;
 				float num7;
@@ -244,6 +236,14 @@ namespace melnoTix
 				else
 				{
 					num7 = num6;
+				}
+				if (trojuhelnik.MinX < 0f)
+				{
+					num3 += Global.ToInt(System.Math.Round((double)(System.Math.Abs(trojuhelnik.MinX) * num7)));
+				}
+				if (trojuhelnik.MinY < 0f)
+				{
+					num4 -= Global.ToInt(System.Math.Round((double)(System.Math.Abs(trojuhelnik.MinY) * num7)));
 				}
 				trojuhelnik.Kresli(graphics, pen, num7, num7, num3, num4);
 				if (uiTrojuhelnikParametry.KreslitVyskuA)
