@@ -1,6 +1,6 @@
 /*
  * STAND-IN (not the project's code): Windows' uxtheme.dll for Mono on Linux.
- * FixedTabControl (002_melnoTix/src/melnoTix/fix_tab_control.cs) calls
+ * FixedTabControl (002_melnoTix/src/melnoTix/FixedTabControl.cs) calls
  * SetWindowTheme(hWnd, "", "") to switch off the visual theme of the tab control.
  * Mono's Windows Forms draws no Windows themes, so there is nothing to switch off:
  * the function only answers S_OK (0). The build compiles this file to libuxtheme.so
