@@ -87,7 +87,7 @@ namespace melnoTix
             }
 
             double dMezikruziJednDelekNaMetry = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, ctyruhelnikObrazec.JednotkyDelek, 1);
-            // bugfix c. 369 - prepocet jednotek u plochy
+            // prepocet jednotek u plochy
             double dMezikruziJednDelkuNaMetryPlocha = dMezikruziJednDelekNaMetry * dMezikruziJednDelekNaMetry;
             double obm_dNejmensiObdelnikJednDelek = m_nejmensiObdSirka * m_nejmensiObdVyska * dMezikruziJednDelkuNaMetryPlocha;
             double dNejmObdelnikPlocha = jo.VratHodnotu(VybrJednPlochy, jo.JmenoSIjednotky, obm_dNejmensiObdelnikJednDelek);

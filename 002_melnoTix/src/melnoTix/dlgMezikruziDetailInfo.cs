@@ -78,7 +78,7 @@ namespace melnoTix
             AktualizovatZakladniKruh();
 
             double dMezikruziJednDelekNaMetry = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, mezikruzi.JednotkyDelek, 1);
-            // bugfix c. 369 - prepocet jednotek u plochy
+            // prepocet jednotek u plochy
             double dMezikruziJednDelkuNaMetryPlocha = dMezikruziJednDelekNaMetry * dMezikruziJednDelekNaMetry;
             double obm_dMezikruziVnejsiObdelnikPlocha = m_nejmensiObdSirka * m_nejmensiObdVyska * dMezikruziJednDelkuNaMetryPlocha;
             double dNejmObdelnikPlocha = jo.VratHodnotu(VybrJednPlochy, jo.JmenoSIjednotky, obm_dMezikruziVnejsiObdelnikPlocha);
