@@ -241,11 +241,11 @@ namespace obrazce
             /*pouzivame mapu ve ktere jsou predchazejici handly a k nim
              * se vztahujici nove handly*/
 
-            string arkro = "{ACAD_REACTORS\r\n";
-            string blano = "\r\n";
-            string assoco = "330\r\n";
+            string markReactors = "{ACAD_REACTORS\r\n";
+            string markKonecRadku = "\r\n";
+            string markKod330 = "330\r\n";
 
-            int currInitMarkmPos = 0;
+            int currInitMarkPos = 0;
             int currMarkPos, currMarkPosEnd;// lokalni markery
             int currKonecHandlu = 0;
 
@@ -256,41 +256,41 @@ namespace obrazce
             string strskip = "";
             string strHandleOld = "";
             string strHandleNew = "";
-            string strPoleRactorsu = "";
+            string strPoleReactoru = "";
 
             int maxIndex = transformovaneEntity.Length;
 
 
             while (true)
             {
-                currMarkPos = transformovaneEntity.IndexOf(arkro, currInitMarkmPos);
+                currMarkPos = transformovaneEntity.IndexOf(markReactors, currInitMarkPos);
 
                 if (currMarkPos == -1) // neni, zbytek se pripoji
                 {
-                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkmPos, maxIndex - currInitMarkmPos));
+                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkPos, maxIndex - currInitMarkPos));
                     transformovaneEntity = stringbuilder.ToString();
                     return;
                 }
 
                 currMarkPosEnd = currMarkPos;
                 currMarkerPosEnd2 = -1;
-                strPoleRactorsu = "";
+                strPoleReactoru = "";
 
 
                 while (true)
                 {
                     if (currMarkerPosEnd2 == -1)
                     {
-                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkPosEnd);
+                        currMarkPos = transformovaneEntity.IndexOf(markKod330, currMarkPosEnd);
                         currMarkerPosEnd = currMarkPos;
                     }
                     else 
                     {
-                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkerPosEnd2);
-                        int mrkNxyz = transformovaneEntity.IndexOf(blano, currMarkerPosEnd2);
-                        mrkNxyz += blano.Length;
+                        currMarkPos = transformovaneEntity.IndexOf(markKod330, currMarkerPosEnd2);
+                        int mrkDalsi = transformovaneEntity.IndexOf(markKonecRadku, currMarkerPosEnd2);
+                        mrkDalsi += markKonecRadku.Length;
 
-                        if (currMarkPos > mrkNxyz + 1)
+                        if (currMarkPos > mrkDalsi + 1)
                         {
                             break;
                         }
@@ -303,14 +303,14 @@ namespace obrazce
                         break;
                     }
 
-                    currMarkPos += assoco.Length;
-                    currKonecHandlu = transformovaneEntity.IndexOf(blano, currMarkPos);
+                    currMarkPos += markKod330.Length;
+                    currKonecHandlu = transformovaneEntity.IndexOf(markKonecRadku, currMarkPos);
 
                     strHandleOld = transformovaneEntity.Substring(currMarkPos, currKonecHandlu - currMarkPos);
 
-                    currKonecHandlu += blano.Length;
+                    currKonecHandlu += markKonecRadku.Length;
 
-                    if (strHandleOld.IndexOf(blano) != -1)
+                    if (strHandleOld.IndexOf(markKonecRadku) != -1)
                     {
                         break;
                     }
@@ -321,22 +321,22 @@ namespace obrazce
 
                     strHandleNew = (string)mapaHandlu[strHandleOld] ?? strHandleOld;
 
-                    strPoleRactorsu += assoco;
+                    strPoleReactoru += markKod330;
 
-                    strPoleRactorsu += strHandleNew;
+                    strPoleReactoru += strHandleNew;
 
-                    strPoleRactorsu += blano;
+                    strPoleReactoru += markKonecRadku;
 
                     currMarkerPosEnd2 = currMarkPos;
                 }
 
-                strskip = transformovaneEntity.Substring(currInitMarkmPos, currMarkerPosEnd - currInitMarkmPos);
+                strskip = transformovaneEntity.Substring(currInitMarkPos, currMarkerPosEnd - currInitMarkPos);
 
                 stringbuilder.Append(strskip);
 
-                stringbuilder.Append(strPoleRactorsu);
+                stringbuilder.Append(strPoleReactoru);
 
-                currInitMarkmPos = currKonecHandlu;
+                currInitMarkPos = currKonecHandlu;
 
             }
         }
@@ -348,52 +348,52 @@ namespace obrazce
             /*pouzivame mapu ve ktere jsou predchazejici handly a k nim
              * se vztahujici nove handly*/
 
-            string arkro = "HATCH";
-            string eutra = " 97\r\n";
-            string blano = "\r\n";
-            string assoco = "330\r\n";
+            string markHatch = "HATCH";
+            string markKod97 = " 97\r\n";
+            string markKonecRadku = "\r\n";
+            string markKod330 = "330\r\n";
 
-            int	currInitMarkmPos = 0;
+            int	currInitMarkPos = 0;
             int currMarkPos;
             int currKonecHandlu = 0;
             int currMarkerPosEnd = 0;// lokalni markery
             int currMarkerPosEnd2;
-            int currMarkiet;// lokalni markery
+            int currMarkKod97Pos;// lokalni markery
 
             System.Text.StringBuilder stringbuilder = new System.Text.StringBuilder();
             string strskip = "";
 
             string strHandleOld = "";
             string strHandleNew = "";
-            string strPoleRactorsu = "";
+            string strPoleKodu330 = "";
 
             int maxIndex = transformovaneEntity.Length;
                                      
 
             while (true)
             {
-                currMarkPos = transformovaneEntity.IndexOf(arkro, currInitMarkmPos);
+                currMarkPos = transformovaneEntity.IndexOf(markHatch, currInitMarkPos);
 
                 if (currMarkPos == -1)
                 {
-                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkmPos, maxIndex - currInitMarkmPos));
+                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkPos, maxIndex - currInitMarkPos));
                     transformovaneEntity = stringbuilder.ToString();
                     return;
                 }
 
-                currMarkiet = transformovaneEntity.IndexOf(eutra, currMarkPos);
+                currMarkKod97Pos = transformovaneEntity.IndexOf(markKod97, currMarkPos);
 
 
                 currMarkerPosEnd2 = -1;
-                strPoleRactorsu = "";
+                strPoleKodu330 = "";
 
                 while (true)
                 {
                     if (currMarkerPosEnd2 == -1)
                     {
-                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkiet);
+                        currMarkPos = transformovaneEntity.IndexOf(markKod330, currMarkKod97Pos);
                         currMarkerPosEnd = currMarkPos;
-                        int mrkPrvni = transformovaneEntity.IndexOf(blano, currMarkiet + eutra.Length) + blano.Length;
+                        int mrkPrvni = transformovaneEntity.IndexOf(markKonecRadku, currMarkKod97Pos + markKod97.Length) + markKonecRadku.Length;
                         if (currMarkPos == -1 || currMarkPos > mrkPrvni + 1)
                         {
                             currMarkerPosEnd = currKonecHandlu = mrkPrvni;
@@ -402,11 +402,11 @@ namespace obrazce
                     }
                     else
                     {
-                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkerPosEnd2);
-                        int mrkNxyz = transformovaneEntity.IndexOf(blano, currMarkerPosEnd2);
-                        mrkNxyz += blano.Length;
+                        currMarkPos = transformovaneEntity.IndexOf(markKod330, currMarkerPosEnd2);
+                        int mrkDalsi = transformovaneEntity.IndexOf(markKonecRadku, currMarkerPosEnd2);
+                        mrkDalsi += markKonecRadku.Length;
 
-                        if (currMarkPos > mrkNxyz + 1)
+                        if (currMarkPos > mrkDalsi + 1)
                         {
                             break;
                         }
@@ -418,14 +418,14 @@ namespace obrazce
                         break;
                     }
 
-                    currMarkPos += assoco.Length;
-                    currKonecHandlu = transformovaneEntity.IndexOf(blano, currMarkPos);
+                    currMarkPos += markKod330.Length;
+                    currKonecHandlu = transformovaneEntity.IndexOf(markKonecRadku, currMarkPos);
 
                     strHandleOld = transformovaneEntity.Substring(currMarkPos, currKonecHandlu - currMarkPos);
 
-                    currKonecHandlu += blano.Length;
+                    currKonecHandlu += markKonecRadku.Length;
 
-                    if (strHandleOld.IndexOf(blano) != -1)
+                    if (strHandleOld.IndexOf(markKonecRadku) != -1)
                     {
                         break;
                     }
@@ -433,19 +433,19 @@ namespace obrazce
 
                     strHandleNew = (string)mapaHandlu[strHandleOld];
 
-                    strPoleRactorsu += assoco;
-                    strPoleRactorsu += strHandleNew;
-                    strPoleRactorsu += blano;
+                    strPoleKodu330 += markKod330;
+                    strPoleKodu330 += strHandleNew;
+                    strPoleKodu330 += markKonecRadku;
                     currMarkerPosEnd2 = currMarkPos;
                 }
 
-                strskip = transformovaneEntity.Substring(currInitMarkmPos, currMarkerPosEnd - currInitMarkmPos);
+                strskip = transformovaneEntity.Substring(currInitMarkPos, currMarkerPosEnd - currInitMarkPos);
 
                 stringbuilder.Append(strskip);
 
-                stringbuilder.Append(strPoleRactorsu);
+                stringbuilder.Append(strPoleKodu330);
 
-                currInitMarkmPos = currKonecHandlu;
+                currInitMarkPos = currKonecHandlu;
 
             }
         }
