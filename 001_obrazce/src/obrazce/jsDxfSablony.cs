@@ -134,26 +134,24 @@ namespace obrazce
 
             string strMarkerEntit0 = "  0\r\nENDSEC";
 
-            int currPositionEnd = strSoubor.IndexOf(strMarkerEntit0, startSekce);
-
-            return currPositionEnd;
+            return strSoubor.IndexOf(strMarkerEntit0, startSekce);
         }
 
 
 
         private string VratHandleZeSouboru(string strSoubor)
         {
-            int pozicent = strSoubor.IndexOf("$HANDSEED");
+            int poziceHandseed = strSoubor.IndexOf("$HANDSEED");
 
-            if (pozicent == -1)
+            if (poziceHandseed == -1)
                 return null;
 
-            int pozicetr = strSoubor.IndexOf("\n", pozicent) + 1;
+            int pocatekHandlu = strSoubor.IndexOf("\n", poziceHandseed) + 1;
 
-            pozicetr = strSoubor.IndexOf("\n", pozicetr) + 1;
-            int pozicence = strSoubor.IndexOf("\n", pozicetr) - 1;
+            pocatekHandlu = strSoubor.IndexOf("\n", pocatekHandlu) + 1;
+            int konecHandlu = strSoubor.IndexOf("\n", pocatekHandlu) - 1;
 
-            return strSoubor.Substring(pozicetr, pozicence - pozicetr);
+            return strSoubor.Substring(pocatekHandlu, konecHandlu - pocatekHandlu);
         }
 
         // Handle z radku za $HANDSEED je vstupni, po praci se vraci dalsi volny handle
@@ -455,22 +453,22 @@ namespace obrazce
             string strVstup;
             string strVystup;
 
-            int pozicent = strSoubor.IndexOf("$HANDSEED");
+            int poziceHandseed = strSoubor.IndexOf("$HANDSEED");
 
-            if (pozicent == -1)
+            if (poziceHandseed == -1)
                 return false;
 
-            int pozicetr = strSoubor.IndexOf("\n", pozicent) + 1;
+            int pocatekHandlu = strSoubor.IndexOf("\n", poziceHandseed) + 1;
 
-            pozicetr = strSoubor.IndexOf("\n", pozicetr) + 1;
+            pocatekHandlu = strSoubor.IndexOf("\n", pocatekHandlu) + 1;
 
-            int pozicence = strSoubor.IndexOf("\n", pozicetr) - 1;
+            int konecHandlu = strSoubor.IndexOf("\n", pocatekHandlu) - 1;
 
-            int pozicence1 = strSoubor.Length;
+            int delkaSouboru = strSoubor.Length;
 
-            strVstup = strSoubor.Substring(0, pozicetr);
+            strVstup = strSoubor.Substring(0, pocatekHandlu);
 
-            strVystup = strSoubor.Substring(pozicence, pozicence1 - pozicence);
+            strVystup = strSoubor.Substring(konecHandlu, delkaSouboru - konecHandlu);
 
             strSoubor = strVstup;
 
@@ -483,13 +481,11 @@ namespace obrazce
 
         private void VratDalsiHandleHex(ref string oldHandle)
         {
-            int ic = int.Parse(oldHandle, System.Globalization.NumberStyles.AllowHexSpecifier);
+            int cisloHandlu = int.Parse(oldHandle, System.Globalization.NumberStyles.AllowHexSpecifier);
 
-            ic++;
+            cisloHandlu++;
 
-            string out_hex = string.Format("{0:X}", ic);
-
-            oldHandle = out_hex;
+            oldHandle = string.Format("{0:X}", cisloHandlu);
         }
     }
 }
