@@ -44,7 +44,7 @@ namespace obrazce
 
         private bool UlozWork(jsDxf dxfSablona, string cestaVykresu, System.Collections.Hashtable mapaTransformovanychEntit)
         {
-            string strentitPredtransformujici = null, strentitPotransformujici = null;
+            string strPredEntitami = null, strZaEntitami = null;
 
             System.Text.StringBuilder builder = new System.Text.StringBuilder();
 
@@ -65,34 +65,34 @@ namespace obrazce
             int pocetZnaku = strSablona_copy.Length;
 
 
-            strentitPredtransformujici = strSablona_copy.Substring(0, pocAsci);// cast pred entitami
+            strPredEntitami = strSablona_copy.Substring(0, pocAsci);// cast pred entitami
 
             // cast za entitami
 
-            strentitPotransformujici = strSablona_copy.Substring(konAsci, pocetZnaku - konAsci);
+            strZaEntitami = strSablona_copy.Substring(konAsci, pocetZnaku - konAsci);
 
             string strHandle = VratHandleZeSouboru(strSablona_copy);
 
-            builder.Append(strentitPredtransformujici);
+            builder.Append(strPredEntitami);
 
             // use iterator to iterate hashtable 
 
             System.Collections.IDictionaryEnumerator enumerator = mapaTransformovanychEntit.GetEnumerator();
 
-            string strentitTransformujici = "";
+            string strTransformovaneEntity = "";
 
             while (enumerator.MoveNext())
             {
-                strentitTransformujici = (string)enumerator.Value;
-                AktualizujHandleVsTringTransformed(ref strHandle, ref strentitTransformujici);
-                builder.Append(strentitTransformujici);
+                strTransformovaneEntity = (string)enumerator.Value;
+                AktualizujHandleTransformovanychEntit(ref strHandle, ref strTransformovaneEntity);
+                builder.Append(strTransformovaneEntity);
             }
 
-            builder.Append(strentitPotransformujici);
+            builder.Append(strZaEntitami);
 
-            string strReal_copy = builder.ToString();
+            string strVystupniDxf = builder.ToString();
 
-            ZapisHandleDoSouboru(ref strReal_copy, strHandle);
+            ZapisHandleDoSouboru(ref strVystupniDxf, strHandle);
             // zapis souboru
             try
             {
@@ -100,7 +100,7 @@ namespace obrazce
 
                 using (StreamWriter outputFile = new StreamWriter(cestaVykresu, false, enc))
                 {
-                    outputFile.Write(strReal_copy);
+                    outputFile.Write(strVystupniDxf);
                 }
 
 
@@ -156,7 +156,7 @@ namespace obrazce
 
         // Handle z radku za $HANDSEED je vstupni, po praci se vraci dalsi volny handle
 
-        private void AktualizujHandleVsTringTransformed(ref string strHandle, ref string transformovaneEntity)
+        private void AktualizujHandleTransformovanychEntit(ref string strHandle, ref string transformovaneEntity)
         {   /*pouzivame mapu ve ktere ukladame predchazejici handly a k nim
               * se vztahujici nove handly*/
 
