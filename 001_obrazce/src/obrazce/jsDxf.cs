@@ -158,9 +158,9 @@ namespace obrazce
 
                 currMarkPos += mark.Length;
 
-                int currMarkPos1 = strEntit.IndexOf(justMark, currMarkPos);
+                int currMarkPosEnd = strEntit.IndexOf(justMark, currMarkPos);
 
-                string strText = strEntit.Substring(currMarkPos, currMarkPos1 - currMarkPos);
+                string strText = strEntit.Substring(currMarkPos, currMarkPosEnd - currMarkPos);
                 /*Provedeme postupnou extrakci podretezcu, postupujeme od leva, pokud
                  * nenajde nic konci se cyklus s nejlevejsim nalezenym substringem*/
 
@@ -191,17 +191,17 @@ namespace obrazce
                         {
                             textVariable = cutLeft.Substring(1, cutLeft.Length - 1);
                         }
-                        bool bNo = false;
+                        bool bJeVSeznamu = false;
 
                         for (int i = 0; i < m_listPromennych.Count; i++)
                         {
                             if ((string)m_listPromennych[i] == textVariable)
                             {
-                                bNo = true;
+                                bJeVSeznamu = true;
                                 break;
                             }
                         }
-                        if (!bNo)
+                        if (!bJeVSeznamu)
                         {
                             m_listPromennych.Add(textVariable);
                         }
@@ -240,20 +240,20 @@ namespace obrazce
           * #, $, &, >, *, < a @ */
 
             string bezSekveni;
-            int tA, tC, tN, tE, end, dollar, dvojznakYaAA, dvojznakYaCC, dvojznakYaEE, dvojznakYaNN;
+            int tA, tC, tN, tR, end, dollar, dvojznakAj, dvojznakCj, dvojznakRj, dvojznakNj;
 
             int offsetI = 1; // pocatecni pozice hledani na radku
 
             // dvojznakove prefixy na zacatku radku
 
-            dvojznakYaAA = odecitanyRadek.IndexOf(m_strVariableZnak + m_strAjPrekladZnak, 0);
-            dvojznakYaCC = odecitanyRadek.IndexOf(m_strVariableZnak + m_strCjPrekladZnak, 0);
-            dvojznakYaNN = odecitanyRadek.IndexOf(m_strVariableZnak + m_strNjPrekladZnak, 0);
-            dvojznakYaEE = odecitanyRadek.IndexOf(m_strVariableZnak + m_strRjPrekladZnak, 0);
+            dvojznakAj = odecitanyRadek.IndexOf(m_strVariableZnak + m_strAjPrekladZnak, 0);
+            dvojznakCj = odecitanyRadek.IndexOf(m_strVariableZnak + m_strCjPrekladZnak, 0);
+            dvojznakNj = odecitanyRadek.IndexOf(m_strVariableZnak + m_strNjPrekladZnak, 0);
+            dvojznakRj = odecitanyRadek.IndexOf(m_strVariableZnak + m_strRjPrekladZnak, 0);
 
             // prefix na zacatku radku se preskakuje
 
-            if (dvojznakYaAA == 0 || dvojznakYaCC == 0 || dvojznakYaNN == 0 || dvojznakYaEE == 0)
+            if (dvojznakAj == 0 || dvojznakCj == 0 || dvojznakNj == 0 || dvojznakRj == 0)
             {
                 offsetI = 2;
             }
@@ -261,15 +261,15 @@ namespace obrazce
 
 
             dollar = odecitanyRadek.IndexOf(m_strPrekladZnak, offsetI);
-            tE = odecitanyRadek.IndexOf(m_strRjPrekladZnak, offsetI);
+            tR = odecitanyRadek.IndexOf(m_strRjPrekladZnak, offsetI);
             tN = odecitanyRadek.IndexOf(m_strNjPrekladZnak, offsetI);
             tA = odecitanyRadek.IndexOf(m_strAjPrekladZnak, offsetI);
             tC = odecitanyRadek.IndexOf(m_strCjPrekladZnak, offsetI);
 
-            dvojznakYaAA = odecitanyRadek.IndexOf(m_strVariableZnak + m_strAjPrekladZnak, offsetI);
-            dvojznakYaCC = odecitanyRadek.IndexOf(m_strVariableZnak + m_strCjPrekladZnak, offsetI);
-            dvojznakYaNN = odecitanyRadek.IndexOf(m_strVariableZnak + m_strNjPrekladZnak, offsetI);
-            dvojznakYaEE = odecitanyRadek.IndexOf(m_strVariableZnak + m_strRjPrekladZnak, offsetI);
+            dvojznakAj = odecitanyRadek.IndexOf(m_strVariableZnak + m_strAjPrekladZnak, offsetI);
+            dvojznakCj = odecitanyRadek.IndexOf(m_strVariableZnak + m_strCjPrekladZnak, offsetI);
+            dvojznakNj = odecitanyRadek.IndexOf(m_strVariableZnak + m_strNjPrekladZnak, offsetI);
+            dvojznakRj = odecitanyRadek.IndexOf(m_strVariableZnak + m_strRjPrekladZnak, offsetI);
 
             // hledame nejlevejsi prekladovy znak
 
@@ -302,11 +302,11 @@ namespace obrazce
 
             }
 
-            if (tE != -1)
+            if (tR != -1)
             {
-                if (tE < end || end == -1)
+                if (tR < end || end == -1)
                 {
-                    end = tE;
+                    end = tR;
                 }
 
             }
@@ -321,45 +321,45 @@ namespace obrazce
 
             int variable = odecitanyRadek.IndexOf(m_strVariableZnak, offsetI);
 
-            if (dvojznakYaAA != -1)
+            if (dvojznakAj != -1)
             {
 
-                if (dvojznakYaAA <= variable || variable == -1)
+                if (dvojznakAj <= variable || variable == -1)
                 {
-                    variable = dvojznakYaAA;
+                    variable = dvojznakAj;
                     lenTrojznak = 1;
                 }
 
             }
 
-            if (dvojznakYaCC != -1)
+            if (dvojznakCj != -1)
             {
 
-                if (dvojznakYaCC <= variable || variable == -1)
+                if (dvojznakCj <= variable || variable == -1)
                 {
-                    variable = dvojznakYaCC;
+                    variable = dvojznakCj;
                     lenTrojznak = 1;
                 }
 
             }
 
-            if (dvojznakYaNN != -1)
+            if (dvojznakNj != -1)
             {
 
-                if (dvojznakYaNN <= variable || variable == -1)
+                if (dvojznakNj <= variable || variable == -1)
                 {
-                    variable = dvojznakYaNN;
+                    variable = dvojznakNj;
                     lenTrojznak = 1;
                 }
 
             }
 
-            if (dvojznakYaEE != -1)
+            if (dvojznakRj != -1)
             {
 
-                if (dvojznakYaEE <= variable || variable == -1)
+                if (dvojznakRj <= variable || variable == -1)
                 {
-                    variable = dvojznakYaEE;
+                    variable = dvojznakRj;
                     lenTrojznak = 1;
                 }
 
@@ -386,14 +386,14 @@ namespace obrazce
 
             if (myEnd == -1)  // nebyl nalezen, ukoncujeme, returnujeme cele co mame
             {
-                bool bok = false;
+                bool bKonciZalomenim = false;
 
                 if (odecitanyRadek.Length >= 2 && odecitanyRadek.Substring(odecitanyRadek.Length - 2, 2).CompareTo("\r\n") == 0)
                 {
-                    bok = true;
+                    bKonciZalomenim = true;
                 }
 
-                if (bok)
+                if (bKonciZalomenim)
                 {
                     bezSekveni = odecitanyRadek.Substring(0, odecitanyRadek.Length - 2);
                 }
@@ -439,9 +439,9 @@ namespace obrazce
             int currMarkerPos = 0;
             System.Text.StringBuilder builder = new System.Text.StringBuilder();
 
-            string dekenovyDxf = "";
+            string strEntita = "";
 
-            bool hladinaNalezena = false;
+            bool posledniEntita = false;
 
             // chodíme dokola
 
@@ -455,21 +455,21 @@ namespace obrazce
 
                 if (currMarkerPos == -1) // nenalezeno, posledni entita
                 {
-                    hladinaNalezena = true;
+                    posledniEntita = true;
                     currMarkerPos = m_strTransformovaneEntity.Length;
                 }
 
-                dekenovyDxf = m_strTransformovaneEntity.Substring(currInitMarkeruPos, currMarkerPos - currInitMarkeruPos);
+                strEntita = m_strTransformovaneEntity.Substring(currInitMarkeruPos, currMarkerPos - currInitMarkeruPos);
 
-                bool marker = JeVSeznamuVynechanychHladin(dekenovyDxf, mapaVynechHlad);
+                bool jeVynechana = JeVSeznamuVynechanychHladin(strEntita, mapaVynechHlad);
                 // entita ve vynechane hladine se nepridava
 
-                if (!marker)
+                if (!jeVynechana)
                 {
-                    builder.Append(dekenovyDxf);
+                    builder.Append(strEntita);
                 }
             }
-            while (!hladinaNalezena);
+            while (!posledniEntita);
 
             m_strTransformovaneEntity = builder.ToString();
         }
