@@ -31,8 +31,7 @@ namespace obrazce
 
         public Bod Kopie()
         {
-            Bod result = new Bod(this.m_x, this.m_y);
-            return result;
+            return new Bod(this.m_x, this.m_y);
         }
 
 
@@ -127,15 +126,13 @@ namespace obrazce
 
         public PointF BodProKresleniDoGraphics(float scaleX, float scaleY, float pocatekX, float pocatekY)
         {
-            PointF p = new PointF(m_x * scaleX + pocatekX, pocatekY - m_y * scaleY);
-            return p;
+            return new PointF(m_x * scaleX + pocatekX, pocatekY - m_y * scaleY);
         }
         //  Koeficienty scaleX a scaleY jsou dva z celkovych koeficientu, jeste tam musi byt posunuty pocatky. Proto je soucast metody i souradnice pocatku X a Y
 
         public PointF BodProKresleniDxf(float scaleX, float scaleY, float pocatekX, float pocatekY)
         {
-            PointF p = new PointF(m_x * scaleX + pocatekX, m_y * scaleY + pocatekY);
-            return p;
+            return new PointF(m_x * scaleX + pocatekX, m_y * scaleY + pocatekY);
         }
     }
 }
