@@ -44,22 +44,22 @@ namespace obrazce
             return c.ToString().Replace(",", ".");
         }
 
-        public static float Max(params float[] array)
+        public static float Max(params float[] hodnoty)
         {
             float fMaxValue = float.MinValue;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < hodnoty.Length; i++)
             {
-                if (fMaxValue < array[i]) fMaxValue = array[i];
+                if (fMaxValue < hodnoty[i]) fMaxValue = hodnoty[i];
             }
             return fMaxValue;
         }
 
-        public static float Min(params float[] array)
+        public static float Min(params float[] hodnoty)
         {
             float fMinValue = float.MaxValue;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < hodnoty.Length; i++)
             {
-                if (fMinValue > array[i]) fMinValue = array[i];
+                if (fMinValue > hodnoty[i]) fMinValue = hodnoty[i];
             }
             return fMinValue;
         }
