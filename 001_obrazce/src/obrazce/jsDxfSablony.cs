@@ -44,7 +44,7 @@ namespace obrazce
 
         private bool UlozWork(jsDxf dxfSablona, string cestaVykresu, System.Collections.Hashtable mapaTransformovanychEntit)
         {
-            string strentitPredtransformujici = null, strentitPotransformujici = null;
+            string strPredEntitami = null, strZaEntitami = null;
 
             System.Text.StringBuilder builder = new System.Text.StringBuilder();
 
@@ -65,34 +65,34 @@ namespace obrazce
             int pocetZnaku = strSablona_copy.Length;
 
 
-            strentitPredtransformujici = strSablona_copy.Substring(0, pocAsci);// cast pred entitami
+            strPredEntitami = strSablona_copy.Substring(0, pocAsci);// cast pred entitami
 
             // cast za entitami
 
-            strentitPotransformujici = strSablona_copy.Substring(konAsci, pocetZnaku - konAsci);
+            strZaEntitami = strSablona_copy.Substring(konAsci, pocetZnaku - konAsci);
 
             string strHandle = VratHandleZeSouboru(strSablona_copy);
 
-            builder.Append(strentitPredtransformujici);
+            builder.Append(strPredEntitami);
 
             // use iterator to iterate hashtable 
 
             System.Collections.IDictionaryEnumerator enumerator = mapaTransformovanychEntit.GetEnumerator();
 
-            string strentitTransformujici = "";
+            string strTransformovaneEntity = "";
 
             while (enumerator.MoveNext())
             {
-                strentitTransformujici = (string)enumerator.Value;
-                AktualizujHandleVsTringTransformed(ref strHandle, ref strentitTransformujici);
-                builder.Append(strentitTransformujici);
+                strTransformovaneEntity = (string)enumerator.Value;
+                AktualizujHandleTransformovanychEntit(ref strHandle, ref strTransformovaneEntity);
+                builder.Append(strTransformovaneEntity);
             }
 
-            builder.Append(strentitPotransformujici);
+            builder.Append(strZaEntitami);
 
-            string strReal_copy = builder.ToString();
+            string strVystupniDxf = builder.ToString();
 
-            ZapisHandleDoSouboru(ref strReal_copy, strHandle);
+            ZapisHandleDoSouboru(ref strVystupniDxf, strHandle);
             // zapis souboru
             try
             {
@@ -100,7 +100,7 @@ namespace obrazce
 
                 using (StreamWriter outputFile = new StreamWriter(cestaVykresu, false, enc))
                 {
-                    outputFile.Write(strReal_copy);
+                    outputFile.Write(strVystupniDxf);
                 }
 
 
@@ -134,31 +134,29 @@ namespace obrazce
 
             string strMarkerEntit0 = "  0\r\nENDSEC";
 
-            int currPositionEnd = strSoubor.IndexOf(strMarkerEntit0, startSekce);
-
-            return currPositionEnd;
+            return strSoubor.IndexOf(strMarkerEntit0, startSekce);
         }
 
 
 
         private string VratHandleZeSouboru(string strSoubor)
         {
-            int pozicent = strSoubor.IndexOf("$HANDSEED");
+            int poziceHandseed = strSoubor.IndexOf("$HANDSEED");
 
-            if (pozicent == -1)
+            if (poziceHandseed == -1)
                 return null;
 
-            int pozicetr = strSoubor.IndexOf("\n", pozicent) + 1;
+            int pocatekHandlu = strSoubor.IndexOf("\n", poziceHandseed) + 1;
 
-            pozicetr = strSoubor.IndexOf("\n", pozicetr) + 1;
-            int pozicence = strSoubor.IndexOf("\n", pozicetr) - 1;
+            pocatekHandlu = strSoubor.IndexOf("\n", pocatekHandlu) + 1;
+            int konecHandlu = strSoubor.IndexOf("\n", pocatekHandlu) - 1;
 
-            return strSoubor.Substring(pozicetr, pozicence - pozicetr);
+            return strSoubor.Substring(pocatekHandlu, konecHandlu - pocatekHandlu);
         }
 
         // Handle z radku za $HANDSEED je vstupni, po praci se vraci dalsi volny handle
 
-        private void AktualizujHandleVsTringTransformed(ref string strHandle, ref string transformovaneEntity)
+        private void AktualizujHandleTransformovanychEntit(ref string strHandle, ref string transformovaneEntity)
         {   /*pouzivame mapu ve ktere ukladame predchazejici handly a k nim
               * se vztahujici nove handly*/
 
@@ -241,11 +239,11 @@ namespace obrazce
             /*pouzivame mapu ve ktere jsou predchazejici handly a k nim
              * se vztahujici nove handly*/
 
-            string arkro = "{ACAD_REACTORS\r\n";
-            string blano = "\r\n";
-            string assoco = "330\r\n";
+            string markReactors = "{ACAD_REACTORS\r\n";
+            string markKonecRadku = "\r\n";
+            string markKod330 = "330\r\n";
 
-            int currInitMarkmPos = 0;
+            int currInitMarkPos = 0;
             int currMarkPos, currMarkPosEnd;// lokalni markery
             int currKonecHandlu = 0;
 
@@ -256,41 +254,41 @@ namespace obrazce
             string strskip = "";
             string strHandleOld = "";
             string strHandleNew = "";
-            string strPoleRactorsu = "";
+            string strPoleReactoru = "";
 
             int maxIndex = transformovaneEntity.Length;
 
 
             while (true)
             {
-                currMarkPos = transformovaneEntity.IndexOf(arkro, currInitMarkmPos);
+                currMarkPos = transformovaneEntity.IndexOf(markReactors, currInitMarkPos);
 
                 if (currMarkPos == -1) // neni, zbytek se pripoji
                 {
-                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkmPos, maxIndex - currInitMarkmPos));
+                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkPos, maxIndex - currInitMarkPos));
                     transformovaneEntity = stringbuilder.ToString();
                     return;
                 }
 
                 currMarkPosEnd = currMarkPos;
                 currMarkerPosEnd2 = -1;
-                strPoleRactorsu = "";
+                strPoleReactoru = "";
 
 
                 while (true)
                 {
                     if (currMarkerPosEnd2 == -1)
                     {
-                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkPosEnd);
+                        currMarkPos = transformovaneEntity.IndexOf(markKod330, currMarkPosEnd);
                         currMarkerPosEnd = currMarkPos;
                     }
                     else 
                     {
-                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkerPosEnd2);
-                        int mrkNxyz = transformovaneEntity.IndexOf(blano, currMarkerPosEnd2);
-                        mrkNxyz += blano.Length;
+                        currMarkPos = transformovaneEntity.IndexOf(markKod330, currMarkerPosEnd2);
+                        int mrkDalsi = transformovaneEntity.IndexOf(markKonecRadku, currMarkerPosEnd2);
+                        mrkDalsi += markKonecRadku.Length;
 
-                        if (currMarkPos > mrkNxyz + 1)
+                        if (currMarkPos > mrkDalsi + 1)
                         {
                             break;
                         }
@@ -303,14 +301,14 @@ namespace obrazce
                         break;
                     }
 
-                    currMarkPos += assoco.Length;
-                    currKonecHandlu = transformovaneEntity.IndexOf(blano, currMarkPos);
+                    currMarkPos += markKod330.Length;
+                    currKonecHandlu = transformovaneEntity.IndexOf(markKonecRadku, currMarkPos);
 
                     strHandleOld = transformovaneEntity.Substring(currMarkPos, currKonecHandlu - currMarkPos);
 
-                    currKonecHandlu += blano.Length;
+                    currKonecHandlu += markKonecRadku.Length;
 
-                    if (strHandleOld.IndexOf(blano) != -1)
+                    if (strHandleOld.IndexOf(markKonecRadku) != -1)
                     {
                         break;
                     }
@@ -321,22 +319,22 @@ namespace obrazce
 
                     strHandleNew = (string)mapaHandlu[strHandleOld] ?? strHandleOld;
 
-                    strPoleRactorsu += assoco;
+                    strPoleReactoru += markKod330;
 
-                    strPoleRactorsu += strHandleNew;
+                    strPoleReactoru += strHandleNew;
 
-                    strPoleRactorsu += blano;
+                    strPoleReactoru += markKonecRadku;
 
                     currMarkerPosEnd2 = currMarkPos;
                 }
 
-                strskip = transformovaneEntity.Substring(currInitMarkmPos, currMarkerPosEnd - currInitMarkmPos);
+                strskip = transformovaneEntity.Substring(currInitMarkPos, currMarkerPosEnd - currInitMarkPos);
 
                 stringbuilder.Append(strskip);
 
-                stringbuilder.Append(strPoleRactorsu);
+                stringbuilder.Append(strPoleReactoru);
 
-                currInitMarkmPos = currKonecHandlu;
+                currInitMarkPos = currKonecHandlu;
 
             }
         }
@@ -348,52 +346,52 @@ namespace obrazce
             /*pouzivame mapu ve ktere jsou predchazejici handly a k nim
              * se vztahujici nove handly*/
 
-            string arkro = "HATCH";
-            string eutra = " 97\r\n";
-            string blano = "\r\n";
-            string assoco = "330\r\n";
+            string markHatch = "HATCH";
+            string markKod97 = " 97\r\n";
+            string markKonecRadku = "\r\n";
+            string markKod330 = "330\r\n";
 
-            int	currInitMarkmPos = 0;
+            int	currInitMarkPos = 0;
             int currMarkPos;
             int currKonecHandlu = 0;
             int currMarkerPosEnd = 0;// lokalni markery
             int currMarkerPosEnd2;
-            int currMarkiet;// lokalni markery
+            int currMarkKod97Pos;// lokalni markery
 
             System.Text.StringBuilder stringbuilder = new System.Text.StringBuilder();
             string strskip = "";
 
             string strHandleOld = "";
             string strHandleNew = "";
-            string strPoleRactorsu = "";
+            string strPoleKodu330 = "";
 
             int maxIndex = transformovaneEntity.Length;
                                      
 
             while (true)
             {
-                currMarkPos = transformovaneEntity.IndexOf(arkro, currInitMarkmPos);
+                currMarkPos = transformovaneEntity.IndexOf(markHatch, currInitMarkPos);
 
                 if (currMarkPos == -1)
                 {
-                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkmPos, maxIndex - currInitMarkmPos));
+                    stringbuilder.Append(transformovaneEntity.Substring(currInitMarkPos, maxIndex - currInitMarkPos));
                     transformovaneEntity = stringbuilder.ToString();
                     return;
                 }
 
-                currMarkiet = transformovaneEntity.IndexOf(eutra, currMarkPos);
+                currMarkKod97Pos = transformovaneEntity.IndexOf(markKod97, currMarkPos);
 
 
                 currMarkerPosEnd2 = -1;
-                strPoleRactorsu = "";
+                strPoleKodu330 = "";
 
                 while (true)
                 {
                     if (currMarkerPosEnd2 == -1)
                     {
-                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkiet);
+                        currMarkPos = transformovaneEntity.IndexOf(markKod330, currMarkKod97Pos);
                         currMarkerPosEnd = currMarkPos;
-                        int mrkPrvni = transformovaneEntity.IndexOf(blano, currMarkiet + eutra.Length) + blano.Length;
+                        int mrkPrvni = transformovaneEntity.IndexOf(markKonecRadku, currMarkKod97Pos + markKod97.Length) + markKonecRadku.Length;
                         if (currMarkPos == -1 || currMarkPos > mrkPrvni + 1)
                         {
                             currMarkerPosEnd = currKonecHandlu = mrkPrvni;
@@ -402,11 +400,11 @@ namespace obrazce
                     }
                     else
                     {
-                        currMarkPos = transformovaneEntity.IndexOf(assoco, currMarkerPosEnd2);
-                        int mrkNxyz = transformovaneEntity.IndexOf(blano, currMarkerPosEnd2);
-                        mrkNxyz += blano.Length;
+                        currMarkPos = transformovaneEntity.IndexOf(markKod330, currMarkerPosEnd2);
+                        int mrkDalsi = transformovaneEntity.IndexOf(markKonecRadku, currMarkerPosEnd2);
+                        mrkDalsi += markKonecRadku.Length;
 
-                        if (currMarkPos > mrkNxyz + 1)
+                        if (currMarkPos > mrkDalsi + 1)
                         {
                             break;
                         }
@@ -418,14 +416,14 @@ namespace obrazce
                         break;
                     }
 
-                    currMarkPos += assoco.Length;
-                    currKonecHandlu = transformovaneEntity.IndexOf(blano, currMarkPos);
+                    currMarkPos += markKod330.Length;
+                    currKonecHandlu = transformovaneEntity.IndexOf(markKonecRadku, currMarkPos);
 
                     strHandleOld = transformovaneEntity.Substring(currMarkPos, currKonecHandlu - currMarkPos);
 
-                    currKonecHandlu += blano.Length;
+                    currKonecHandlu += markKonecRadku.Length;
 
-                    if (strHandleOld.IndexOf(blano) != -1)
+                    if (strHandleOld.IndexOf(markKonecRadku) != -1)
                     {
                         break;
                     }
@@ -433,19 +431,19 @@ namespace obrazce
 
                     strHandleNew = (string)mapaHandlu[strHandleOld];
 
-                    strPoleRactorsu += assoco;
-                    strPoleRactorsu += strHandleNew;
-                    strPoleRactorsu += blano;
+                    strPoleKodu330 += markKod330;
+                    strPoleKodu330 += strHandleNew;
+                    strPoleKodu330 += markKonecRadku;
                     currMarkerPosEnd2 = currMarkPos;
                 }
 
-                strskip = transformovaneEntity.Substring(currInitMarkmPos, currMarkerPosEnd - currInitMarkmPos);
+                strskip = transformovaneEntity.Substring(currInitMarkPos, currMarkerPosEnd - currInitMarkPos);
 
                 stringbuilder.Append(strskip);
 
-                stringbuilder.Append(strPoleRactorsu);
+                stringbuilder.Append(strPoleKodu330);
 
-                currInitMarkmPos = currKonecHandlu;
+                currInitMarkPos = currKonecHandlu;
 
             }
         }
@@ -455,22 +453,22 @@ namespace obrazce
             string strVstup;
             string strVystup;
 
-            int pozicent = strSoubor.IndexOf("$HANDSEED");
+            int poziceHandseed = strSoubor.IndexOf("$HANDSEED");
 
-            if (pozicent == -1)
+            if (poziceHandseed == -1)
                 return false;
 
-            int pozicetr = strSoubor.IndexOf("\n", pozicent) + 1;
+            int pocatekHandlu = strSoubor.IndexOf("\n", poziceHandseed) + 1;
 
-            pozicetr = strSoubor.IndexOf("\n", pozicetr) + 1;
+            pocatekHandlu = strSoubor.IndexOf("\n", pocatekHandlu) + 1;
 
-            int pozicence = strSoubor.IndexOf("\n", pozicetr) - 1;
+            int konecHandlu = strSoubor.IndexOf("\n", pocatekHandlu) - 1;
 
-            int pozicence1 = strSoubor.Length;
+            int delkaSouboru = strSoubor.Length;
 
-            strVstup = strSoubor.Substring(0, pozicetr);
+            strVstup = strSoubor.Substring(0, pocatekHandlu);
 
-            strVystup = strSoubor.Substring(pozicence, pozicence1 - pozicence);
+            strVystup = strSoubor.Substring(konecHandlu, delkaSouboru - konecHandlu);
 
             strSoubor = strVstup;
 
@@ -483,13 +481,11 @@ namespace obrazce
 
         private void VratDalsiHandleHex(ref string oldHandle)
         {
-            int ic = int.Parse(oldHandle, System.Globalization.NumberStyles.AllowHexSpecifier);
+            int cisloHandlu = int.Parse(oldHandle, System.Globalization.NumberStyles.AllowHexSpecifier);
 
-            ic++;
+            cisloHandlu++;
 
-            string out_hex = string.Format("{0:X}", ic);
-
-            oldHandle = out_hex;
+            oldHandle = string.Format("{0:X}", cisloHandlu);
         }
     }
 }
