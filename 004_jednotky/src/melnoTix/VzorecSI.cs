@@ -309,11 +309,11 @@ namespace melnoTix
             // projdu celou mapu k vystavění textu
             IDictionaryEnumerator mapaEnu = mapa.GetEnumerator();
             int exponent;
-            string barane;
+            string znacka;
             while( true == mapaEnu.MoveNext())
             {
                 exponent = (int)mapaEnu.Value;
-                barane = mapaEnu.Key.ToString();
+                znacka = mapaEnu.Key.ToString();
 
                 if( 0 != exponent)
                 {
@@ -327,11 +327,11 @@ namespace melnoTix
 
                     if( 1 == exponent)
                     {
-                        popis += barane;
+                        popis += znacka;
                     }
                     else
                     {
-                        popis += barane + "^" + exponent.ToString();
+                        popis += znacka + "^" + exponent.ToString();
                     }
                 }
 
@@ -345,13 +345,13 @@ namespace melnoTix
         bool JsouMapyShodne( Hashtable mapa1, Hashtable mapa2)
         {
             // projdu celou první mapu
-            IDictionaryEnumerator mapa2Enu = mapa1.GetEnumerator();
+            IDictionaryEnumerator mapa1Enu = mapa1.GetEnumerator();
 
-            while( true == mapa2Enu.MoveNext())
+            while( true == mapa1Enu.MoveNext())
             {
                 // zjistím a porovnám textový řetězec jak pro obě předané mapy, tak porovnám aktuální hodnotu
-                int mapa2Hodnota = (int)mapa1[mapa2Enu.Key.ToString()];
-                int mapa1Hodnota = (int)mapa2[mapa2Enu.Key.ToString()];
+                int mapa1Hodnota = (int)mapa1[mapa1Enu.Key.ToString()];
+                int mapa2Hodnota = (int)mapa2[mapa1Enu.Key.ToString()];
 
                 if( mapa2Hodnota != mapa1Hodnota)
                 {
@@ -414,11 +414,11 @@ namespace melnoTix
 
 
 			// projdu celou zdrojovou mapu
-			IDictionaryEnumerator horniEnu = zdroj.GetEnumerator();
-			while( true == horniEnu.MoveNext())
+			IDictionaryEnumerator zdrojEnu = zdroj.GetEnumerator();
+			while( true == zdrojEnu.MoveNext())
 			{
-				nazevJednotky = horniEnu.Key.ToString();
-				hodnotaJednotky = (int)horniEnu.Value;
+				nazevJednotky = zdrojEnu.Key.ToString();
+				hodnotaJednotky = (int)zdrojEnu.Value;
 
 				// nazevJednotky je klíč, hodnotuJednotky přičtu k hodnotě v cílové mapě
 				if( true == cil.Contains(nazevJednotky))
