@@ -587,7 +587,7 @@ namespace melnoTix
             {
                 return null;
             }
-            return (string)(m_ListPromennych[(int)idx]);
+            return (string)(m_ListPromennych[idx]);
         }
 
         public string VratPopisPromenne(string jmenoPromenne)

@@ -287,7 +287,7 @@ namespace melnoTix
                 exponent = (int)mapaEnu.Value;
                 if( 0 != exponent)
                 {
-                    exponent = System.Convert.ToInt32(exponent * mocnina);
+                    exponent = exponent * mocnina;
                     pomMapa[mapaEnu.Key.ToString()] = exponent;
                 }
             }
