@@ -100,7 +100,7 @@ namespace melnoTix
 
 
 
-                    int pocetRadkuDat = m_ListPromennych.Count;
+                    int pocetPromennych = m_ListPromennych.Count;
                     int i;
                     int pocetNalezu;
 
@@ -118,7 +118,7 @@ namespace melnoTix
                             pocetNalezu++;
                         }
                         while (index != -1);
-                        if (pocetNalezu != pocetRadkuDat)
+                        if (pocetNalezu != pocetPromennych)
                         {
                             return false;   // spatny format tabulky
                         }
@@ -239,7 +239,7 @@ namespace melnoTix
 
 
 
-            int pocetRadkuDat = m_ListPromennych.Count;
+            int pocetPromennych = m_ListPromennych.Count;
             int i;
             int pocetNalezu;
 
@@ -257,7 +257,7 @@ namespace melnoTix
                     pocetNalezu++;
                 }
                 while (index != -1);
-                if (pocetNalezu != pocetRadkuDat)
+                if (pocetNalezu != pocetPromennych)
                 {
                     // spatny format tabulky
                     return false;   
@@ -664,7 +664,7 @@ namespace melnoTix
                     return -1;
                 }
 
-                double hodnotaSelektoru = -1.0;
+                double nejmensiRozdil = -1.0;
                 int index = -1;
                 for (indexSelectoru = 0; indexSelectoru < pocetSelectoru; indexSelectoru++)
                 {
@@ -680,10 +680,10 @@ namespace melnoTix
                     }
                     if (hodnotaToRow_d <= hledanaSelektorHodnota)
                     {
-                        if (hodnotaSelektoru == -1.0 || hodnotaSelektoru > hledanaSelektorHodnota - hodnotaToRow_d)
+                        if (nejmensiRozdil == -1.0 || nejmensiRozdil > hledanaSelektorHodnota - hodnotaToRow_d)
                         {
                             index = indexSelectoru;
-                            hodnotaSelektoru = hledanaSelektorHodnota - hodnotaToRow_d;
+                            nejmensiRozdil = hledanaSelektorHodnota - hodnotaToRow_d;
                         }
                     }
                 }
@@ -701,7 +701,7 @@ namespace melnoTix
                 {
                     return -1;
                 }
-                double hodnotaSelektoru = -1.0;
+                double nejmensiRozdil = -1.0;
                 int index = -1;
                 for (indexSelectoru = 0; indexSelectoru < pocetSelectoru; indexSelectoru++)
                 {
@@ -717,10 +717,10 @@ namespace melnoTix
                     }
                     if (hodnotaToRow_d >= hledanaSelektorHodnota)
                     {
-                        if (hodnotaSelektoru == -1.0 || hodnotaSelektoru > hodnotaToRow_d - hledanaSelektorHodnota)
+                        if (nejmensiRozdil == -1.0 || nejmensiRozdil > hodnotaToRow_d - hledanaSelektorHodnota)
                         {
                             index = indexSelectoru;
-                            hodnotaSelektoru = hodnotaToRow_d - hledanaSelektorHodnota;
+                            nejmensiRozdil = hodnotaToRow_d - hledanaSelektorHodnota;
                         }
                     }
                 }
@@ -739,7 +739,7 @@ namespace melnoTix
             string substring;
             int index = 0;
             int indexPred = -1;
-            int lastIndexOfTabZnak = 0;
+            int indexSloupce = 0;
             while (true)
             {
                 index = radekDat.IndexOf(oddelovac, index + 1);
@@ -753,7 +753,7 @@ namespace melnoTix
                     indexPred = index;
                 }
 
-                if (lastIndexOfTabZnak == indexPromenne)
+                if (indexSloupce == indexPromenne)
                 {
                     return substring;
                 }
@@ -763,7 +763,7 @@ namespace melnoTix
                     break;
                 }
 
-                lastIndexOfTabZnak++;
+                indexSloupce++;
             }
 
             return null;
