@@ -289,17 +289,16 @@ namespace melnoTix
             }
 
             // provedu prevod hodnoty v desetinne jednotce na nove zvolenou jednotku
-            string puvodniJednotka = jednotkaZakladni;
             double desetinnaHodnotuDoVybraneJednotky = this.VratHodnotu(
-                puvodniJednotka, dalsiJednotka, desetinnaHodnota);
+                jednotkaZakladni, dalsiJednotka, desetinnaHodnota);
 
             // a provedeme roztrideni hodnot vcetne problematiky 60 na minutach a sekundach
 
             stupen = Math.Floor(desetinnaHodnotuDoVybraneJednotky);
-            double zbylasekundy = (desetinnaHodnotuDoVybraneJednotky - stupen) * 60.0;
-            minuta = Math.Floor(zbylasekundy);
-            double zbylepomlceksekundy = (zbylasekundy - minuta) * 60.0;
-            sekunda = Math.Round(zbylepomlceksekundy);
+            double zbyleMinuty = (desetinnaHodnotuDoVybraneJednotky - stupen) * 60.0;
+            minuta = Math.Floor(zbyleMinuty);
+            double zbyleSekundy = (zbyleMinuty - minuta) * 60.0;
+            sekunda = Math.Round(zbyleSekundy);
             // pokud se nachazi bonus s 3.dilkem, ze se zaokrouhlil na 60, tak zmen 2.dilek na inkrementovaci hodnotu,
             // a 3.dilek vynuluj
             if (sekunda == 60)
