@@ -120,14 +120,14 @@ namespace melnoTix
 
                     while (strVzorec.Length > mozneMocninaPoz)
                     {
-                        string ict = strVzorec.Substring(mozneMocninaPoz, 1);
+                        string znak = strVzorec.Substring(mozneMocninaPoz, 1);
                        
-                        if (JeInteger(ict))
+                        if (JeInteger(znak))
                         {
-                            mocnina += ict;
+                            mocnina += znak;
                             strVzorec = strVzorec.Substring(0, mozneMocninaPoz) + '_' + strVzorec.Substring(mozneMocninaPoz + 1);
                         }
-                        else if (ict == " " && mocnina.Length == 0)
+                        else if (znak == " " && mocnina.Length == 0)
                         {
                             // kdyz to neni cislo a mocnina je ještě 0, tak se hledá dál, až se najde nejake cislo 
                         }
