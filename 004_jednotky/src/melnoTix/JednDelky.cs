@@ -518,18 +518,18 @@ namespace melnoTix
                     }
                     else 
                     {
-                        int l_palceTemp = 1;
+                        int l_dilPalce = 1;
                         foreach (int i in m_dilyPalce)//poradi 2,4,8,....
                         {
-                            l_palceTemp = i; //prochazim cleny i z velikost dilu
-                            double pom = zbytek2 * l_palceTemp;
+                            l_dilPalce = i; //prochazim cleny i z velikost dilu
+                            double pom = zbytek2 * l_dilPalce;
                             double pomRound = Math.Round(pom);
                             if (Math.Abs(pom - pomRound) <= 0.001) //muzu 0.5 prevest na 1/2? muzu
                                 break;
                         }
 
-                        dilPalce = l_palceTemp;
-                        diluPalce = Math.Round(zbytek2 * l_palceTemp);
+                        dilPalce = l_dilPalce;
+                        diluPalce = Math.Round(zbytek2 * l_dilPalce);
                         //zjednodusit
                         while (diluPalce%2 == 0)
                         {
