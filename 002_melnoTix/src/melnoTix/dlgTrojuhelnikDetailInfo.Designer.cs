@@ -159,24 +159,24 @@ namespace melnoTix
 
 		public void AktualizovatVlastnosti()
 		{
-			string text = cmbJednotkyDelky.SelectedItem.ToString();
-			uiTrojuhelnikParametry.AktualizovatTrojuhelnik(m_trjuhelnik, text, cmbUhly.SelectedItem.ToString());
-			uiTrouhelnikTeznice.AktualizovatTrojuhelnik(m_trjuhelnik, text, cmbUhly.SelectedItem.ToString());
-			uiTrojuhelnikKvadratickeMomenty.AktualizovatTrojuhelnik(text, cmbJednKMP.SelectedItem.ToString());
-			double num = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, m_trjuhelnik.JednotkyDelek, 1.0);
-			double num2 = num * num;
-			double num3 = m_nejmensiObdSirka * m_nejmensiObdVyska * num2;
-			double val = jo.VratHodnotu(cmbJednotkyPloch.SelectedItem.ToString(), jo.JmenoSIjednotky, num3);
-			lblStranaA.Text = Global.Zaokrouhleni(jednDelky.VratHodnotu(text, m_trjuhelnik.JednotkyDelek, m_nejmensiObdSirka)) + " " + text;
-			lblStranaB.Text = Global.Zaokrouhleni(jednDelky.VratHodnotu(text, m_trjuhelnik.JednotkyDelek, m_nejmensiObdVyska)) + " " + text;
+			string jednotkyDelek = cmbJednotkyDelky.SelectedItem.ToString();
+			uiTrojuhelnikParametry.AktualizovatTrojuhelnik(m_trjuhelnik, jednotkyDelek, cmbUhly.SelectedItem.ToString());
+			uiTrouhelnikTeznice.AktualizovatTrojuhelnik(m_trjuhelnik, jednotkyDelek, cmbUhly.SelectedItem.ToString());
+			uiTrojuhelnikKvadratickeMomenty.AktualizovatTrojuhelnik(jednotkyDelek, cmbJednKMP.SelectedItem.ToString());
+			double dJednDelekNaMetry = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, m_trjuhelnik.JednotkyDelek, 1.0);
+			double dJednDelekNaMetryPlocha = dJednDelekNaMetry * dJednDelekNaMetry;
+			double dPlochaObdelnikuSI = m_nejmensiObdSirka * m_nejmensiObdVyska * dJednDelekNaMetryPlocha;
+			double dPlochaObdelniku = jo.VratHodnotu(cmbJednotkyPloch.SelectedItem.ToString(), jo.JmenoSIjednotky, dPlochaObdelnikuSI);
+			lblStranaA.Text = Global.Zaokrouhleni(jednDelky.VratHodnotu(jednotkyDelek, m_trjuhelnik.JednotkyDelek, m_nejmensiObdSirka)) + " " + jednotkyDelek;
+			lblStranaB.Text = Global.Zaokrouhleni(jednDelky.VratHodnotu(jednotkyDelek, m_trjuhelnik.JednotkyDelek, m_nejmensiObdVyska)) + " " + jednotkyDelek;
 			lblNatoceni.Text = Global.Zaokrouhleni(m_nejmensiObdNatoceni) + "°";
-			lblPlochaNejmensi.Text = Global.Zaokrouhleni(val) + " " + cmbJednotkyPloch.SelectedItem;
-			num3 = m_aktualniObdSirka * m_aktualniObdVyska * num2;
-			val = jo.VratHodnotu(cmbJednotkyPloch.SelectedItem.ToString(), jo.JmenoSIjednotky, num3);
-			lblVlastniNatoceniA.Text = Global.Zaokrouhleni(jednDelky.VratHodnotu(text, m_trjuhelnikNatoceny.JednotkyDelek, m_aktualniObdSirka)) + " " + text;
-			lblVlastniNatoceniB.Text = Global.Zaokrouhleni(jednDelky.VratHodnotu(text, m_trjuhelnikNatoceny.JednotkyDelek, m_aktualniObdVyska)) + " " + text;
+			lblPlochaNejmensi.Text = Global.Zaokrouhleni(dPlochaObdelniku) + " " + cmbJednotkyPloch.SelectedItem;
+			dPlochaObdelnikuSI = m_aktualniObdSirka * m_aktualniObdVyska * dJednDelekNaMetryPlocha;
+			dPlochaObdelniku = jo.VratHodnotu(cmbJednotkyPloch.SelectedItem.ToString(), jo.JmenoSIjednotky, dPlochaObdelnikuSI);
+			lblVlastniNatoceniA.Text = Global.Zaokrouhleni(jednDelky.VratHodnotu(jednotkyDelek, m_trjuhelnikNatoceny.JednotkyDelek, m_aktualniObdSirka)) + " " + jednotkyDelek;
+			lblVlastniNatoceniB.Text = Global.Zaokrouhleni(jednDelky.VratHodnotu(jednotkyDelek, m_trjuhelnikNatoceny.JednotkyDelek, m_aktualniObdVyska)) + " " + jednotkyDelek;
 			nudUhel.Text = Global.Zaokrouhleni(m_aktualniObdNatoceni).ToString();
-			lblPlochaAktualniNatoceni.Text = Global.Zaokrouhleni(val) + " " + cmbJednotkyPloch.SelectedItem;
+			lblPlochaAktualniNatoceni.Text = Global.Zaokrouhleni(dPlochaObdelniku) + " " + cmbJednotkyPloch.SelectedItem;
 		}
 
 		public void NastavitNejmensiMoznyObdelnik()
@@ -205,82 +205,82 @@ namespace melnoTix
 
 		private void pnlTrojuhelnikNahled_Paint(object sender, PaintEventArgs e)
 		{
-			Pen pen = new Pen(new SolidBrush(Color.Blue), 3f);
-			pen.EndCap = System.Drawing.Drawing2D.LineCap.Round;
-			Pen pen2 = new Pen(new SolidBrush(Color.Magenta), 2f);
-			pen2.EndCap = System.Drawing.Drawing2D.LineCap.Round;
-			Pen pen3 = new Pen(new SolidBrush(Color.Green), 2f);
-			pen3.EndCap = System.Drawing.Drawing2D.LineCap.Round;
-			Pen pen4 = new Pen(new SolidBrush(Color.Black), 10f);
-			Pen pen5 = new Pen(new SolidBrush(Color.Gray), 2f);
-			pen5.EndCap = System.Drawing.Drawing2D.LineCap.Round;
-			Pen pen6 = new Pen(new SolidBrush(Color.YellowGreen), 2f);
-			pen6.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+			Pen penObrys = new Pen(new SolidBrush(Color.Blue), 3f);
+			penObrys.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+			Pen penVysky = new Pen(new SolidBrush(Color.Magenta), 2f);
+			penVysky.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+			Pen penTeznice = new Pen(new SolidBrush(Color.Green), 2f);
+			penTeznice.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+			Pen penTeziste = new Pen(new SolidBrush(Color.Black), 10f);
+			Pen penKruzniceVepsana = new Pen(new SolidBrush(Color.Gray), 2f);
+			penKruzniceVepsana.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+			Pen penKruzniceOpsana = new Pen(new SolidBrush(Color.YellowGreen), 2f);
+			penKruzniceOpsana.EndCap = System.Drawing.Drawing2D.LineCap.Round;
 			Graphics graphics = e.Graphics;
 			graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 			graphics.Clear(pnlTrojuhelnikNahled.BackColor);
 			obrazce.Trojuhelnik trojuhelnik = uiTrojuhelnikParametry.KreslitKruzniciOpsanou ? m_trjuhelnikSOpsanouKruznici : m_trjuhelnik;
 			if (trojuhelnik != null)
 			{
-				int num = pnlTrojuhelnikNahled.Width - 2 * pnlTrojuhelnikNahled.Width / 10;
-				int num2 = pnlTrojuhelnikNahled.Height - 2 * pnlTrojuhelnikNahled.Height / 10;
-				int num3 = pnlTrojuhelnikNahled.Width / 10;
-				int num4 = 9 * pnlTrojuhelnikNahled.Height / 10;
-				float num5 = (float)num / trojuhelnik.MinRozmeryPlatnaProNakresleni.Width;
-				float num6 = (float)num2 / trojuhelnik.MinRozmeryPlatnaProNakresleni.Height;
-				float num7;
-				if (num5 < num6)
+				int sirka = pnlTrojuhelnikNahled.Width - 2 * pnlTrojuhelnikNahled.Width / 10;
+				int vyska = pnlTrojuhelnikNahled.Height - 2 * pnlTrojuhelnikNahled.Height / 10;
+				int pocatekX = pnlTrojuhelnikNahled.Width / 10;
+				int pocatekY = 9 * pnlTrojuhelnikNahled.Height / 10;
+				float scaleX = (float)sirka / trojuhelnik.MinRozmeryPlatnaProNakresleni.Width;
+				float scaleY = (float)vyska / trojuhelnik.MinRozmeryPlatnaProNakresleni.Height;
+				float scale;
+				if (scaleX < scaleY)
 				{
-					num7 = num5;
+					scale = scaleX;
 				}
 				else
 				{
-					num7 = num6;
+					scale = scaleY;
 				}
 				if (trojuhelnik.MinX < 0f)
 				{
-					num3 += Global.ToInt(System.Math.Round((double)(System.Math.Abs(trojuhelnik.MinX) * num7)));
+					pocatekX += Global.ToInt(System.Math.Round((double)(System.Math.Abs(trojuhelnik.MinX) * scale)));
 				}
 				if (trojuhelnik.MinY < 0f)
 				{
-					num4 -= Global.ToInt(System.Math.Round((double)(System.Math.Abs(trojuhelnik.MinY) * num7)));
+					pocatekY -= Global.ToInt(System.Math.Round((double)(System.Math.Abs(trojuhelnik.MinY) * scale)));
 				}
-				trojuhelnik.Kresli(graphics, pen, num7, num7, num3, num4);
+				trojuhelnik.Kresli(graphics, penObrys, scale, scale, pocatekX, pocatekY);
 				if (uiTrojuhelnikParametry.KreslitVyskuA)
 				{
-					trojuhelnik.KresliVyskuA(graphics, pen2, num7, num7, num3, num4);
+					trojuhelnik.KresliVyskuA(graphics, penVysky, scale, scale, pocatekX, pocatekY);
 				}
 				if (uiTrojuhelnikParametry.KreslitVyskuB)
 				{
-					trojuhelnik.KresliVyskuB(graphics, pen2, num7, num7, num3, num4);
+					trojuhelnik.KresliVyskuB(graphics, penVysky, scale, scale, pocatekX, pocatekY);
 				}
 				if (uiTrojuhelnikParametry.KreslitVyskuC)
 				{
-					trojuhelnik.KresliVyskuC(graphics, pen2, num7, num7, num3, num4);
+					trojuhelnik.KresliVyskuC(graphics, penVysky, scale, scale, pocatekX, pocatekY);
 				}
 				if (uiTrouhelnikTeznice.KreslitTezniciA)
 				{
-					trojuhelnik.KresliTezniciA(graphics, pen3, num7, num7, num3, num4);
+					trojuhelnik.KresliTezniciA(graphics, penTeznice, scale, scale, pocatekX, pocatekY);
 				}
 				if (uiTrouhelnikTeznice.KreslitTezniciB)
 				{
-					trojuhelnik.KresliTezniciB(graphics, pen3, num7, num7, num3, num4);
+					trojuhelnik.KresliTezniciB(graphics, penTeznice, scale, scale, pocatekX, pocatekY);
 				}
 				if (uiTrouhelnikTeznice.KreslitTezniciC)
 				{
-					trojuhelnik.KresliTezniciC(graphics, pen3, num7, num7, num3, num4);
+					trojuhelnik.KresliTezniciC(graphics, penTeznice, scale, scale, pocatekX, pocatekY);
 				}
 				if (uiTrouhelnikTeznice.KreslitTeziste)
 				{
-					trojuhelnik.KresliTeziste(graphics, pen4, num7, num7, num3, num4);
+					trojuhelnik.KresliTeziste(graphics, penTeziste, scale, scale, pocatekX, pocatekY);
 				}
 				if (uiTrojuhelnikParametry.KreslitKruzniciVepsanou)
 				{
-					trojuhelnik.KresliKruzniciVepsanou(graphics, pen5, num7, num7, num3, num4);
+					trojuhelnik.KresliKruzniciVepsanou(graphics, penKruzniceVepsana, scale, scale, pocatekX, pocatekY);
 				}
 				if (uiTrojuhelnikParametry.KreslitKruzniciOpsanou)
 				{
-					trojuhelnik.KresliKruzniciOpsanou(graphics, pen6, num7, num7, num3, num4);
+					trojuhelnik.KresliKruzniciOpsanou(graphics, penKruzniceOpsana, scale, scale, pocatekX, pocatekY);
 				}
 			}
 		}
@@ -292,40 +292,36 @@ namespace melnoTix
 			cmbJednotkyPloch.Items.Clear();
 			cmbJednKMP.Items.Clear();
 			JednDelky jednDelky = new JednDelky();
-			ArrayList nazvyJednotek = jednDelky.NazvyJednotek;
-			foreach (string text in nazvyJednotek)
+			foreach (string jmeno in jednDelky.NazvyJednotek)
 			{
-				if (text != "', \"")
+				if (jmeno != "', \"")
 				{
-					cmbJednotkyDelky.Items.Add(text);
+					cmbJednotkyDelky.Items.Add(jmeno);
 				}
 			}
 			VybratHodnotuComboBoxu(cmbJednotkyDelky, jednDelky.JmenoSIjednotky);
 			JednObsahu jednObsahu = new JednObsahu();
-			ArrayList nazvyJednotek2 = jednObsahu.NazvyJednotek;
-			foreach (string text2 in nazvyJednotek2)
+			foreach (string jmeno in jednObsahu.NazvyJednotek)
 			{
-				if (text2 != "', \"")
+				if (jmeno != "', \"")
 				{
-					cmbJednotkyPloch.Items.Add(text2);
+					cmbJednotkyPloch.Items.Add(jmeno);
 				}
 			}
 			VybratHodnotuComboBoxu(cmbJednotkyPloch, jednObsahu.JmenoSIjednotky);
 			JednUhlu jednUhlu = new JednUhlu();
-			ArrayList nazvyJednotek3 = jednUhlu.NazvyJednotek;
-			foreach (string text3 in nazvyJednotek3)
+			foreach (string jmeno in jednUhlu.NazvyJednotek)
 			{
-				if (text3 == "°" || text3 == "rad" || text3 == "g")
+				if (jmeno == "°" || jmeno == "rad" || jmeno == "g")
 				{
-					cmbUhly.Items.Add(text3);
+					cmbUhly.Items.Add(jmeno);
 				}
 			}
 			VybratHodnotuComboBoxu(cmbUhly, jednUhlu.JmenoSIjednotky);
 			JednKvadrMomentuPrurezu jednKvadrMomentuPrurezu = new JednKvadrMomentuPrurezu();
-			ArrayList nazvyJednotek4 = jednKvadrMomentuPrurezu.NazvyJednotek;
-			foreach (string text4 in nazvyJednotek4)
+			foreach (string jmeno in jednKvadrMomentuPrurezu.NazvyJednotek)
 			{
-				cmbJednKMP.Items.Add(text4);
+				cmbJednKMP.Items.Add(jmeno);
 			}
 			VybratHodnotuComboBoxu(cmbJednKMP, jednKvadrMomentuPrurezu.JmenoSIjednotky);
 		}
@@ -381,35 +377,35 @@ namespace melnoTix
 			graphics.Clear(pnlNahledObd_Trjh.BackColor);
 			if (m_trjuhelnikNatoceny != null)
 			{
-				Pen pen = new Pen(new SolidBrush(Color.Blue), 2f);
-				pen.EndCap = System.Drawing.Drawing2D.LineCap.Round;
-				Pen pen2 = new Pen(new SolidBrush(Color.Magenta), 1f);
-				pen2.EndCap = System.Drawing.Drawing2D.LineCap.Round;
-				int num = pnlNahledObd_Trjh.Width - 2 * pnlNahledObd_Trjh.Width / 10;
-				int num2 = pnlNahledObd_Trjh.Height - 2 * pnlNahledObd_Trjh.Height / 10;
-				int num3 = pnlNahledObd_Trjh.Width / 10;
-				int num4 = 9 * pnlNahledObd_Trjh.Height / 10;
-				float num5 = (float)num / m_trjuhelnikNatoceny.MinRozmeryPlatnaProNakresleni.Width;
-				float num6 = (float)num2 / m_trjuhelnikNatoceny.MinRozmeryPlatnaProNakresleni.Height;
-				float num7;
-				if (num5 < num6)
+				Pen penObrys = new Pen(new SolidBrush(Color.Blue), 2f);
+				penObrys.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+				Pen penObdelnik = new Pen(new SolidBrush(Color.Magenta), 1f);
+				penObdelnik.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+				int sirka = pnlNahledObd_Trjh.Width - 2 * pnlNahledObd_Trjh.Width / 10;
+				int vyska = pnlNahledObd_Trjh.Height - 2 * pnlNahledObd_Trjh.Height / 10;
+				int pocatekX = pnlNahledObd_Trjh.Width / 10;
+				int pocatekY = 9 * pnlNahledObd_Trjh.Height / 10;
+				float scaleX = (float)sirka / m_trjuhelnikNatoceny.MinRozmeryPlatnaProNakresleni.Width;
+				float scaleY = (float)vyska / m_trjuhelnikNatoceny.MinRozmeryPlatnaProNakresleni.Height;
+				float scale;
+				if (scaleX < scaleY)
 				{
-					num7 = num5;
+					scale = scaleX;
 				}
 				else
 				{
-					num7 = num6;
+					scale = scaleY;
 				}
 				if (m_trjuhelnikNatoceny.MinX < 0f)
 				{
-					num3 += Global.ToInt(System.Math.Round((double)(System.Math.Abs(m_trjuhelnikNatoceny.MinX) * num7)));
+					pocatekX += Global.ToInt(System.Math.Round((double)(System.Math.Abs(m_trjuhelnikNatoceny.MinX) * scale)));
 				}
 				if (m_trjuhelnikNatoceny.MinY < 0f)
 				{
-					num4 -= Global.ToInt(System.Math.Round((double)(System.Math.Abs(m_trjuhelnikNatoceny.MinY) * num7)));
+					pocatekY -= Global.ToInt(System.Math.Round((double)(System.Math.Abs(m_trjuhelnikNatoceny.MinY) * scale)));
 				}
-				m_trjuhelnikNatoceny.Kresli(graphics, pen, num7, num7, num3, num4);
-				m_trjuhelnikNatoceny.KresliNejmensiObdelnik(graphics, pen2, num7, num7, num3, num4);
+				m_trjuhelnikNatoceny.Kresli(graphics, penObrys, scale, scale, pocatekX, pocatekY);
+				m_trjuhelnikNatoceny.KresliNejmensiObdelnik(graphics, penObdelnik, scale, scale, pocatekX, pocatekY);
 			}
 		}
 
@@ -417,10 +413,10 @@ namespace melnoTix
 		{
 			if (sfdDXFSoubory.ShowDialog() == DialogResult.OK)
 			{
-				obrazce.jsDxfSablony jsDxfSablony = new obrazce.jsDxfSablony(Resources.sablona_dxf);
-				ArrayList arrayList = new ArrayList();
-				ZiskatDXFDataTrojuhelnik(ref arrayList);
-				if (!jsDxfSablony.Uloz(true, arrayList, sfdDXFSoubory.FileName))
+				obrazce.jsDxfSablony dxfSablony = new obrazce.jsDxfSablony(Resources.sablona_dxf);
+				ArrayList poleDxfSablon = new ArrayList();
+				ZiskatDXFDataTrojuhelnik(ref poleDxfSablon);
+				if (!dxfSablony.Uloz(true, poleDxfSablon, sfdDXFSoubory.FileName))
 				{
 					MessageBox.Show(this, "Nepodařilo se vytvořit výkres DXF s trojúhelníkem.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
@@ -488,10 +484,10 @@ namespace melnoTix
 		{
 			if (sfdDXFSoubory.ShowDialog() == DialogResult.OK)
 			{
-				obrazce.jsDxfSablony jsDxfSablony = new obrazce.jsDxfSablony(Resources.sablona_dxf);
-				ArrayList arrayList = new ArrayList();
-				ZiskatDxfDataTrjSNejmObd(ref arrayList);
-				if (!jsDxfSablony.Uloz(true, arrayList, sfdDXFSoubory.FileName))
+				obrazce.jsDxfSablony dxfSablony = new obrazce.jsDxfSablony(Resources.sablona_dxf);
+				ArrayList poleDxfSablon = new ArrayList();
+				ZiskatDxfDataTrjSNejmObd(ref poleDxfSablon);
+				if (!dxfSablony.Uloz(true, poleDxfSablon, sfdDXFSoubory.FileName))
 				{
 					MessageBox.Show(this, "Nepodařilo se vytvořit výkres DXF s trojúhelníkem.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
