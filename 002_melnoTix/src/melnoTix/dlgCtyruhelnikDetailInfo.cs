@@ -86,11 +86,11 @@ namespace melnoTix
                 TezisteY = Global.Zaokrouhleni(jednDelky.VratHodnotu(VybrJednDelek, ctyruhelnikObrazec.JednotkyDelek, ctyruhelnikObrazec.Teziste_aktual.Y)).ToString() + " " + VybrJednDelek;
             }
 
-            double dMezikruziJednDelekNaMetry = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, ctyruhelnikObrazec.JednotkyDelek, 1);
+            double dJednDelekNaMetry = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, ctyruhelnikObrazec.JednotkyDelek, 1);
             // prepocet jednotek u plochy
-            double dMezikruziJednDelkuNaMetryPlocha = dMezikruziJednDelekNaMetry * dMezikruziJednDelekNaMetry;
-            double obm_dNejmensiObdelnikJednDelek = m_nejmensiObdSirka * m_nejmensiObdVyska * dMezikruziJednDelkuNaMetryPlocha;
-            double dNejmObdelnikPlocha = jo.VratHodnotu(VybrJednPlochy, jo.JmenoSIjednotky, obm_dNejmensiObdelnikJednDelek);
+            double dJednDelekNaMetryPlocha = dJednDelekNaMetry * dJednDelekNaMetry;
+            double dNejmObdelnikPlochaSI = m_nejmensiObdSirka * m_nejmensiObdVyska * dJednDelekNaMetryPlocha;
+            double dNejmObdelnikPlocha = jo.VratHodnotu(VybrJednPlochy, jo.JmenoSIjednotky, dNejmObdelnikPlochaSI);
 
             LblNejmObdStranaA = Global.Zaokrouhleni(jednDelky.VratHodnotu(VybrJednDelek, ctyruhelnikObrazec.JednotkyDelek, m_nejmensiObdSirka)).ToString() + " " + VybrJednDelek;
             LblNejmObdStranaB = Global.Zaokrouhleni(jednDelky.VratHodnotu(VybrJednDelek, ctyruhelnikObrazec.JednotkyDelek, m_nejmensiObdVyska)).ToString() + " " + VybrJednDelek;

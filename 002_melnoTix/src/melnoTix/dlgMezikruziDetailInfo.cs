@@ -80,8 +80,8 @@ namespace melnoTix
             double dMezikruziJednDelekNaMetry = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, mezikruzi.JednotkyDelek, 1);
             // prepocet jednotek u plochy
             double dMezikruziJednDelkuNaMetryPlocha = dMezikruziJednDelekNaMetry * dMezikruziJednDelekNaMetry;
-            double obm_dMezikruziVnejsiObdelnikPlocha = m_nejmensiObdSirka * m_nejmensiObdVyska * dMezikruziJednDelkuNaMetryPlocha;
-            double dNejmObdelnikPlocha = jo.VratHodnotu(VybrJednPlochy, jo.JmenoSIjednotky, obm_dMezikruziVnejsiObdelnikPlocha);
+            double dNejmObdelnikPlochaSI = m_nejmensiObdSirka * m_nejmensiObdVyska * dMezikruziJednDelkuNaMetryPlocha;
+            double dNejmObdelnikPlocha = jo.VratHodnotu(VybrJednPlochy, jo.JmenoSIjednotky, dNejmObdelnikPlochaSI);
 
             LblNejmObdStranaA = Global.Zaokrouhleni(jednDelky.VratHodnotu(VybrJednDelek, mezikruzi.JednotkyDelek, m_nejmensiObdSirka)).ToString() + " " + VybrJednDelek;
             LblNejmObdStranaB = Global.Zaokrouhleni(jednDelky.VratHodnotu(VybrJednDelek, mezikruzi.JednotkyDelek, m_nejmensiObdVyska)).ToString() + " " + VybrJednDelek;

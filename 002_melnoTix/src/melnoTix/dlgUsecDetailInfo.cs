@@ -50,8 +50,8 @@ namespace melnoTix
 
 		    uiUsecParametry.AktualizovatObrazec(usec, VybrJednDelek, VybrJednUhlu);    
 			
-			double kQav = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, usec.JednotkyDelek, 1d);
-			double AreaSQav = kQav * kQav;
+			double dJednDelekNaMetry = jednDelky.VratHodnotu(jednDelky.JmenoSIjednotky, usec.JednotkyDelek, 1d);
+			double dJednDelekNaMetryPlocha = dJednDelekNaMetry * dJednDelekNaMetry;
 
 			string sJednDelkaProVypis = VybrJednDelek;
 			
@@ -68,12 +68,12 @@ namespace melnoTix
 
             AktualizovatZakladniKruh();
 
-			double areaRec = m_nejmensiObdSirka*m_nejmensiObdVyska*AreaSQav;
-			double dbAreaQ1 = jo.VratHodnotu(VybrJednPlochy, jo.JmenoSIjednotky, areaRec);
+			double dNejmObdelnikPlochaSI = m_nejmensiObdSirka*m_nejmensiObdVyska*dJednDelekNaMetryPlocha;
+			double dNejmObdelnikPlocha = jo.VratHodnotu(VybrJednPlochy, jo.JmenoSIjednotky, dNejmObdelnikPlochaSI);
 
 			LblNejmObdStranaA = Global.Zaokrouhleni(jednDelky.VratHodnotu(VybrJednDelek, usec.JednotkyDelek, m_nejmensiObdSirka)).ToString() + " " + sJednDelkaProVypis;
 			LblNejmObdStranaB = Global.Zaokrouhleni(jednDelky.VratHodnotu(VybrJednDelek, usec.JednotkyDelek, m_nejmensiObdVyska)).ToString() + " " + sJednDelkaProVypis;
-			LblNejmObdPlocha = (Global.Zaokrouhleni(dbAreaQ1)).ToString() + " " + VybrJednPlochy;
+			LblNejmObdPlocha = (Global.Zaokrouhleni(dNejmObdelnikPlocha)).ToString() + " " + VybrJednPlochy;
 		}
 
 		protected override void KresliSpecialniCasti(Graphics grh, float scaleX, float scaleY, int pocatekX, int pocatekY)
