@@ -105,29 +105,29 @@ namespace melnoTix
 
         protected override void KresliSpecialniCasti(Graphics grh, float scaleX, float scaleY, int pocatekX, int pocatekY)
         {
-            Pen penCerna4 = new Pen(new SolidBrush(Color.Blue), 3);
-            penCerna4.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+            Pen penModra = new Pen(new SolidBrush(Color.Blue), 3);
+            penModra.EndCap = System.Drawing.Drawing2D.LineCap.Round;
 
-            Pen penCerna3 = new Pen(new SolidBrush(Color.Magenta), 2);
-            penCerna3.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+            Pen penPurpurova = new Pen(new SolidBrush(Color.Magenta), 2);
+            penPurpurova.EndCap = System.Drawing.Drawing2D.LineCap.Round;
 
             Pen penCerna2 = new Pen(new SolidBrush(Color.Black), 10);
 
             Pen penGray = new Pen(new SolidBrush(Color.Gray), 2);
             penGray.EndCap = System.Drawing.Drawing2D.LineCap.Round;
 
-            Pen penCervena = new Pen(new SolidBrush(Color.YellowGreen), 2);
-            penCervena.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+            Pen penUhlopricky = new Pen(new SolidBrush(Color.YellowGreen), 2);
+            penUhlopricky.EndCap = System.Drawing.Drawing2D.LineCap.Round;
             
             Ctyruhelnik ctyruhlObrazec = ((Ctyruhelnik)m_obrazec);
             if (uiCtyruhelnikParametry.KreslitUhlopricku1)
             {
-                ctyruhlObrazec.KresliUhlopricku1(grh, penCervena, scaleX, scaleY, pocatekX, pocatekY);
+                ctyruhlObrazec.KresliUhlopricku1(grh, penUhlopricky, scaleX, scaleY, pocatekX, pocatekY);
             }
 
             if (uiCtyruhelnikParametry.KreslitUhlopricku2)
             {
-                ctyruhlObrazec.KresliUhlopricku2(grh, penCervena, scaleX, scaleY, pocatekX, pocatekY);
+                ctyruhlObrazec.KresliUhlopricku2(grh, penUhlopricky, scaleX, scaleY, pocatekX, pocatekY);
             }
             
             if (KreslitTeziste)

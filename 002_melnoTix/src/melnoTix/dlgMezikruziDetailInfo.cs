@@ -95,19 +95,19 @@ namespace melnoTix
         protected override void KresliSpecialniCasti(System.Drawing.Graphics grh, float scaleX, float scaleY, int pocatekX, int pocatekY)
         {
            
-            Pen penCerna4 = new Pen(new SolidBrush(Color.Blue), 3);
-            penCerna4.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+            Pen penModra = new Pen(new SolidBrush(Color.Blue), 3);
+            penModra.EndCap = System.Drawing.Drawing2D.LineCap.Round;
 
-            Pen penCerna3 = new Pen(new SolidBrush(Color.Magenta), 2);
-            penCerna3.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+            Pen penPurpurova = new Pen(new SolidBrush(Color.Magenta), 2);
+            penPurpurova.EndCap = System.Drawing.Drawing2D.LineCap.Round;
 
             Pen penCerna2 = new Pen(new SolidBrush(Color.Black), 10);
 
             Pen penGray = new Pen(new SolidBrush(Color.Gray), 2);
             penGray.EndCap = System.Drawing.Drawing2D.LineCap.Round;
 
-            Pen penCervena = new Pen(new SolidBrush(Color.YellowGreen), 2);
-            penCervena.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+            Pen penCelyKruh = new Pen(new SolidBrush(Color.YellowGreen), 2);
+            penCelyKruh.EndCap = System.Drawing.Drawing2D.LineCap.Round;
             
             VysecMezikruzi mezikruziObrazec = (VysecMezikruzi)(KreslitCelyKruh ? m_obrazecSOpsanouKruznici : m_obrazec);            
             if (KreslitTeziste)
@@ -116,7 +116,7 @@ namespace melnoTix
             }
             if (KreslitCelyKruh)
             {
-                mezikruziObrazec.KresliCelyKruh(grh, penCervena, scaleX, scaleY, pocatekX, pocatekY);
+                mezikruziObrazec.KresliCelyKruh(grh, penCelyKruh, scaleX, scaleY, pocatekX, pocatekY);
             }
         }
 
