@@ -71,72 +71,72 @@ namespace melnoTix.obrazceKontrolky
 			else
 				throw new Exception( "Exception: Neznámá metoda výpočtu." );
 
-			Trojuhelnik trJunh = new Trojuhelnik( a, b, c, alfa, beta, gamma, Global.ToDouble( txbAlfa.Text ), Global.ToDouble( txbBeta.Text ), Global.ToDouble( txbGamma.Text ),
+			Trojuhelnik trojuhelnik = new Trojuhelnik( a, b, c, alfa, beta, gamma, Global.ToDouble( txbAlfa.Text ), Global.ToDouble( txbBeta.Text ), Global.ToDouble( txbGamma.Text ),
 				this.m_zvolJednDelky, this.m_jednotkyUhlu );
 
 			string sChZprava = "";
-			if ( !trJunh.DopocitatObrazec( ref sChZprava, metVyp ) ) {
+			if ( !trojuhelnik.DopocitatObrazec( ref sChZprava, metVyp ) ) {
 				Nastroje.ZobrazitChybovouZpravu( this.FindForm(), sChZprava );
 				NovyVypocet();
 				return null;
 			}
 			else
-				doplnitNezadaneParametry( trJunh );
+				doplnitNezadaneParametry( trojuhelnik );
 
-            return trJunh;
+            return trojuhelnik;
         }
 
-		private void doplnitNezadaneParametry( Trojuhelnik trjUhelnik )
+		private void doplnitNezadaneParametry( Trojuhelnik trojuhelnik )
 		{
 			JednUhlu ju = new JednUhlu();
 
 			if ( this.rbSSS.Checked ) {
 				if ( this.Tag is ucObrazce && ( (ucObrazce)this.Tag ).ZaokrouhleniNastaveno ) {
-					txbAlfa.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Alfa ) ) + "";
-					txbBeta.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Beta ) ) + "";
-					txbGamma.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Gamma ) ) + "";
+					txbAlfa.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Alfa ) ) + "";
+					txbBeta.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Beta ) ) + "";
+					txbGamma.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Gamma ) ) + "";
 				}
 				else {
-					txbAlfa.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Alfa ), MAX_POCET_DES_MIST ) + "";
-					txbBeta.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Beta ), MAX_POCET_DES_MIST ) + "";
-					txbGamma.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Gamma ), MAX_POCET_DES_MIST ) + "";
+					txbAlfa.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Alfa ), MAX_POCET_DES_MIST ) + "";
+					txbBeta.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Beta ), MAX_POCET_DES_MIST ) + "";
+					txbGamma.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Gamma ), MAX_POCET_DES_MIST ) + "";
 				}
 			}
 			else if ( this.rbSUS.Checked ) {
 
 				if ( this.Tag is ucObrazce && ( (ucObrazce)this.Tag ).ZaokrouhleniNastaveno ) {
-					txbA.Text = Nastroje.Zaokrouhleni5Cislic( trjUhelnik.StranaA ) + "";
-					txbBeta.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Beta ) ) + "";
-					txbGamma.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Gamma ) ) + "";
+					txbA.Text = Nastroje.Zaokrouhleni5Cislic( trojuhelnik.StranaA ) + "";
+					txbBeta.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Beta ) ) + "";
+					txbGamma.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Gamma ) ) + "";
 				}
 				else {
-					txbA.Text = trjUhelnik.StranaA + "";
-					txbBeta.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Beta ), MAX_POCET_DES_MIST ) + "";
-					txbGamma.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Gamma ), MAX_POCET_DES_MIST ) + "";
+					txbA.Text = trojuhelnik.StranaA + "";
+					txbBeta.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Beta ), MAX_POCET_DES_MIST ) + "";
+					txbGamma.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Gamma ), MAX_POCET_DES_MIST ) + "";
 				}
 			}
 			else if ( this.rbUSU.Checked ) {
 				if ( this.Tag is ucObrazce && ( (ucObrazce)this.Tag ).ZaokrouhleniNastaveno ) {
-					txbA.Text = Nastroje.Zaokrouhleni5Cislic( trjUhelnik.StranaA ) + "";
-					txbB.Text = Nastroje.Zaokrouhleni5Cislic( trjUhelnik.StranaB ) + "";
-					txbGamma.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Gamma ) ) + "";
+					txbA.Text = Nastroje.Zaokrouhleni5Cislic( trojuhelnik.StranaA ) + "";
+					txbB.Text = Nastroje.Zaokrouhleni5Cislic( trojuhelnik.StranaB ) + "";
+					txbGamma.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Gamma ) ) + "";
 				}
 				else {
-					txbA.Text = trjUhelnik.StranaA + "";
-					txbB.Text = trjUhelnik.StranaB + "";
-					txbGamma.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Gamma ), MAX_POCET_DES_MIST ) + "";
+					txbA.Text = trojuhelnik.StranaA + "";
+					txbB.Text = trojuhelnik.StranaB + "";
+					txbGamma.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Gamma ), MAX_POCET_DES_MIST ) + "";
 				}
 			}
 			else if ( this.rbSSU.Checked ) {
 				if ( this.Tag is ucObrazce && ( (ucObrazce)this.Tag ).ZaokrouhleniNastaveno ) {
-					txbA.Text = Nastroje.Zaokrouhleni5Cislic( trjUhelnik.StranaA ) + "";
-					txbAlfa.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Alfa ) ) + "";
-					txbBeta.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Beta ) ) + "";
+					txbA.Text = Nastroje.Zaokrouhleni5Cislic( trojuhelnik.StranaA ) + "";
+					txbAlfa.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Alfa ) ) + "";
+					txbBeta.Text = Nastroje.Zaokrouhleni5Cislic( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Beta ) ) + "";
 				}
 				else {
-					txbA.Text = trjUhelnik.StranaA + "";
-					txbAlfa.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Alfa ), MAX_POCET_DES_MIST ) + "";
-					txbBeta.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trjUhelnik.Beta ), MAX_POCET_DES_MIST ) + "";
+					txbA.Text = trojuhelnik.StranaA + "";
+					txbAlfa.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Alfa ), MAX_POCET_DES_MIST ) + "";
+					txbBeta.Text = Math.Round( ju.VratHodnotu( this.m_jednotkyUhlu, "rad", trojuhelnik.Beta ), MAX_POCET_DES_MIST ) + "";
 				}
 			}
 			korekceUhlu();

@@ -33,13 +33,13 @@ namespace melnoTix.obrazceKontrolky
             double presnyUhel = Global.ToDouble(this.txbUhel.Text);
             double uhelVrad = new JednUhlu().VratHodnotu("rad", this.m_zvolJednUhlu, presnyUhel);
             string chyba = "";
-            obrazce.VysecMezikruzi vseceMezikruzi = new obrazce.VysecMezikruzi(
+            obrazce.VysecMezikruzi vysecMezikruzi = new obrazce.VysecMezikruzi(
                 rVnejsi, rVnitrni, uhelVrad, presnyUhel, this.m_zvolJednDelky, this.m_zvolJednUhlu);
 
 
             if (this.rbR1R2U.Checked)
             {
-                if (!vseceMezikruzi.DopocitatObrazec(ref chyba, obrazce.VyseceMezikruziMetodaVypoctu.eR1R2Uhel)){
+                if (!vysecMezikruzi.DopocitatObrazec(ref chyba, obrazce.VyseceMezikruziMetodaVypoctu.eR1R2Uhel)){
                     Nastroje.ZobrazitChybovouZpravu(this.FindForm(), chyba);
                     NovyVypocet();
                     return null;
@@ -51,7 +51,7 @@ namespace melnoTix.obrazceKontrolky
             //aktualizace tooltipů
             this.AktualizovatToolTipy();
 
-            return vseceMezikruzi;
+            return vysecMezikruzi;
         }
 
 
