@@ -308,7 +308,7 @@ namespace melnoTix
         /// </summary>
         private void cmbObrazce_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var objektyKontrolky = m_mozneObrazce[cmbObrazce.SelectedItem.ToString()];
+            var vybranyObrazec = m_mozneObrazce[cmbObrazce.SelectedItem.ToString()];
 
             foreach (IObrazec ctrl in m_mozneObrazce.Values)
             {
@@ -318,7 +318,7 @@ namespace melnoTix
                     throw new Exception("Exception: Aktuální objekt není uživatelskou kontrolkou.");
                 }
 
-                uiCtrl.Visible = ctrl == objektyKontrolky;
+                uiCtrl.Visible = ctrl == vybranyObrazec;
                 ctrl.NovyVypocet();
             }
         }

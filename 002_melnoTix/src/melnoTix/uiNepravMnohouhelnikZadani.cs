@@ -69,7 +69,7 @@ namespace melnoTix {
 		public void AktualizovatHodnoty(NepravidelnyMnohouhelnik.MetodaVypoctu typZadani,int poradiBodu,bool bPosledniBod,string jednUhlu) {
 			//Popisek vrcholu známého bodu
 			this.lblOznaceni.Text=PrevodCislaNaPismeno(poradiBodu);
-			JednUhlu pomUhel=new JednUhlu();
+			JednUhlu jednUhluKonverze=new JednUhlu();
 			
 			//Popisek vzdolenosti mezi známými body
 			//V případě dvou prvních bodů bude tento popisek prázdný
@@ -83,7 +83,7 @@ namespace melnoTix {
 			cbSmer.Checked= this.m_udaj.bDruhyUhel;
 			
 			//Aktuální úhel převedený do zadané jednotky
-			txbUhel.Text=Global.Zaokrouhleni(pomUhel.VratHodnotu(jednUhlu,"rad",this.m_udaj.UhelRad))+"";
+			txbUhel.Text=Global.Zaokrouhleni(jednUhluKonverze.VratHodnotu(jednUhlu,"rad",this.m_udaj.UhelRad))+"";
 			
 			if (typZadani==NepravidelnyMnohouhelnik.MetodaVypoctu.eVrcholy) {
 				#region Zadání bodů pomocí definování souřadnicic metodou Zadání X a Y
