@@ -46,12 +46,12 @@ namespace melnoTix.telesaKontrolky
         {
             if (!(sender is RadioButton))
                 return;
-            RadioButton rbSezOpakovaciArgument = (RadioButton)sender;
-            if (!rbSezOpakovaciArgument.Checked)
+            RadioButton rb = (RadioButton)sender;
+            if (!rb.Checked)
                 return;
 
 
-            if (rbSezOpakovaciArgument == rbRVV2)
+            if (rb == rbRVV2)
             {
                 pbBitmapa.Image = ilBitmapy.Images[0];
 
@@ -63,7 +63,7 @@ namespace melnoTix.telesaKontrolky
                 lblHelp.Text = "Poloměr, výška, výška odříznuté části";
             }
 
-            if (rbSezOpakovaciArgument == rbDVV2)
+            if (rb == rbDVV2)
             {
                 pbBitmapa.Image = ilBitmapy.Images[1];
 
@@ -227,21 +227,21 @@ namespace melnoTix.telesaKontrolky
             if (!(sender is TextBox))
                 return;
 
-            TextBox txbSezOpakovaciArgument = (TextBox)sender;
+            TextBox txb = (TextBox)sender;
 
             if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
-                if (txbSezOpakovaciArgument.ReadOnly)
+                if (txb.ReadOnly)
                     return;
 
-                if ((Global.ToDouble(txbSezOpakovaciArgument.Text) <= 0) && (txbSezOpakovaciArgument != txbVyska2))
+                if ((Global.ToDouble(txb.Text) <= 0) && (txb != txbVyska2))
                 {
                     Nastroje.ZobrazitChybovouZpravu(this.FindForm(), "Zadaná hodnota není kladným číslem.");
                     NovyVypocet();
                     return;
                 }
-                if ((Global.ToDouble(txbSezOpakovaciArgument.Text) < 0) && (txbSezOpakovaciArgument == txbVyska2))
+                if ((Global.ToDouble(txb.Text) < 0) && (txb == txbVyska2))
                 {
                     Nastroje.ZobrazitChybovouZpravu(this.FindForm(), "Zadaná hodnota není kladné číslo nebo 0.");
                     NovyVypocet();
@@ -250,7 +250,7 @@ namespace melnoTix.telesaKontrolky
 
                 if (this.Tag is uiTelesa)
                     ((uiTelesa)this.Tag).NastavitNovyVysledek(SpocitatObjemPlochu());
-                m_aktivniTxbPuvHodnota = txbSezOpakovaciArgument.Text;
+                m_aktivniTxbPuvHodnota = txb.Text;
             }
         }
 
@@ -259,12 +259,12 @@ namespace melnoTix.telesaKontrolky
             if (!(sender is TextBox))
                 return;
 
-            TextBox txbSezOpakovaciArgument = (TextBox)sender;
+            TextBox txb = (TextBox)sender;
 
-            if (!txbSezOpakovaciArgument.ReadOnly && txbSezOpakovaciArgument.Text == "?")
-                txbSezOpakovaciArgument.Text = "";
+            if (!txb.ReadOnly && txb.Text == "?")
+                txb.Text = "";
 
-            m_aktivniTxbPuvHodnota = txbSezOpakovaciArgument.Text;
+            m_aktivniTxbPuvHodnota = txb.Text;
         }
 
         private void zadavaciPole_Leave(object sender, EventArgs e)
@@ -272,21 +272,21 @@ namespace melnoTix.telesaKontrolky
             if (!(sender is TextBox))
                 return;
 
-            TextBox txbSezOpakovaciArgument = (TextBox)sender;
+            TextBox txb = (TextBox)sender;
 
-            if (m_aktivniTxbPuvHodnota != txbSezOpakovaciArgument.Text)
+            if (m_aktivniTxbPuvHodnota != txb.Text)
             {
-                if ((Global.ToDouble(txbSezOpakovaciArgument.Text) <= 0) && (txbSezOpakovaciArgument != txbVyska2))
-                    txbSezOpakovaciArgument.Text = "";
-                if ((Global.ToDouble(txbSezOpakovaciArgument.Text) < 0) && (txbSezOpakovaciArgument == txbVyska2))
-                    txbSezOpakovaciArgument.Text = "";
+                if ((Global.ToDouble(txb.Text) <= 0) && (txb != txbVyska2))
+                    txb.Text = "";
+                if ((Global.ToDouble(txb.Text) < 0) && (txb == txbVyska2))
+                    txb.Text = "";
                 NovyVypocet();
             }
 
-            if (!txbSezOpakovaciArgument.ReadOnly && txbSezOpakovaciArgument.Text == "")
-                txbSezOpakovaciArgument.Text = "?";
+            if (!txb.ReadOnly && txb.Text == "")
+                txb.Text = "?";
 
-            NastavToolTip(txbSezOpakovaciArgument, Global.VratCisloOddeleneMezeramiPoTisicich(txbSezOpakovaciArgument.Text));
+            NastavToolTip(txb, Global.VratCisloOddeleneMezeramiPoTisicich(txb.Text));
         }
 
         #endregion
