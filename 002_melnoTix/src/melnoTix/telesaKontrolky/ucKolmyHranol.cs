@@ -130,11 +130,11 @@ namespace melnoTix.telesaKontrolky
             TypJednotek typJednDelky = TypJednotek.eEmpty;
             KolmyHranol tKH = new KolmyHranol(strana, rKruznO, rKruznV, vyska, pocetS, m_zvolJednDelky);
 
-            bool zXPocitano = false;
-            if (rbAVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eStranaVyska) == false) zXPocitano = true;
-            if (rbRoVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eRKruzniceOpsanaVyska) == false) zXPocitano = true;
-            if (rbRvVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eRKruzniceVepsanaVyska) == false) zXPocitano = true;
-            if (zXPocitano == true)
+            bool chybaVypoctu = false;
+            if (rbAVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eStranaVyska) == false) chybaVypoctu = true;
+            if (rbRoVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eRKruzniceOpsanaVyska) == false) chybaVypoctu = true;
+            if (rbRvVn.Checked == true) if (tKH.DopocitatTeleso(ref chyba, KolmyHranolMetodaVypoctu.eRKruzniceVepsanaVyska) == false) chybaVypoctu = true;
+            if (chybaVypoctu == true)
             {
                 if (FocusNaTextbox() == false)
                 {
