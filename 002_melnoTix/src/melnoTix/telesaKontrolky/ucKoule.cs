@@ -37,15 +37,15 @@ namespace melnoTix.telesaKontrolky
                 return;
             }
 
-            String text = caption;
+            String popisek = caption;
             if (control == txbPolomer) {
-                text = "Poloměr: " + caption;
+                popisek = "Poloměr: " + caption;
             }
             if (control == txbPrumer) {
-                text = "Průměr: " + caption;
+                popisek = "Průměr: " + caption;
             }
 
-            ttInfo.SetToolTip(control, text);
+            ttInfo.SetToolTip(control, popisek);
         }
 
         private void druhVypoctu_CheckedChanged(object sender, EventArgs e) {
