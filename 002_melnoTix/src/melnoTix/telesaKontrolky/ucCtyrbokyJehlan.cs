@@ -137,14 +137,14 @@ namespace melnoTix.telesaKontrolky
 
             string hlaska = "";
 
-            telesa.CtyrbokyJehlan telFunkce = new CtyrbokyJehlan(a, b, v, a2, b2, m_zvolJednDelky);
+            telesa.CtyrbokyJehlan jehlan = new CtyrbokyJehlan(a, b, v, a2, b2, m_zvolJednDelky);
             bool chybaRozmeru = false;
 
             if (rbSSVSa.Checked) 
-                if (!(telFunkce.DopocitatTeleso(ref hlaska, CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2))) chybaRozmeru = true;
+                if (!(jehlan.DopocitatTeleso(ref hlaska, CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2))) chybaRozmeru = true;
 
             if (rbSSVSb.Checked) 
-                if (!(telFunkce.DopocitatTeleso(ref hlaska, CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaB2))) chybaRozmeru = true;
+                if (!(jehlan.DopocitatTeleso(ref hlaska, CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaB2))) chybaRozmeru = true;
 
 
             if (chybaRozmeru)
@@ -154,19 +154,19 @@ namespace melnoTix.telesaKontrolky
                 return null;
             }
 
-            txbA.Text = (Nastroje.Zaokrouhleni5Cislic(telFunkce.StranaA)).ToString();
-            txbB.Text = (Nastroje.Zaokrouhleni5Cislic(telFunkce.StranaB)).ToString();
-            txbV.Text = (Nastroje.Zaokrouhleni5Cislic(telFunkce.Vyska)).ToString();
-            txbA2.Text = (Nastroje.Zaokrouhleni5Cislic(telFunkce.StranaA2)).ToString();
-            txbB2.Text = (Nastroje.Zaokrouhleni5Cislic(telFunkce.StranaB2)).ToString();
+            txbA.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaA)).ToString();
+            txbB.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaB)).ToString();
+            txbV.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.Vyska)).ToString();
+            txbA2.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaA2)).ToString();
+            txbB2.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaB2)).ToString();
 
-            NastavToolTip(txbA, Global.VratCisloOddeleneMezeramiPoTisicich(telFunkce.StranaA.ToString()));
-            NastavToolTip(txbB, Global.VratCisloOddeleneMezeramiPoTisicich(telFunkce.StranaB.ToString()));
-            NastavToolTip(txbV, Global.VratCisloOddeleneMezeramiPoTisicich(telFunkce.Vyska.ToString()));
-            NastavToolTip(txbA2, Global.VratCisloOddeleneMezeramiPoTisicich(telFunkce.StranaA2.ToString()));
-            NastavToolTip(txbB2, Global.VratCisloOddeleneMezeramiPoTisicich(telFunkce.StranaB2.ToString()));
+            NastavToolTip(txbA, Global.VratCisloOddeleneMezeramiPoTisicich(jehlan.StranaA.ToString()));
+            NastavToolTip(txbB, Global.VratCisloOddeleneMezeramiPoTisicich(jehlan.StranaB.ToString()));
+            NastavToolTip(txbV, Global.VratCisloOddeleneMezeramiPoTisicich(jehlan.Vyska.ToString()));
+            NastavToolTip(txbA2, Global.VratCisloOddeleneMezeramiPoTisicich(jehlan.StranaA2.ToString()));
+            NastavToolTip(txbB2, Global.VratCisloOddeleneMezeramiPoTisicich(jehlan.StranaB2.ToString()));
 
-            return telFunkce;
+            return jehlan;
         }
 
 
@@ -177,23 +177,23 @@ namespace melnoTix.telesaKontrolky
         {
             if (!(teleso is CtyrbokyJehlan)) return;
             
-            telesa.CtyrbokyJehlan abvhaTeleso = (CtyrbokyJehlan)teleso;
-            if (abvhaTeleso.VratVlastnosti().StartsWith("ABVA2"))
+            telesa.CtyrbokyJehlan jehlan = (CtyrbokyJehlan)teleso;
+            if (jehlan.VratVlastnosti().StartsWith("ABVA2"))
             {
                 rbSSVSa.Checked = true;
-                txbA.Text = (Nastroje.Zaokrouhleni5Cislic(abvhaTeleso.StranaA)).ToString();
-                txbB.Text = (Nastroje.Zaokrouhleni5Cislic(abvhaTeleso.StranaB)).ToString();
-                txbV.Text = (Nastroje.Zaokrouhleni5Cislic(abvhaTeleso.Vyska)).ToString();
-                txbA2.Text = (Nastroje.Zaokrouhleni5Cislic(abvhaTeleso.StranaA2)).ToString();
+                txbA.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaA)).ToString();
+                txbB.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaB)).ToString();
+                txbV.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.Vyska)).ToString();
+                txbA2.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaA2)).ToString();
             }
 
-            else if (abvhaTeleso.VratVlastnosti().StartsWith("ABVB2"))
+            else if (jehlan.VratVlastnosti().StartsWith("ABVB2"))
             {
                 rbSSVSb.Checked = true;
-                txbA.Text = (Nastroje.Zaokrouhleni5Cislic(abvhaTeleso.StranaA)).ToString();
-                txbB.Text = (Nastroje.Zaokrouhleni5Cislic(abvhaTeleso.StranaB)).ToString();
-                txbV.Text = (Nastroje.Zaokrouhleni5Cislic(abvhaTeleso.Vyska)).ToString();
-                txbB2.Text = (Nastroje.Zaokrouhleni5Cislic(abvhaTeleso.StranaB2)).ToString();
+                txbA.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaA)).ToString();
+                txbB.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaB)).ToString();
+                txbV.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.Vyska)).ToString();
+                txbB2.Text = (Nastroje.Zaokrouhleni5Cislic(jehlan.StranaB2)).ToString();
             }
 
             if (this.Tag is uiTelesa) (this.Tag as uiTelesa).NastavitNovyVysledek(SpocitatObjemPlochu());
