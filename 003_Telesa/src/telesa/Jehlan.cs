@@ -78,9 +78,9 @@ namespace telesa
             podstava.VyznamPlochy = "Dolní podstava";
 
 
-            double tuhaSB;
+            double bocniHrana;
             double stranaB;
-            double tuhaSD;
+            double uhloprickaSteny;
 
             //obdlon - vnitrni velikosi z hrany
             Obdelnik obdelnik;
@@ -90,10 +90,10 @@ namespace telesa
                 return false;
             }
 
-            tuhaSB = obdelnik.Uhlopricka - (koeficient * obdelnik.Uhlopricka);
+            bocniHrana = obdelnik.Uhlopricka - (koeficient * obdelnik.Uhlopricka);
             
             //obdlon - vnitrni velikosi z odvesny
-            obdelnik = new Obdelnik((m_strana - m_strana2) / 2, 0, tuhaSB, m_jednotkyDelky, "°");
+            obdelnik = new Obdelnik((m_strana - m_strana2) / 2, 0, bocniHrana, m_jednotkyDelky, "°");
             if (false == obdelnik.DopocitatObrazec(ref chyba, ObdlnMetodaVypoctu.eSU))
             {
                 return false;
@@ -108,7 +108,7 @@ namespace telesa
                 return false;
             }
 
-            tuhaSD = obdelnik.Uhlopricka;
+            uhloprickaSteny = obdelnik.Uhlopricka;
 
             //hrany
             if (m_vyska2 == 0)
@@ -121,7 +121,7 @@ namespace telesa
                 int i = 1;
                 do
                 {
-                    bocniStena = new Trojuhelnik(m_strana, tuhaSB, tuhaSB, 0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
+                    bocniStena = new Trojuhelnik(m_strana, bocniHrana, bocniHrana, 0, 0, 0, 0, 0, 0, m_jednotkyDelky, "°");
                     if (false == bocniStena.DopocitatObrazec(ref chyba, TrjuhMetodaVypoctu.eSSS))
                     {
                         return false;
@@ -149,7 +149,7 @@ namespace telesa
                 int i = 1;
                 do
                 {
-                    bocniStena = new Ctyruhelnik(m_strana, tuhaSB, m_strana2, tuhaSB, tuhaSD, tuhaSD, m_jednotkyDelky, "°");
+                    bocniStena = new Ctyruhelnik(m_strana, bocniHrana, m_strana2, bocniHrana, uhloprickaSteny, uhloprickaSteny, m_jednotkyDelky, "°");
                     if (false == bocniStena.DopocitatObrazec(ref chyba, CtyruhelnikMetodaVypoctu.e4S1U))
                     {
                         return false;
