@@ -63,7 +63,7 @@ namespace telesa
             Kruh kruh1;
             Kruh kruh2;
             VysecMezikruzi vysMezi;
-            Vysec vysMezi2;
+            Vysec vysec;
             Obdelnik obd;
 
             switch (m_metodaVypoctu)
@@ -105,15 +105,15 @@ namespace telesa
             vysMezi = new VysecMezikruzi(strana1, d, uhel1, uhel2, m_jednotkyDelky, "°");
             if (vysMezi.DopocitatObrazec(ref chyba, VyseceMezikruziMetodaVypoctu.eR1R2Uhel) == false) { return false; }
 
-            vysMezi2 = new Vysec(m_strana, uhel1, uhel2, m_jednotkyDelky, "°");
-            string xx = "";
-            if (vysMezi2.DopocitatObrazec(ref xx, VysecMetodaVypoctu.eRU) == false) { return false; }
+            vysec = new Vysec(m_strana, uhel1, uhel2, m_jednotkyDelky, "°");
+            string chybaVysece = "";
+            if (vysec.DopocitatObrazec(ref chybaVysece, VysecMetodaVypoctu.eRU) == false) { return false; }
             
 
             
             kruh1.VyznamPlochy = "Horní podstava";
             kruh2.VyznamPlochy = "Dolní podstava";
-            vysMezi2.VyznamPlochy = "Plášť";
+            vysec.VyznamPlochy = "Plášť";
             vysMezi.VyznamPlochy = "Plášť";
             m_plocha = kruh1.Plocha + kruh2.Plocha + vysMezi.Plocha;
             m_objem = Math.PI * m_vyska * (m_polomer1*m_polomer1+m_polomer1*m_polomer2+m_polomer2*m_polomer2) / 3;
@@ -125,7 +125,7 @@ namespace telesa
             }
             else
             {
-                m_plochy.Add(vysMezi2);
+                m_plochy.Add(vysec);
             }
 
             m_plochy.Add(kruh2);
