@@ -107,8 +107,8 @@ namespace telesa
             kruh.VyznamPlochy = "Podstava kulové výseče";
 
             double plocha = (m_vyska < m_polomer) ? vysec.Plocha : Math.PI * r * r;
-            double plochaPodstavy = kulovaUsec.VratVelikostPlochy() - kruh.Plocha;
-            m_plocha = plocha + plochaPodstavy;
+            double plochaVrchliku = kulovaUsec.VratVelikostPlochy() - kruh.Plocha;
+            m_plocha = plocha + plochaVrchliku;
             m_objem = kulovaUsec.VratVelikostObjemu() + rotacniKuzel.VratVelikostObjemu();
 
             m_plochy.Clear();
