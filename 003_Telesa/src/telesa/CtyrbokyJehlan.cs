@@ -166,15 +166,15 @@ namespace telesa
         }
         public override string VratVlastnosti()
         {
-            string a = " "+ m_jednotkyDelky;
+            string jednotka = " "+ m_jednotkyDelky;
 
             switch (m_metodaVypoctu)
             {
                 case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaA2:
-                    return "ABVA2: A = " + m_stranaA.ToString() + a + ", B = " + m_stranaB.ToString() + a + ", V = " + m_vyska.ToString() + a + ", A2 = " + m_stranaA2.ToString() + a;
+                    return "ABVA2: A = " + m_stranaA.ToString() + jednotka + ", B = " + m_stranaB.ToString() + jednotka + ", V = " + m_vyska.ToString() + jednotka + ", A2 = " + m_stranaA2.ToString() + jednotka;
                     
                 case CtyrbokyJehlanMetodaVypoctu.eStranaABVyskaStranaB2:
-                    return "ABVB2: A = " + m_stranaA.ToString() + a + ", B = " + m_stranaB.ToString() + a + ", V = " + m_vyska.ToString() + a + ", B2 = " + m_stranaB2.ToString() + a;
+                    return "ABVB2: A = " + m_stranaA.ToString() + jednotka + ", B = " + m_stranaB.ToString() + jednotka + ", V = " + m_vyska.ToString() + jednotka + ", B2 = " + m_stranaB2.ToString() + jednotka;
                     
 
                 default:

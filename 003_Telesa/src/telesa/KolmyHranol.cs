@@ -121,15 +121,15 @@ namespace telesa
         /// <returns></returns>
         public override string VratVlastnosti()
         {
-            string text = " " + m_jednotkyDelky;
+            string jednotka = " " + m_jednotkyDelky;
             if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eStranaVyska)
-                return "AVn: A = " + m_strana.ToString() + text + ", V = " + m_vyska.ToString() + text + ", n = " + m_pocet_sten.ToString();
+                return "AVn: A = " + m_strana.ToString() + jednotka + ", V = " + m_vyska.ToString() + jednotka + ", n = " + m_pocet_sten.ToString();
             else
                 if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eRKruzniceOpsanaVyska)
-                    return "RoVn: Ro = " + m_r_kruznice_opsane.ToString() + text + ", V = " + m_vyska.ToString() + text + ", n = " + m_pocet_sten.ToString();
+                    return "RoVn: Ro = " + m_r_kruznice_opsane.ToString() + jednotka + ", V = " + m_vyska.ToString() + jednotka + ", n = " + m_pocet_sten.ToString();
                 else
                     if (m_metodaVypoctu == KolmyHranolMetodaVypoctu.eRKruzniceVepsanaVyska)
-                        return "RvVn: Rv = " + m_r_kruznice_vepsane.ToString() + text + ", V = " + m_vyska.ToString() + text + ", n = " + m_pocet_sten.ToString();
+                        return "RvVn: Rv = " + m_r_kruznice_vepsane.ToString() + jednotka + ", V = " + m_vyska.ToString() + jednotka + ", n = " + m_pocet_sten.ToString();
             return "-";
         }
 

@@ -144,15 +144,15 @@ namespace telesa
         /// <returns></returns>
         public override string VratVlastnosti()
         {
-            string text = " " + m_jednotkyDelky;
+            string jednotka = " " + m_jednotkyDelky;
             if (m_metodaVypoctu == KvadrMetodaVypoctu.eStranaABC)
-                return "ABC: A = " + m_stranaA.ToString() + text + ", B = " + m_stranaB.ToString() + text + ", C = " + m_stranaC.ToString() + text;
+                return "ABC: A = " + m_stranaA.ToString() + jednotka + ", B = " + m_stranaB.ToString() + jednotka + ", C = " + m_stranaC.ToString() + jednotka;
             else
             if (m_metodaVypoctu == KvadrMetodaVypoctu.eSranaABStenovaUhlopricka)
-                return "ABUs: A = " + m_stranaA.ToString() + text + ", B = " + m_stranaB.ToString() + text + ", Us = " + m_stenova_uhlopricka.ToString() + text;
+                return "ABUs: A = " + m_stranaA.ToString() + jednotka + ", B = " + m_stranaB.ToString() + jednotka + ", Us = " + m_stenova_uhlopricka.ToString() + jednotka;
             else
             if (m_metodaVypoctu == KvadrMetodaVypoctu.eStranaABTelesovaUhlopricka)
-                return "ABUt: A = " + m_stranaA.ToString() + text + ", B = " + m_stranaB.ToString() + text + ", Ut = " + m_telesova_uhlopricka.ToString() + text;
+                return "ABUt: A = " + m_stranaA.ToString() + jednotka + ", B = " + m_stranaB.ToString() + jednotka + ", Ut = " + m_telesova_uhlopricka.ToString() + jednotka;
 
             return "-";
         }

@@ -139,15 +139,15 @@ namespace telesa
         }
         public override string VratVlastnosti()
         {
-            string a = " " + m_jednotkyDelky;
+            string jednotka = " " + m_jednotkyDelky;
             
             switch (m_metodaVypoctu)
             {
                 case RotacniKuzelMetodaVypoctu.eVyskaPolomery:
-                    return "VR1R2: V = " + m_vyska.ToString() + a + ", R1 = " + m_polomer1.ToString() + a + ", R2 = " + m_polomer2.ToString() + a;
+                    return "VR1R2: V = " + m_vyska.ToString() + jednotka + ", R1 = " + m_polomer1.ToString() + jednotka + ", R2 = " + m_polomer2.ToString() + jednotka;
                     
                 case RotacniKuzelMetodaVypoctu.eStranaPolomery:
-                    return "SR1R2: S = " + m_strana.ToString() + a + ", R1 = " + m_polomer1.ToString() + a + ", R2 = " + m_polomer2.ToString() + a;
+                    return "SR1R2: S = " + m_strana.ToString() + jednotka + ", R1 = " + m_polomer1.ToString() + jednotka + ", R2 = " + m_polomer2.ToString() + jednotka;
                     
 
                 default:

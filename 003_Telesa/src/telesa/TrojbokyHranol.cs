@@ -101,12 +101,12 @@ namespace telesa
         }
         public override string VratVlastnosti()
         {
-            string a = " " + m_jednotkyDelky;
+            string jednotka = " " + m_jednotkyDelky;
 
             switch (m_metodaVypoctu)
             {
                 case TrojbokyHranolMetodaVypoctu.eStranyVyska:                   
-                    return "SSSV: a = " + m_stranaA.ToString() + a + ", b = " + m_stranaB.ToString() + a + ", c = " + m_stranaC.ToString() + a + ", v = " + m_vyska.ToString() + a;
+                    return "SSSV: a = " + m_stranaA.ToString() + jednotka + ", b = " + m_stranaB.ToString() + jednotka + ", c = " + m_stranaC.ToString() + jednotka + ", v = " + m_vyska.ToString() + jednotka;
                     
 
                 default:
