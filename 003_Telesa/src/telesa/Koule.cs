@@ -143,15 +143,15 @@ namespace telesa
                     prumer = Global.ToDouble(casti[3]);
                 }
 
-            Koule hra = new Koule(polomer,prumer, jednotkyDelek);
+            Koule koule = new Koule(polomer,prumer, jednotkyDelek);
 
             string chyba = "";
-            hra.DopocitatTeleso(ref chyba, metV);
+            koule.DopocitatTeleso(ref chyba, metV);
 
             if (chyba != "")
                 return null;
 
-            return hra;
+            return koule;
         }
 
         /// <summary>
