@@ -59,8 +59,7 @@ namespace telesa
         public Hashtable VratMapuRozmeru(string kod)
         {
             Hashtable mapaRozmeru = new Hashtable();
-            TypVyberuVtabulce f = TypVyberuVtabulce.ePresneRovno;
-            m_tabulka.VratMapuPromennych(ref mapaRozmeru, ref kod, f);
+            m_tabulka.VratMapuPromennych(ref mapaRozmeru, ref kod, TypVyberuVtabulce.ePresneRovno);
 
             // vyřazení neplatných položek
             if (mapaRozmeru.Contains("KOD"))
