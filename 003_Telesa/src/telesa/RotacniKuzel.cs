@@ -63,7 +63,7 @@ namespace telesa
             Kruh kruh1;
             Kruh kruh2;
             VysecMezikruzi vysMezi;
-            Vysec vysMezi2;
+            Vysec vysec;
             Obdelnik obd;
 
             switch (m_metodaVypoctu)
@@ -105,15 +105,15 @@ namespace telesa
             vysMezi = new VysecMezikruzi(strana1, d, uhel1, uhel2, m_jednotkyDelky, "°");
             if (vysMezi.DopocitatObrazec(ref chyba, VyseceMezikruziMetodaVypoctu.eR1R2Uhel) == false) { return false; }
 
-            vysMezi2 = new Vysec(m_strana, uhel1, uhel2, m_jednotkyDelky, "°");
-            string xx = "";
-            if (vysMezi2.DopocitatObrazec(ref xx, VysecMetodaVypoctu.eRU) == false) { return false; }
+            vysec = new Vysec(m_strana, uhel1, uhel2, m_jednotkyDelky, "°");
+            string chybaVysece = "";
+            if (vysec.DopocitatObrazec(ref chybaVysece, VysecMetodaVypoctu.eRU) == false) { return false; }
             
 
             
             kruh1.VyznamPlochy = "Horní podstava";
             kruh2.VyznamPlochy = "Dolní podstava";
-            vysMezi2.VyznamPlochy = "Plášť";
+            vysec.VyznamPlochy = "Plášť";
             vysMezi.VyznamPlochy = "Plášť";
             m_plocha = kruh1.Plocha + kruh2.Plocha + vysMezi.Plocha;
             m_objem = Math.PI * m_vyska * (m_polomer1*m_polomer1+m_polomer1*m_polomer2+m_polomer2*m_polomer2) / 3;
@@ -125,7 +125,7 @@ namespace telesa
             }
             else
             {
-                m_plochy.Add(vysMezi2);
+                m_plochy.Add(vysec);
             }
 
             m_plochy.Add(kruh2);
@@ -139,15 +139,15 @@ namespace telesa
         }
         public override string VratVlastnosti()
         {
-            string a = " " + m_jednotkyDelky;
+            string jednotka = " " + m_jednotkyDelky;
             
             switch (m_metodaVypoctu)
             {
                 case RotacniKuzelMetodaVypoctu.eVyskaPolomery:
-                    return "VR1R2: V = " + m_vyska.ToString() + a + ", R1 = " + m_polomer1.ToString() + a + ", R2 = " + m_polomer2.ToString() + a;
+                    return "VR1R2: V = " + m_vyska.ToString() + jednotka + ", R1 = " + m_polomer1.ToString() + jednotka + ", R2 = " + m_polomer2.ToString() + jednotka;
                     
                 case RotacniKuzelMetodaVypoctu.eStranaPolomery:
-                    return "SR1R2: S = " + m_strana.ToString() + a + ", R1 = " + m_polomer1.ToString() + a + ", R2 = " + m_polomer2.ToString() + a;
+                    return "SR1R2: S = " + m_strana.ToString() + jednotka + ", R1 = " + m_polomer1.ToString() + jednotka + ", R2 = " + m_polomer2.ToString() + jednotka;
                     
 
                 default:
