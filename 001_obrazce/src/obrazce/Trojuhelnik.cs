@@ -293,19 +293,19 @@ namespace obrazce
             // zbyvajici dva body se priradi do m_B_start a m_C_start
             // podle uhlu jejich spojnice s bodem A
 
-            Kvadrant pocatek1;
-            Kvadrant pocatek2;
-            double uhelV1 = m_A_start.UhelSpojniceMeziBodyOdKladneOsyX(vedlejsi1, out pocatek1);
-            double uhelV2 = m_A_start.UhelSpojniceMeziBodyOdKladneOsyX(vedlejsi2, out pocatek2);
+            Kvadrant kvadrant1;
+            Kvadrant kvadrant2;
+            double uhelV1 = m_A_start.UhelSpojniceMeziBodyOdKladneOsyX(vedlejsi1, out kvadrant1);
+            double uhelV2 = m_A_start.UhelSpojniceMeziBodyOdKladneOsyX(vedlejsi2, out kvadrant2);
             // body lezi na jedne primce s bodem A
             if (uhelV1 == uhelV2)
                 return;
             
             if ((
-                    (pocatek1 == Kvadrant.eKladnaOsaX)
-                    || (pocatek1 == Kvadrant.ePrvni)
-                    || (pocatek1 == Kvadrant.eKladnaOsaY)
-                    || (pocatek1 == Kvadrant.eDruhy)
+                    (kvadrant1 == Kvadrant.eKladnaOsaX)
+                    || (kvadrant1 == Kvadrant.ePrvni)
+                    || (kvadrant1 == Kvadrant.eKladnaOsaY)
+                    || (kvadrant1 == Kvadrant.eDruhy)
                 ) && (vedlejsi2.Y < m_A_start.Y))
             {
                 if (uhelV1 > uhelV2)
@@ -320,9 +320,9 @@ namespace obrazce
                 }
             }
             else if ((
-                        (pocatek1 == Kvadrant.eZapornaOsaY)
-                        || (pocatek1 == Kvadrant.eCtvrty)
-                        || (pocatek1 == Kvadrant.eTreti)
+                        (kvadrant1 == Kvadrant.eZapornaOsaY)
+                        || (kvadrant1 == Kvadrant.eCtvrty)
+                        || (kvadrant1 == Kvadrant.eTreti)
                      ) && (vedlejsi2.Y >= m_A_start.Y))
             {
                 if (uhelV1 > uhelV2)
@@ -440,9 +440,9 @@ namespace obrazce
 		private void dopocitatPodleUSU ()
 		{
 			m_gamma = DopocitatUhelDoPi ("rad", m_alfa, m_beta);
-			double tmpBraczek = m_stranaC / Math.Sin (m_gamma);
-			m_stranaA = tmpBraczek * Math.Sin (m_alfa);
-			m_stranaB = tmpBraczek * Math.Sin (m_beta);
+			double pomerStranySinu = m_stranaC / Math.Sin (m_gamma);
+			m_stranaA = pomerStranySinu * Math.Sin (m_alfa);
+			m_stranaB = pomerStranySinu * Math.Sin (m_beta);
 		}
 
  		/// <summary>
@@ -450,12 +450,12 @@ namespace obrazce
 		/// </summary>
 		private void dopocitatPodleSSU ()
 		{
-			double sipso = m_stranaB / m_stranaC * Math.Sin (m_gamma);
-			m_beta = Math.Asin (sipso);
+			double sinusBeta = m_stranaB / m_stranaC * Math.Sin (m_gamma);
+			m_beta = Math.Asin (sinusBeta);
 			m_alfa = DopocitatUhelDoPi ("rad", m_beta, m_gamma);
 
 			double sinusAlfa = Math.Sin (m_alfa);
-			m_stranaA = (sinusAlfa * m_stranaB) / sipso;
+			m_stranaA = (sinusAlfa * m_stranaB) / sinusBeta;
 		}
 
 		
@@ -639,8 +639,8 @@ namespace obrazce
 		{
 			if(!obrazce.bO)
 				return 0;
-			double obvod = SpocitatObvod()/2;
-			return Math.Sqrt(obvod * (obvod - m_stranaA) * (obvod - m_stranaB) * (obvod - m_stranaC));
+			double polovinaObvodu = SpocitatObvod()/2;
+			return Math.Sqrt(polovinaObvodu * (polovinaObvodu - m_stranaA) * (polovinaObvodu - m_stranaB) * (polovinaObvodu - m_stranaC));
 		}
 
 		/// <summary>
@@ -1083,13 +1083,13 @@ namespace obrazce
 			// zjisteni uhlu na ose X mezi prvnim bodem a druhym
 			// tento uhel usmernuje prvni bod A na stranu B
 			// pouziva se jak pro druhy bod B, tak i pro vysku A, tezniky atd
- 			float rotIstart = Global.ToFloat(m_A_aktual.UhelSpojniceMeziBodyOdKladneOsyX (m_B_aktual));
+ 			float uhelToceni = Global.ToFloat(m_A_aktual.UhelSpojniceMeziBodyOdKladneOsyX (m_B_aktual));
 
 			//souradnice bodu A je pocatek souradneho systemu (0;0)
 			//proto se muze bod A rotovat s jakymkoliv uhlem a tim se body usmerni
-			m_A_aktual.Rotace (-rotIstart);
-			m_B_aktual.Rotace (-rotIstart);
-			m_C_aktual.Rotace (-rotIstart);
+			m_A_aktual.Rotace (-uhelToceni);
+			m_B_aktual.Rotace (-uhelToceni);
+			m_C_aktual.Rotace (-uhelToceni);
 
 
 			// dopocitani vrcholu vysek
@@ -1145,7 +1145,7 @@ namespace obrazce
 			}
 
 			// vratim vsem bodum uhel
-			Rotace (false, rotIstart);
+			Rotace (false, uhelToceni);
 
 			// vsem bodum se vrati puvodni posun bodu A
 			Posun (false, posunX, posunY);
@@ -1372,21 +1372,21 @@ namespace obrazce
 			float Cx = m_C_aktual.X;
 			float Cy = m_C_aktual.Y;
 
-			double minSirece = Double.MaxValue;
+			double minPlocha = Double.MaxValue;
 
 			for (double i = 0.0; i < 360.0; i += 1.0)
 			{
-				double sirceAktual = SpocitatMinimalniSirkuOpsanehoObdlnk ();
+				double sirkaAktual = SpocitatMinimalniSirkuOpsanehoObdlnk ();
 				double vyskaAktual = SpocitatMinimalniVyskuOpsanehoObdlnk ();
 
-				double jednAktualniSirce = sirceAktual * vyskaAktual;
+				double plochaAktual = sirkaAktual * vyskaAktual;
 
-				if(minSirece > jednAktualniSirce )
+				if(minPlocha > plochaAktual )
 				{
-					stranaA = sirceAktual;
+					stranaA = sirkaAktual;
 					stranaB = vyskaAktual;
 
-					minSirece = jednAktualniSirce;
+					minPlocha = plochaAktual;
 					uhelNatoceni = i;
 				}
 				
@@ -1885,17 +1885,17 @@ namespace obrazce
 			if (m_TezisteNum == null)
 				return;
 
-			float sirkaAktualniteziste = SpocitatMinimalniSirkuOpsanehoObdlnk ();
-			float vyskaAktualnitezisteu = SpocitatMinimalniVyskuOpsanehoObdlnk ();
+			float sirkaAktualni = SpocitatMinimalniSirkuOpsanehoObdlnk ();
+			float vyskaAktualni = SpocitatMinimalniVyskuOpsanehoObdlnk ();
 
 
 			PointF bodX1 = (new Bod (m_minX, m_TezisteNum.Y)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			bodX1.X-=10;
-			PointF bodX2 = (new Bod (m_minX + sirkaAktualniteziste, m_TezisteNum.Y)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodX2 = (new Bod (m_minX + sirkaAktualni, m_TezisteNum.Y)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			bodX2.X += 10;
 
 			PointF bodY1 = (new Bod (m_TezisteNum.X, m_minY)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodY2 = (new Bod(m_TezisteNum.X, m_minY + vyskaAktualnitezisteu)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodY2 = (new Bod(m_TezisteNum.X, m_minY + vyskaAktualni)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			bodY2.Y -= 10;
 			graphics.DrawLine (pen, bodX1, bodX2);
 			graphics.DrawLine (pen, bodY1, bodY2);
@@ -2190,8 +2190,8 @@ namespace obrazce
 
 			// vypocet
 			double plochaCelkove = 0;
-			double plochaGplusObjektu = 0;
-			double plochaGplusObjektu2 = 0;
+			double momentYPlochy = 0;
+			double momentXPlochy = 0;
 			m_Jy = 0;
 			m_Jz = 0;
 			m_Dyz = 0;
@@ -2212,8 +2212,8 @@ namespace obrazce
 						out procentObsahuCt, out prusecikySeCtvercem);
 
 					plochaCelkove += plocha;
-					plochaGplusObjektu += tezisteYplochy * plocha;
-					plochaGplusObjektu2 += tezisteXplochy * plocha;
+					momentYPlochy += tezisteYplochy * plocha;
+					momentXPlochy += tezisteXplochy * plocha;
 					m_Jy += (tezisteXplochy * tezisteXplochy) * plocha;
 					m_Jz  += (tezisteYplochy * tezisteYplochy) * plocha;
 					m_Dyz += (tezisteYplochy * tezisteXplochy) * plocha;
@@ -2226,7 +2226,7 @@ namespace obrazce
 			}
 
 			// teziste vypocitano numericky
-			m_TezisteNum = new Bod (Global.ToFloat (plochaGplusObjektu2/plochaCelkove), Global.ToFloat (plochaGplusObjektu/plochaCelkove));
+			m_TezisteNum = new Bod (Global.ToFloat (momentXPlochy/plochaCelkove), Global.ToFloat (momentYPlochy/plochaCelkove));
 		} 
 
 
@@ -2620,15 +2620,15 @@ namespace obrazce
 			if (m_TezisteNum == null)
 				return;
 
-			float sirkaAktualniteziste = SpocitatMinimalniSirkuOpsanehoObdlnk ();
-			float vyskaAktualnitezisteu = SpocitatMinimalniVyskuOpsanehoObdlnk ();
+			float sirkaAktualni = SpocitatMinimalniSirkuOpsanehoObdlnk ();
+			float vyskaAktualni = SpocitatMinimalniVyskuOpsanehoObdlnk ();
 
 
 			PointF bodX1 = (new Bod (m_minX, m_TezisteNum.Y)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodX2 = (new Bod (m_minX + sirkaAktualniteziste, m_TezisteNum.Y)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodX2 = (new Bod (m_minX + sirkaAktualni, m_TezisteNum.Y)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			PointF bodY1 = (new Bod (m_TezisteNum.X, m_minY)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodY2 = (new Bod (m_TezisteNum.X, m_minY + vyskaAktualnitezisteu)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodY2 = (new Bod (m_TezisteNum.X, m_minY + vyskaAktualni)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 			
 			// vykresleni a vlozeni do pole
 			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (bodX1.Y));
