@@ -1604,11 +1604,11 @@ namespace obrazce
 
 		{
 			// prepocitani souradnic
-			PointF bodA = m_VyskaA_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaA_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, odBodu, bodA);
+			graphics.DrawLine (pen, odBodu, patyBodVysky);
 
 			// Vysky mohou lezet i mimo trojuhelnik, vypocita se, kde nakonec skonci
 			Pen tecka = new Pen (pen.Brush, 1);
@@ -1619,25 +1619,25 @@ namespace obrazce
 				// za obema body
 				if (m_C_aktual.VzdalenostOdBodu (m_VyskaA_aktual) > m_B_aktual.VzdalenostOdBodu (m_VyskaA_aktual))
 				{
-					graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 				else
 				{
-					graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 			}
 			else if (m_C_aktual.VzdalenostOdBodu (m_VyskaA_aktual) > m_stranaA)
 			{
 				// za bodem B
-				graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 			else if (m_B_aktual.VzdalenostOdBodu (m_VyskaA_aktual) > m_stranaA)
 			{
 				// za bodem C
-				graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 		}
@@ -1654,11 +1654,11 @@ namespace obrazce
         public void KresliVyskuB (Graphics graphics, Pen pen, float scaleX, float scaleY, int pocatekX, int pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodA = m_VyskaB_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaB_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, odBodu, bodA);
+			graphics.DrawLine (pen, odBodu, patyBodVysky);
 
 			// Vysky mohou lezet i mimo trojuhelnik, vypocita se, kde nakonec skonci
 			Pen tecka = new Pen (pen.Brush, 1);
@@ -1668,23 +1668,23 @@ namespace obrazce
 			{
 				if (m_C_aktual.VzdalenostOdBodu (m_VyskaB_aktual) > m_A_aktual.VzdalenostOdBodu (m_VyskaB_aktual))
 				{
-					graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 				else
 				{
-					graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 			}
 			else if (m_C_aktual.VzdalenostOdBodu (m_VyskaB_aktual) > m_stranaB)
 			{
-				graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 			else if (m_A_aktual.VzdalenostOdBodu (m_VyskaB_aktual) > m_stranaB)
 			{
-				graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 		}
@@ -1701,11 +1701,11 @@ namespace obrazce
         public void KresliVyskuC (Graphics graphics, Pen pen, float scaleX, float scaleY, int pocatekX, int pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodA = m_VyskaC_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaC_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, odBodu, bodA);
+			graphics.DrawLine (pen, odBodu, patyBodVysky);
 
 			// Vysky mohou lezet i mimo trojuhelnik, vypocita se, kde nakonec skonci
 			Pen tecka = new Pen (pen.Brush, 1);
@@ -1715,23 +1715,23 @@ namespace obrazce
 			{
 				if (m_A_aktual.VzdalenostOdBodu (m_VyskaC_aktual) > m_B_aktual.VzdalenostOdBodu (m_VyskaC_aktual))
 				{
-					graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 				else
 				{
-					graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 			}
 			else if (m_A_aktual.VzdalenostOdBodu (m_VyskaC_aktual) > m_stranaC)
 			{
-				graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 			else if (m_B_aktual.VzdalenostOdBodu (m_VyskaC_aktual) > m_stranaC)
 			{
-				graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 		}
@@ -1768,10 +1768,10 @@ namespace obrazce
 		{
 			// prepocitani souradnic
 			PointF bodB = m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodTezniceA = m_TezniceB_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodTezniceB = m_TezniceB_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, bodB, bodTezniceA);
+			graphics.DrawLine (pen, bodB, bodTezniceB);
 		}
 
         /// <summary>
@@ -1787,10 +1787,10 @@ namespace obrazce
 		{
 			// prepocitani souradnic
 			PointF bodC = m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodTezniceA = m_TezniceC_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodTezniceC = m_TezniceC_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, bodC, bodTezniceA);
+			graphics.DrawLine (pen, bodC, bodTezniceC);
 		}
 
         /// <summary>
@@ -2283,14 +2283,14 @@ namespace obrazce
 			float scaleX, float scaleY, float pocatekX, float pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodX = m_VyskaA_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaA_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_A_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni a vlozeni do pole
 			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (odBodu.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (odBodu.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", hladina);
 			poleDxfEntit.Add (nameDXF);
 
@@ -2326,9 +2326,9 @@ namespace obrazce
 			}
 
 			nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (konec.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (konec.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", DxfTexty.CaraNevid);
 			poleDxfEntit.Add (nameDXF);
 		}
@@ -2346,14 +2346,14 @@ namespace obrazce
 			float scaleX, float scaleY, float pocatekX, float pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodX = m_VyskaB_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaB_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_B_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni a vlozeni do pole
 			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (odBodu.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (odBodu.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", hladina);
 			poleDxfEntit.Add (nameDXF);
 
@@ -2386,9 +2386,9 @@ namespace obrazce
 			}
 
 			nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (konec.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (konec.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", DxfTexty.CaraNevid);
 			poleDxfEntit.Add (nameDXF);
 		}
@@ -2406,14 +2406,14 @@ namespace obrazce
 			float scaleX, float scaleY, float pocatekX, float pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodX = m_VyskaC_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaC_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_C_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni a vlozeni do pole
 			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (odBodu.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (odBodu.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", hladina);
 			poleDxfEntit.Add (nameDXF);
 
@@ -2446,9 +2446,9 @@ namespace obrazce
 			}
 
 			nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (konec.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (konec.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", DxfTexty.CaraNevid);
 			poleDxfEntit.Add (nameDXF);
 		}
@@ -2516,14 +2516,14 @@ namespace obrazce
 			float scaleX, float scaleY, float pocatekX, float pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodX = m_C_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodTezniceA = m_TezniceC_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodC = m_C_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodTezniceC = m_TezniceC_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni a vlozeni do pole
-			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (bodX.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodTezniceA.Y));
-			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (bodX.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodTezniceA.X));
+			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (bodC.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodTezniceC.Y));
+			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (bodC.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodTezniceC.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", hladina);
 			poleDxfEntit.Add (nameDXF);
 		}
