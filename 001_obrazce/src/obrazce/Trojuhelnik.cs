@@ -1411,9 +1411,7 @@ namespace obrazce
 			float maxX = Max (m_A_aktual.X, m_B_aktual.X, m_C_aktual.X);
 			float minX = Min (m_A_aktual.X, m_B_aktual.X, m_C_aktual.X);
 
-			float jednAktualniSirce = maxX - minX;
-
-			return jednAktualniSirce;
+			return maxX - minX;
 		}
 
 		/// <summary>
@@ -1425,9 +1423,7 @@ namespace obrazce
 			float maxY = Max(m_A_aktual.Y, m_B_aktual.Y, m_C_aktual.Y);
 			float minY = Min(m_A_aktual.Y, m_B_aktual.Y, m_C_aktual.Y);
 
-			float jednAktualniVyska = maxY - minY;
-
-			return jednAktualniVyska;
+			return maxY - minY;
 		}
 
 		/// <summary>
