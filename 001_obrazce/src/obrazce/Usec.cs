@@ -455,10 +455,10 @@ namespace obrazce
             Usec vysledek = new Usec(new JednUhlu().VratHodnotu("rad", S_jednUhlu, uhelPresnyZad), delkaTetivy,
                 vyskaUsece, polomerKruhu, uhelPresnyZad, S_jednDelek, S_jednUhlu);
 
-            string m_text = "";
-            vysledek.DopocitatObrazec(ref m_text, metoda);
+            string errorMessage = "";
+            vysledek.DopocitatObrazec(ref errorMessage, metoda);
 
-            if (m_text != "") return null;
+            if (errorMessage != "") return null;
 
             return vysledek;
         }
@@ -556,13 +556,13 @@ namespace obrazce
             m_VyskaZac_aktual = new Bod(Global.ToFloat(m_delkaTetivy) / 2, 0);
             m_VyskaKon_aktual = new Bod(Global.ToFloat(m_delkaTetivy) / 2, Global.ToFloat(this.VyskaUsece));
 
-            double s_uhel = 0;
+            double stredY = 0;
             if (m_stredUhel >= Math.PI)
-                s_uhel = m_A_aktual.Y + (m_vyskaUsece - m_polomer);
+                stredY = m_A_aktual.Y + (m_vyskaUsece - m_polomer);
             else
-                s_uhel = m_A_aktual.Y - (m_polomer - m_vyskaUsece);
+                stredY = m_A_aktual.Y - (m_polomer - m_vyskaUsece);
 
-            m_Soblouk_aktual = new Bod(Global.ToFloat(m_delkaTetivy / 2), Global.ToFloat(s_uhel));
+            m_Soblouk_aktual = new Bod(Global.ToFloat(m_delkaTetivy / 2), Global.ToFloat(stredY));
             
             m_RBodLevy_aktual = new Bod(Global.ToFloat(m_A_aktual.X - m_polomer + (m_delkaTetivy / 2)),
                 Global.ToFloat(m_A_aktual.Y + (m_vyskaUsece - m_polomer)));
