@@ -450,34 +450,34 @@ namespace obrazce
             plochaCelehoKruhu = m_celyKruh.Plocha;
             podil1VKruhu = m_plocha / plochaCelehoKruhu;
             maxPocetNaKruh = 1;
-            double uhelKruh = m_uhelPresneZad;
-            double uhelKruhZBody = 0.0;
+            double uhelVysece = m_uhelPresneZad;
+            double uhelCelehoKruhu = 0.0;
             if (m_jednotkyUhlu == "rad")
             {
-                uhelKruhZBody = 2 * Math.PI;
+                uhelCelehoKruhu = 2 * Math.PI;
             }
             else
             {
                 if (m_jednotkyUhlu == "°")
                 {
-                    uhelKruhZBody = 360.0;
+                    uhelCelehoKruhu = 360.0;
                 }
                 else
                 {
                     if (m_jednotkyUhlu == "g")
                     {
-                        uhelKruhZBody = 400.0;
+                        uhelCelehoKruhu = 400.0;
                     }
                 }
             }
 
             if (m_uhelPresneZad == 0.0)
             {
-                uhelKruh = m_uhel;
-                uhelKruhZBody = 2 * Math.PI;
+                uhelVysece = m_uhel;
+                uhelCelehoKruhu = 2 * Math.PI;
             }
 
-            for (double i = uhelKruh; (i + uhelKruh) <= uhelKruhZBody; i += uhelKruh)
+            for (double i = uhelVysece; (i + uhelVysece) <= uhelCelehoKruhu; i += uhelVysece)
             {
                 maxPocetNaKruh++;
             }
@@ -567,35 +567,35 @@ namespace obrazce
                 }
             }
 
-            float xPom = 0;
+            float sirka = 0;
 
             if ((m_minX < 0) && (maxXPom <= 0))
             {
-                xPom = Math.Abs(m_minX);
+                sirka = Math.Abs(m_minX);
             }
             else if ((m_minX >= 0) && (maxXPom > 0))
             {
-                xPom = maxXPom;
+                sirka = maxXPom;
             }
             else
             {
-                xPom = Math.Abs(maxXPom - m_minX);
+                sirka = Math.Abs(maxXPom - m_minX);
             }
 
-            float yPom = 0;
+            float vyska = 0;
             if ((m_minY < 0) && (maxYPom <= 0))
             {
-                yPom = Math.Abs(m_minY);
+                vyska = Math.Abs(m_minY);
             }
             else if ((m_minY >= 0) && (maxYPom > 0))
             {
-                yPom = maxYPom;
+                vyska = maxYPom;
             }
             else
             {
-                yPom = Math.Abs(maxYPom - m_minY);
+                vyska = Math.Abs(maxYPom - m_minY);
             }
-            m_rozmeryPlatnaProNakresleni = new SizeF(xPom, yPom);
+            m_rozmeryPlatnaProNakresleni = new SizeF(sirka, vyska);
         }
 
         /// <summary>
