@@ -660,7 +660,7 @@ namespace obrazce
             float maxX = float.MinValue;
             m_minX = float.MaxValue; //musím mít globální deklaraci, aby se to kreslilo správně
 
-            float cenY, cenX;
+            float vyska, sirka;
 
             foreach (Bod tempBod in m_poleVymezujicichBodu)
             {
@@ -671,23 +671,23 @@ namespace obrazce
                 if (m_minX > tempBod.X) m_minX = tempBod.X;
             }
 
-            cenY = cenX = 0;
+            vyska = sirka = 0;
 
-            if (m_minX < 0 && maxX <= 0) cenX = (float)Math.Abs(m_minX);
-            else if (m_minX >= 0 && maxX > 0) cenX = maxX;
+            if (m_minX < 0 && maxX <= 0) sirka = (float)Math.Abs(m_minX);
+            else if (m_minX >= 0 && maxX > 0) sirka = maxX;
             else
             {
-                cenX = (float)Math.Abs(maxX - m_minX);
+                sirka = (float)Math.Abs(maxX - m_minX);
             }
 
-            if (m_minY < 0 && maxY <= 0) cenY = (float)Math.Abs(m_minY);
-            else if (m_minY >= 0 && maxY > 0) cenY = maxY;
+            if (m_minY < 0 && maxY <= 0) vyska = (float)Math.Abs(m_minY);
+            else if (m_minY >= 0 && maxY > 0) vyska = maxY;
             else
             {
-                cenY = (float)Math.Abs(maxY - m_minY);
+                vyska = (float)Math.Abs(maxY - m_minY);
             }
 
-            m_rozmeryPlatnaProNakresleni = new SizeF(cenX, cenY);
+            m_rozmeryPlatnaProNakresleni = new SizeF(sirka, vyska);
         }
 
         public float MinX
@@ -774,7 +774,7 @@ namespace obrazce
                 uhelNatoceni = uhelNatoceni + 180;
             }
 
-            float restAngle = (float)(((180 / Math.PI)) * m_uhel);
+            float uhelOblouku = (float)(((180 / Math.PI)) * m_uhel);
 
             float vnejsiX = (float)((m_S_aktual.X - m_polomerVnejsi) * scaleX + pocatekX);
             float vnejsiY = (float)(pocatekY - (m_S_aktual.Y + m_polomerVnejsi) * scaleY);
@@ -790,11 +790,11 @@ namespace obrazce
             graphics.DrawLine(pen, tBod_B_LVnejsi, tBod_B_LVnitrni);
 
             RectangleF vysecVnejsi = new RectangleF(vnejsiX, vnejsiY, vnejsiWidth, vnejsiHeight);
-            graphics.DrawArc(pen, vysecVnejsi, uhelNatoceni, restAngle);
+            graphics.DrawArc(pen, vysecVnejsi, uhelNatoceni, uhelOblouku);
 
             RectangleF vysecVnitrni = new RectangleF(vnitrniX, vnitrniY, vnitrniWidth, vnitrniHeight);
             if (m_polomerVnitrni > 0) // vnitřní poloměr 0 (kruhová výseč) nemá oblouk; DrawArc s nulovým obdélníkem by skončil chybou
-                graphics.DrawArc(pen, vysecVnitrni, uhelNatoceni, restAngle);
+                graphics.DrawArc(pen, vysecVnitrni, uhelNatoceni, uhelOblouku);
         }
 
         public void KresliTeziste(Graphics graphics, Pen pen, float scaleX, float scaleY, float pocatekX, float pocatekY)
@@ -868,58 +868,58 @@ namespace obrazce
             float uhelNatoceni = Global.ToFloat(m_S_aktual.UhelSpojniceMeziBodyOdKladneOsyX(m_B_LVnejsi_aktual));
             float uhelNatoceni2 = Global.ToFloat(m_S_aktual.UhelSpojniceMeziBodyOdKladneOsyX(m_A_LVnejsi_aktual));
 
-            String toEncode = DxfTexty.ZakladPrimka.Replace("@LYstart", Global.FormatovaniCislaDXF(tBod_A_LVnejsi.Y));
-            toEncode = toEncode.Replace("@LYend", Global.FormatovaniCislaDXF(tBod_A_LVnitrni.Y));
-            toEncode = toEncode.Replace("@LXstart", Global.FormatovaniCislaDXF(tBod_A_LVnejsi.X));
-            toEncode = toEncode.Replace("@LXend", Global.FormatovaniCislaDXF(tBod_A_LVnitrni.X));
-            toEncode = toEncode.Replace("@HLADINA", hladina);
-            poleDxfEntit.Add(toEncode);
+            String dxfText = DxfTexty.ZakladPrimka.Replace("@LYstart", Global.FormatovaniCislaDXF(tBod_A_LVnejsi.Y));
+            dxfText = dxfText.Replace("@LYend", Global.FormatovaniCislaDXF(tBod_A_LVnitrni.Y));
+            dxfText = dxfText.Replace("@LXstart", Global.FormatovaniCislaDXF(tBod_A_LVnejsi.X));
+            dxfText = dxfText.Replace("@LXend", Global.FormatovaniCislaDXF(tBod_A_LVnitrni.X));
+            dxfText = dxfText.Replace("@HLADINA", hladina);
+            poleDxfEntit.Add(dxfText);
 
 
-            toEncode = DxfTexty.ZakladPrimka.Replace("@LYstart", Global.FormatovaniCislaDXF(tBod_B_LVnejsi.Y));
-            toEncode = toEncode.Replace("@LYend", Global.FormatovaniCislaDXF(tBod_B_LVnitrni.Y));
-            toEncode = toEncode.Replace("@LXstart", Global.FormatovaniCislaDXF(tBod_B_LVnejsi.X));
-            toEncode = toEncode.Replace("@LXend", Global.FormatovaniCislaDXF(tBod_B_LVnitrni.X));
-            toEncode = toEncode.Replace("@HLADINA", hladina);
-            poleDxfEntit.Add(toEncode);
-
-            //**************************************************************************************************
-
-            String sLoubek = "";
-
-            sLoubek = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(tBodS.X));
-            sLoubek = sLoubek.Replace("@YSTRED", Global.FormatovaniCislaDXF(tBodS.Y));
-            sLoubek = sLoubek.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomerVnejsi * scaleX));
-            sLoubek = sLoubek.Replace("@HLADINA", hladina);
-            sLoubek = sLoubek.Replace("@STARTANGLE", Global.FormatovaniCislaDXF(uhelNatoceni));
-            sLoubek = sLoubek.Replace("@ENDANGLE", Global.FormatovaniCislaDXF(uhelNatoceni2));
-
-            poleDxfEntit.Add(sLoubek);
+            dxfText = DxfTexty.ZakladPrimka.Replace("@LYstart", Global.FormatovaniCislaDXF(tBod_B_LVnejsi.Y));
+            dxfText = dxfText.Replace("@LYend", Global.FormatovaniCislaDXF(tBod_B_LVnitrni.Y));
+            dxfText = dxfText.Replace("@LXstart", Global.FormatovaniCislaDXF(tBod_B_LVnejsi.X));
+            dxfText = dxfText.Replace("@LXend", Global.FormatovaniCislaDXF(tBod_B_LVnitrni.X));
+            dxfText = dxfText.Replace("@HLADINA", hladina);
+            poleDxfEntit.Add(dxfText);
 
             //**************************************************************************************************
 
+            String dxfOblouk = "";
 
-            sLoubek = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(tBodS.X));
-            sLoubek = sLoubek.Replace("@YSTRED", Global.FormatovaniCislaDXF(tBodS.Y));
-            sLoubek = sLoubek.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomerVnitrni * scaleX));
-            sLoubek = sLoubek.Replace("@HLADINA", hladina);
-            sLoubek = sLoubek.Replace("@STARTANGLE", Global.FormatovaniCislaDXF(uhelNatoceni));
-            sLoubek = sLoubek.Replace("@ENDANGLE", Global.FormatovaniCislaDXF(uhelNatoceni2));
+            dxfOblouk = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(tBodS.X));
+            dxfOblouk = dxfOblouk.Replace("@YSTRED", Global.FormatovaniCislaDXF(tBodS.Y));
+            dxfOblouk = dxfOblouk.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomerVnejsi * scaleX));
+            dxfOblouk = dxfOblouk.Replace("@HLADINA", hladina);
+            dxfOblouk = dxfOblouk.Replace("@STARTANGLE", Global.FormatovaniCislaDXF(uhelNatoceni));
+            dxfOblouk = dxfOblouk.Replace("@ENDANGLE", Global.FormatovaniCislaDXF(uhelNatoceni2));
 
-            poleDxfEntit.Add(sLoubek);
+            poleDxfEntit.Add(dxfOblouk);
+
+            //**************************************************************************************************
+
+
+            dxfOblouk = DxfTexty.ZakladOblouk.Replace("@XSTRED", Global.FormatovaniCislaDXF(tBodS.X));
+            dxfOblouk = dxfOblouk.Replace("@YSTRED", Global.FormatovaniCislaDXF(tBodS.Y));
+            dxfOblouk = dxfOblouk.Replace("@RADIUS", Global.FormatovaniCislaDXF(m_polomerVnitrni * scaleX));
+            dxfOblouk = dxfOblouk.Replace("@HLADINA", hladina);
+            dxfOblouk = dxfOblouk.Replace("@STARTANGLE", Global.FormatovaniCislaDXF(uhelNatoceni));
+            dxfOblouk = dxfOblouk.Replace("@ENDANGLE", Global.FormatovaniCislaDXF(uhelNatoceni2));
+
+            poleDxfEntit.Add(dxfOblouk);
         }
 
         public void KresliTezisteDXF(ref ArrayList poleDxfEntit, String hladina, float scaleX, float scaleY, float pocatekX, float pocatekY)
         {
-            String toEncode;
+            String dxfText;
             PointF tTeziste = m_Teziste_aktual.BodProKresleniDxf(scaleX, scaleY, pocatekX, pocatekY);
 
-            toEncode = DxfTexty.ZakladKruznice.Replace("@XSTRED", Global.FormatovaniCislaDXF(tTeziste.X));
-            toEncode = toEncode.Replace("@YSTRED", Global.FormatovaniCislaDXF(tTeziste.Y));
-            toEncode = toEncode.Replace("@RADIUS", Global.FormatovaniCislaDXF(0.5));
-            toEncode = toEncode.Replace("@HLADINA", hladina);
+            dxfText = DxfTexty.ZakladKruznice.Replace("@XSTRED", Global.FormatovaniCislaDXF(tTeziste.X));
+            dxfText = dxfText.Replace("@YSTRED", Global.FormatovaniCislaDXF(tTeziste.Y));
+            dxfText = dxfText.Replace("@RADIUS", Global.FormatovaniCislaDXF(0.5));
+            dxfText = dxfText.Replace("@HLADINA", hladina);
 
-            poleDxfEntit.Add(toEncode);
+            poleDxfEntit.Add(dxfText);
         }
 
         public void KresliCelyKruhDXF(ref ArrayList poleDxfEntit, String hladina, float scaleX, float scaleY, float pocatekX, float pocatekY)
