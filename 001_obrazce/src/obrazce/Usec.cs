@@ -632,7 +632,7 @@ namespace obrazce
             Kruh vysledek = new Kruh(m_polomer, 0, m_jednotkyDelky, m_jednotkyUhlu);
             string s = "";
             vysledek.DopocitatObrazec(ref s, KruhMetodaVypoctu.eR);
-            float x = ((float)(m_B_aktual.X - m_A_aktual.X)) / 2;
+            float x = (m_B_aktual.X - m_A_aktual.X) / 2;
             float y = (float)(m_vyskaUsece - m_polomer);
             vysledek.Posun(false, x - vysledek.S_aktual.X, y - vysledek.S_aktual.Y);
             return vysledek;

@@ -470,7 +470,7 @@ namespace obrazce
 
                 m_delkaObloukuVnitrni = vysecVnitrni.DelkaObloku;
 
-                vysecVnitrni.Posun(false, (float)(vysecVnejsi.S_aktual.X - vysecVnitrni.S_aktual.X), ((float)m_S_aktual.Y) - vysecVnitrni.S_aktual.Y);
+                vysecVnitrni.Posun(false, vysecVnejsi.S_aktual.X - vysecVnitrni.S_aktual.X, m_S_aktual.Y - vysecVnitrni.S_aktual.Y);
 
                 m_A_LVnitrni_aktual = new Bod(vysecVnitrni.A_aktual);
                 m_B_LVnitrni_aktual = new Bod(vysecVnitrni.B_aktual);
@@ -500,11 +500,11 @@ namespace obrazce
 
             if (m_uhel <= Math.PI)
             {
-                Posun(false, 0, (float)this.m_S_aktual.Y - m_A_LVnitrni_aktual.Y);
+                Posun(false, 0, this.m_S_aktual.Y - m_A_LVnitrni_aktual.Y);
             }
             else
             {
-                Posun(false, 0, (float)this.m_S_aktual.Y - m_A_LVnejsi_aktual.Y);
+                Posun(false, 0, this.m_S_aktual.Y - m_A_LVnejsi_aktual.Y);
             }
         }
 
@@ -673,18 +673,18 @@ namespace obrazce
 
             vyska = sirka = 0;
 
-            if (m_minX < 0 && maxX <= 0) sirka = (float)Math.Abs(m_minX);
+            if (m_minX < 0 && maxX <= 0) sirka = Math.Abs(m_minX);
             else if (m_minX >= 0 && maxX > 0) sirka = maxX;
             else
             {
-                sirka = (float)Math.Abs(maxX - m_minX);
+                sirka = Math.Abs(maxX - m_minX);
             }
 
-            if (m_minY < 0 && maxY <= 0) vyska = (float)Math.Abs(m_minY);
+            if (m_minY < 0 && maxY <= 0) vyska = Math.Abs(m_minY);
             else if (m_minY >= 0 && maxY > 0) vyska = maxY;
             else
             {
-                vyska = (float)Math.Abs(maxY - m_minY);
+                vyska = Math.Abs(maxY - m_minY);
             }
 
             m_rozmeryPlatnaProNakresleni = new SizeF(sirka, vyska);
