@@ -1258,10 +1258,10 @@ namespace obrazce
                 pomPloch = trjuhelnikVlevo.Plocha + trjuhelnikVpravo.Plocha;
                 pomAktualX = (trjuhelnikVlevo.Teziste_aktual.X * trjuhelnikVlevo.Plocha +
                     trjuhelnikVpravo.Teziste_aktual.X * trjuhelnikVpravo.Plocha);
-                double pomAktualTmp = (trjuhelnikVlevo.Teziste_aktual.Y * trjuhelnikVlevo.Plocha +
+                pomAktualY = (trjuhelnikVlevo.Teziste_aktual.Y * trjuhelnikVlevo.Plocha +
                     trjuhelnikVpravo.Teziste_aktual.Y * trjuhelnikVpravo.Plocha);
 
-                return new Bod(Global.ToFloat(pomAktualX / pomPloch), Global.ToFloat(pomAktualTmp / pomPloch));
+                return new Bod(Global.ToFloat(pomAktualX / pomPloch), Global.ToFloat(pomAktualY / pomPloch));
             }
         }
 
@@ -1440,9 +1440,9 @@ namespace obrazce
 
             int sirkaPera = Global.ToInt(Math.Round(pen.Width));
 
-            int temp = sirkaPera / 2;
-            RectangleF pomObrdelnik = new RectangleF(teziste1.X - temp, teziste1.Y - temp, sirkaPera, sirkaPera);
-            graphics.FillEllipse(pen.Brush, pomObrdelnik);
+            int pulkaSirky = sirkaPera / 2;
+            RectangleF pomObdelnik = new RectangleF(teziste1.X - pulkaSirky, teziste1.Y - pulkaSirky, sirkaPera, sirkaPera);
+            graphics.FillEllipse(pen.Brush, pomObdelnik);
         }
 
         /// <summary>
