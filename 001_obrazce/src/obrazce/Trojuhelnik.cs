@@ -293,19 +293,19 @@ namespace obrazce
             // zbyvajici dva body se priradi do m_B_start a m_C_start
             // podle uhlu jejich spojnice s bodem A
 
-            Kvadrant pocatek1;
-            Kvadrant pocatek2;
-            double uhelV1 = m_A_start.UhelSpojniceMeziBodyOdKladneOsyX(vedlejsi1, out pocatek1);
-            double uhelV2 = m_A_start.UhelSpojniceMeziBodyOdKladneOsyX(vedlejsi2, out pocatek2);
+            Kvadrant kvadrant1;
+            Kvadrant kvadrant2;
+            double uhelV1 = m_A_start.UhelSpojniceMeziBodyOdKladneOsyX(vedlejsi1, out kvadrant1);
+            double uhelV2 = m_A_start.UhelSpojniceMeziBodyOdKladneOsyX(vedlejsi2, out kvadrant2);
             // body lezi na jedne primce s bodem A
             if (uhelV1 == uhelV2)
                 return;
             
             if ((
-                    (pocatek1 == Kvadrant.eKladnaOsaX)
-                    || (pocatek1 == Kvadrant.ePrvni)
-                    || (pocatek1 == Kvadrant.eKladnaOsaY)
-                    || (pocatek1 == Kvadrant.eDruhy)
+                    (kvadrant1 == Kvadrant.eKladnaOsaX)
+                    || (kvadrant1 == Kvadrant.ePrvni)
+                    || (kvadrant1 == Kvadrant.eKladnaOsaY)
+                    || (kvadrant1 == Kvadrant.eDruhy)
                 ) && (vedlejsi2.Y < m_A_start.Y))
             {
                 if (uhelV1 > uhelV2)
@@ -320,9 +320,9 @@ namespace obrazce
                 }
             }
             else if ((
-                        (pocatek1 == Kvadrant.eZapornaOsaY)
-                        || (pocatek1 == Kvadrant.eCtvrty)
-                        || (pocatek1 == Kvadrant.eTreti)
+                        (kvadrant1 == Kvadrant.eZapornaOsaY)
+                        || (kvadrant1 == Kvadrant.eCtvrty)
+                        || (kvadrant1 == Kvadrant.eTreti)
                      ) && (vedlejsi2.Y >= m_A_start.Y))
             {
                 if (uhelV1 > uhelV2)
@@ -440,9 +440,9 @@ namespace obrazce
 		private void dopocitatPodleUSU ()
 		{
 			m_gamma = DopocitatUhelDoPi ("rad", m_alfa, m_beta);
-			double tmpBraczek = m_stranaC / Math.Sin (m_gamma);
-			m_stranaA = tmpBraczek * Math.Sin (m_alfa);
-			m_stranaB = tmpBraczek * Math.Sin (m_beta);
+			double pomerStranySinu = m_stranaC / Math.Sin (m_gamma);
+			m_stranaA = pomerStranySinu * Math.Sin (m_alfa);
+			m_stranaB = pomerStranySinu * Math.Sin (m_beta);
 		}
 
  		/// <summary>
@@ -450,12 +450,12 @@ namespace obrazce
 		/// </summary>
 		private void dopocitatPodleSSU ()
 		{
-			double sipso = m_stranaB / m_stranaC * Math.Sin (m_gamma);
-			m_beta = Math.Asin (sipso);
+			double sinusBeta = m_stranaB / m_stranaC * Math.Sin (m_gamma);
+			m_beta = Math.Asin (sinusBeta);
 			m_alfa = DopocitatUhelDoPi ("rad", m_beta, m_gamma);
 
 			double sinusAlfa = Math.Sin (m_alfa);
-			m_stranaA = (sinusAlfa * m_stranaB) / sipso;
+			m_stranaA = (sinusAlfa * m_stranaB) / sinusBeta;
 		}
 
 		
@@ -639,8 +639,8 @@ namespace obrazce
 		{
 			if(!obrazce.bO)
 				return 0;
-			double obvod = SpocitatObvod()/2;
-			return Math.Sqrt(obvod * (obvod - m_stranaA) * (obvod - m_stranaB) * (obvod - m_stranaC));
+			double polovinaObvodu = SpocitatObvod()/2;
+			return Math.Sqrt(polovinaObvodu * (polovinaObvodu - m_stranaA) * (polovinaObvodu - m_stranaB) * (polovinaObvodu - m_stranaC));
 		}
 
 		/// <summary>
@@ -1083,13 +1083,13 @@ namespace obrazce
 			// zjisteni uhlu na ose X mezi prvnim bodem a druhym
 			// tento uhel usmernuje prvni bod A na stranu B
 			// pouziva se jak pro druhy bod B, tak i pro vysku A, tezniky atd
- 			float rotIstart = Global.ToFloat(m_A_aktual.UhelSpojniceMeziBodyOdKladneOsyX (m_B_aktual));
+ 			float uhelToceni = Global.ToFloat(m_A_aktual.UhelSpojniceMeziBodyOdKladneOsyX (m_B_aktual));
 
 			//souradnice bodu A je pocatek souradneho systemu (0;0)
 			//proto se muze bod A rotovat s jakymkoliv uhlem a tim se body usmerni
-			m_A_aktual.Rotace (-rotIstart);
-			m_B_aktual.Rotace (-rotIstart);
-			m_C_aktual.Rotace (-rotIstart);
+			m_A_aktual.Rotace (-uhelToceni);
+			m_B_aktual.Rotace (-uhelToceni);
+			m_C_aktual.Rotace (-uhelToceni);
 
 
 			// dopocitani vrcholu vysek
@@ -1145,7 +1145,7 @@ namespace obrazce
 			}
 
 			// vratim vsem bodum uhel
-			Rotace (false, rotIstart);
+			Rotace (false, uhelToceni);
 
 			// vsem bodum se vrati puvodni posun bodu A
 			Posun (false, posunX, posunY);
@@ -1372,21 +1372,21 @@ namespace obrazce
 			float Cx = m_C_aktual.X;
 			float Cy = m_C_aktual.Y;
 
-			double minSirece = Double.MaxValue;
+			double minPlocha = Double.MaxValue;
 
 			for (double i = 0.0; i < 360.0; i += 1.0)
 			{
-				double sirceAktual = SpocitatMinimalniSirkuOpsanehoObdlnk ();
+				double sirkaAktual = SpocitatMinimalniSirkuOpsanehoObdlnk ();
 				double vyskaAktual = SpocitatMinimalniVyskuOpsanehoObdlnk ();
 
-				double jednAktualniSirce = sirceAktual * vyskaAktual;
+				double plochaAktual = sirkaAktual * vyskaAktual;
 
-				if(minSirece > jednAktualniSirce )
+				if(minPlocha > plochaAktual )
 				{
-					stranaA = sirceAktual;
+					stranaA = sirkaAktual;
 					stranaB = vyskaAktual;
 
-					minSirece = jednAktualniSirce;
+					minPlocha = plochaAktual;
 					uhelNatoceni = i;
 				}
 				
@@ -1411,9 +1411,7 @@ namespace obrazce
 			float maxX = Max (m_A_aktual.X, m_B_aktual.X, m_C_aktual.X);
 			float minX = Min (m_A_aktual.X, m_B_aktual.X, m_C_aktual.X);
 
-			float jednAktualniSirce = maxX - minX;
-
-			return jednAktualniSirce;
+			return maxX - minX;
 		}
 
 		/// <summary>
@@ -1425,9 +1423,7 @@ namespace obrazce
 			float maxY = Max(m_A_aktual.Y, m_B_aktual.Y, m_C_aktual.Y);
 			float minY = Min(m_A_aktual.Y, m_B_aktual.Y, m_C_aktual.Y);
 
-			float jednAktualniVyska = maxY - minY;
-
-			return jednAktualniVyska;
+			return maxY - minY;
 		}
 
 		/// <summary>
@@ -1604,11 +1600,11 @@ namespace obrazce
 
 		{
 			// prepocitani souradnic
-			PointF bodA = m_VyskaA_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaA_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, odBodu, bodA);
+			graphics.DrawLine (pen, odBodu, patyBodVysky);
 
 			// Vysky mohou lezet i mimo trojuhelnik, vypocita se, kde nakonec skonci
 			Pen tecka = new Pen (pen.Brush, 1);
@@ -1619,25 +1615,25 @@ namespace obrazce
 				// za obema body
 				if (m_C_aktual.VzdalenostOdBodu (m_VyskaA_aktual) > m_B_aktual.VzdalenostOdBodu (m_VyskaA_aktual))
 				{
-					graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 				else
 				{
-					graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 			}
 			else if (m_C_aktual.VzdalenostOdBodu (m_VyskaA_aktual) > m_stranaA)
 			{
 				// za bodem B
-				graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 			else if (m_B_aktual.VzdalenostOdBodu (m_VyskaA_aktual) > m_stranaA)
 			{
 				// za bodem C
-				graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 		}
@@ -1654,11 +1650,11 @@ namespace obrazce
         public void KresliVyskuB (Graphics graphics, Pen pen, float scaleX, float scaleY, int pocatekX, int pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodA = m_VyskaB_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaB_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, odBodu, bodA);
+			graphics.DrawLine (pen, odBodu, patyBodVysky);
 
 			// Vysky mohou lezet i mimo trojuhelnik, vypocita se, kde nakonec skonci
 			Pen tecka = new Pen (pen.Brush, 1);
@@ -1668,23 +1664,23 @@ namespace obrazce
 			{
 				if (m_C_aktual.VzdalenostOdBodu (m_VyskaB_aktual) > m_A_aktual.VzdalenostOdBodu (m_VyskaB_aktual))
 				{
-					graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 				else
 				{
-					graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 			}
 			else if (m_C_aktual.VzdalenostOdBodu (m_VyskaB_aktual) > m_stranaB)
 			{
-				graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 			else if (m_A_aktual.VzdalenostOdBodu (m_VyskaB_aktual) > m_stranaB)
 			{
-				graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 		}
@@ -1701,11 +1697,11 @@ namespace obrazce
         public void KresliVyskuC (Graphics graphics, Pen pen, float scaleX, float scaleY, int pocatekX, int pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodA = m_VyskaC_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaC_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, odBodu, bodA);
+			graphics.DrawLine (pen, odBodu, patyBodVysky);
 
 			// Vysky mohou lezet i mimo trojuhelnik, vypocita se, kde nakonec skonci
 			Pen tecka = new Pen (pen.Brush, 1);
@@ -1715,23 +1711,23 @@ namespace obrazce
 			{
 				if (m_A_aktual.VzdalenostOdBodu (m_VyskaC_aktual) > m_B_aktual.VzdalenostOdBodu (m_VyskaC_aktual))
 				{
-					graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 				else
 				{
-					graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+					graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 					return;
 				}
 			}
 			else if (m_A_aktual.VzdalenostOdBodu (m_VyskaC_aktual) > m_stranaC)
 			{
-				graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 			else if (m_B_aktual.VzdalenostOdBodu (m_VyskaC_aktual) > m_stranaC)
 			{
-				graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), bodA);
+				graphics.DrawLine (tecka, m_A_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY), patyBodVysky);
 				return;
 			}
 		}
@@ -1768,10 +1764,10 @@ namespace obrazce
 		{
 			// prepocitani souradnic
 			PointF bodB = m_B_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodTezniceA = m_TezniceB_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodTezniceB = m_TezniceB_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, bodB, bodTezniceA);
+			graphics.DrawLine (pen, bodB, bodTezniceB);
 		}
 
         /// <summary>
@@ -1787,10 +1783,10 @@ namespace obrazce
 		{
 			// prepocitani souradnic
 			PointF bodC = m_C_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodTezniceA = m_TezniceC_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodTezniceC = m_TezniceC_aktual.BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni
-			graphics.DrawLine (pen, bodC, bodTezniceA);
+			graphics.DrawLine (pen, bodC, bodTezniceC);
 		}
 
         /// <summary>
@@ -1885,17 +1881,17 @@ namespace obrazce
 			if (m_TezisteNum == null)
 				return;
 
-			float sirkaAktualniteziste = SpocitatMinimalniSirkuOpsanehoObdlnk ();
-			float vyskaAktualnitezisteu = SpocitatMinimalniVyskuOpsanehoObdlnk ();
+			float sirkaAktualni = SpocitatMinimalniSirkuOpsanehoObdlnk ();
+			float vyskaAktualni = SpocitatMinimalniVyskuOpsanehoObdlnk ();
 
 
 			PointF bodX1 = (new Bod (m_minX, m_TezisteNum.Y)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			bodX1.X-=10;
-			PointF bodX2 = (new Bod (m_minX + sirkaAktualniteziste, m_TezisteNum.Y)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodX2 = (new Bod (m_minX + sirkaAktualni, m_TezisteNum.Y)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			bodX2.X += 10;
 
 			PointF bodY1 = (new Bod (m_TezisteNum.X, m_minY)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodY2 = (new Bod(m_TezisteNum.X, m_minY + vyskaAktualnitezisteu)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodY2 = (new Bod(m_TezisteNum.X, m_minY + vyskaAktualni)).BodProKresleniDoGraphics (scaleX, scaleY, pocatekX, pocatekY);
 			bodY2.Y -= 10;
 			graphics.DrawLine (pen, bodX1, bodX2);
 			graphics.DrawLine (pen, bodY1, bodY2);
@@ -2190,8 +2186,8 @@ namespace obrazce
 
 			// vypocet
 			double plochaCelkove = 0;
-			double plochaGplusObjektu = 0;
-			double plochaGplusObjektu2 = 0;
+			double momentYPlochy = 0;
+			double momentXPlochy = 0;
 			m_Jy = 0;
 			m_Jz = 0;
 			m_Dyz = 0;
@@ -2212,8 +2208,8 @@ namespace obrazce
 						out procentObsahuCt, out prusecikySeCtvercem);
 
 					plochaCelkove += plocha;
-					plochaGplusObjektu += tezisteYplochy * plocha;
-					plochaGplusObjektu2 += tezisteXplochy * plocha;
+					momentYPlochy += tezisteYplochy * plocha;
+					momentXPlochy += tezisteXplochy * plocha;
 					m_Jy += (tezisteXplochy * tezisteXplochy) * plocha;
 					m_Jz  += (tezisteYplochy * tezisteYplochy) * plocha;
 					m_Dyz += (tezisteYplochy * tezisteXplochy) * plocha;
@@ -2226,7 +2222,7 @@ namespace obrazce
 			}
 
 			// teziste vypocitano numericky
-			m_TezisteNum = new Bod (Global.ToFloat (plochaGplusObjektu2/plochaCelkove), Global.ToFloat (plochaGplusObjektu/plochaCelkove));
+			m_TezisteNum = new Bod (Global.ToFloat (momentXPlochy/plochaCelkove), Global.ToFloat (momentYPlochy/plochaCelkove));
 		} 
 
 
@@ -2283,14 +2279,14 @@ namespace obrazce
 			float scaleX, float scaleY, float pocatekX, float pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodX = m_VyskaA_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaA_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_A_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni a vlozeni do pole
 			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (odBodu.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (odBodu.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", hladina);
 			poleDxfEntit.Add (nameDXF);
 
@@ -2326,9 +2322,9 @@ namespace obrazce
 			}
 
 			nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (konec.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (konec.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", DxfTexty.CaraNevid);
 			poleDxfEntit.Add (nameDXF);
 		}
@@ -2346,14 +2342,14 @@ namespace obrazce
 			float scaleX, float scaleY, float pocatekX, float pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodX = m_VyskaB_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaB_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_B_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni a vlozeni do pole
 			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (odBodu.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (odBodu.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", hladina);
 			poleDxfEntit.Add (nameDXF);
 
@@ -2386,9 +2382,9 @@ namespace obrazce
 			}
 
 			nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (konec.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (konec.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", DxfTexty.CaraNevid);
 			poleDxfEntit.Add (nameDXF);
 		}
@@ -2406,14 +2402,14 @@ namespace obrazce
 			float scaleX, float scaleY, float pocatekX, float pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodX = m_VyskaC_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF patyBodVysky = m_VyskaC_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 			PointF odBodu = m_C_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni a vlozeni do pole
 			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (odBodu.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (odBodu.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", hladina);
 			poleDxfEntit.Add (nameDXF);
 
@@ -2446,9 +2442,9 @@ namespace obrazce
 			}
 
 			nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (konec.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodX.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (patyBodVysky.Y));
 			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (konec.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodX.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (patyBodVysky.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", DxfTexty.CaraNevid);
 			poleDxfEntit.Add (nameDXF);
 		}
@@ -2516,14 +2512,14 @@ namespace obrazce
 			float scaleX, float scaleY, float pocatekX, float pocatekY)
 		{
 			// prepocitani souradnic
-			PointF bodX = m_C_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodTezniceA = m_TezniceC_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodC = m_C_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodTezniceC = m_TezniceC_aktual.BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			// vykresleni a vlozeni do pole
-			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (bodX.Y));
-			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodTezniceA.Y));
-			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (bodX.X));
-			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodTezniceA.X));
+			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (bodC.Y));
+			nameDXF = nameDXF.Replace ("@LYend", Global.FormatovaniCislaDXF (bodTezniceC.Y));
+			nameDXF = nameDXF.Replace ("@LXstart", Global.FormatovaniCislaDXF (bodC.X));
+			nameDXF = nameDXF.Replace ("@LXend", Global.FormatovaniCislaDXF (bodTezniceC.X));
 			nameDXF = nameDXF.Replace ("@HLADINA", hladina);
 			poleDxfEntit.Add (nameDXF);
 		}
@@ -2620,15 +2616,15 @@ namespace obrazce
 			if (m_TezisteNum == null)
 				return;
 
-			float sirkaAktualniteziste = SpocitatMinimalniSirkuOpsanehoObdlnk ();
-			float vyskaAktualnitezisteu = SpocitatMinimalniVyskuOpsanehoObdlnk ();
+			float sirkaAktualni = SpocitatMinimalniSirkuOpsanehoObdlnk ();
+			float vyskaAktualni = SpocitatMinimalniVyskuOpsanehoObdlnk ();
 
 
 			PointF bodX1 = (new Bod (m_minX, m_TezisteNum.Y)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodX2 = (new Bod (m_minX + sirkaAktualniteziste, m_TezisteNum.Y)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodX2 = (new Bod (m_minX + sirkaAktualni, m_TezisteNum.Y)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 
 			PointF bodY1 = (new Bod (m_TezisteNum.X, m_minY)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
-			PointF bodY2 = (new Bod (m_TezisteNum.X, m_minY + vyskaAktualnitezisteu)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
+			PointF bodY2 = (new Bod (m_TezisteNum.X, m_minY + vyskaAktualni)).BodProKresleniDxf (scaleX, scaleY, pocatekX, pocatekY);
 			
 			// vykresleni a vlozeni do pole
 			String nameDXF = DxfTexty.ZakladPrimka.Replace ("@LYstart", Global.FormatovaniCislaDXF (bodX1.Y));
