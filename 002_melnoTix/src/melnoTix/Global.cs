@@ -119,7 +119,7 @@ namespace melnoTix
 
             if(lvTrideny.Items.Count == 0)
                 return;
-            double tmp;
+            double pocetZnaku;
 
 
             ArrayList vzestupnePoradi = new ArrayList(0);
@@ -158,10 +158,10 @@ namespace melnoTix
                         bJsouCisla = JeCislo(pomocnyString);
                         if (bJsouCisla == true)
                         {
-                            tmp = PocetZnakuPredDesetinnouTeckou(pomocnyString);
+                            pocetZnaku = PocetZnakuPredDesetinnouTeckou(pomocnyString);
 
-                            if (maximalniPocetZnakuPredDesetinnouTeckou < tmp)
-                                maximalniPocetZnakuPredDesetinnouTeckou = tmp;
+                            if (maximalniPocetZnakuPredDesetinnouTeckou < pocetZnaku)
+                                maximalniPocetZnakuPredDesetinnouTeckou = pocetZnaku;
                         }
                     }
                 }
@@ -242,9 +242,7 @@ namespace melnoTix
                         ListViewItem vl = lvTrideny.Items.Insert(0, ((ArrayList)((ArrayList)tabStringy[(string)vzestupnePoradi[i]])[j])[0].ToString());
                         for (int poc = ((ArrayList)((ArrayList)tabStringy[(string)vzestupnePoradi[i]])[j]).Count, j2 = 0; j2 < poc - 1; j2++)
                         {
-                            int tmp5 = j2 + 1;
-                            string tmp2 = ((ArrayList)((ArrayList)tabStringy[(string)vzestupnePoradi[i]])[j])[(int)tmp5].ToString();
-                            vl.SubItems.Add(tmp2);
+                            vl.SubItems.Add(((ArrayList)((ArrayList)tabStringy[(string)vzestupnePoradi[i]])[j])[j2 + 1].ToString());
                         }
                         vl.Tag = ((ArrayList)tabObjekty[(string)vzestupnePoradi[i]])[j];
                     }
@@ -260,9 +258,7 @@ namespace melnoTix
                         ListViewItem vl = lvTrideny.Items.Insert(0, ((ArrayList)((ArrayList)tabStringy[(string)vzestupnePoradi[i]])[j])[0].ToString());
                         for (int poc = ((ArrayList)((ArrayList)tabStringy[(string)vzestupnePoradi[i]])[j]).Count, j2 = 0; j2 < poc - 1; j2++)
                         {
-                            int tmp5 = j2 + 1;
-                            string tmp2 = ((ArrayList)((ArrayList)tabStringy[(string)vzestupnePoradi[i]])[j])[(int)tmp5].ToString();
-                            vl.SubItems.Add(tmp2);
+                            vl.SubItems.Add(((ArrayList)((ArrayList)tabStringy[(string)vzestupnePoradi[i]])[j])[j2 + 1].ToString());
                         }
                         vl.Tag = ((ArrayList)tabObjekty[(string)vzestupnePoradi[i]])[j];
                     }
@@ -273,9 +269,9 @@ namespace melnoTix
 
         public static bool JeCislo(object objekt)
         {
-            string tmp = objekt.ToString();
-            if (tmp.Length > 1)
-                if ((tmp.Substring(0,1) == "0") && (tmp.Substring(1,1) != ".") && (tmp.Substring(1,1) != ","))
+            string retezec = objekt.ToString();
+            if (retezec.Length > 1)
+                if ((retezec.Substring(0,1) == "0") && (retezec.Substring(1,1) != ".") && (retezec.Substring(1,1) != ","))
                     return false;
             try
             {
