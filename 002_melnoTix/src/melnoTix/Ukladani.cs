@@ -25,7 +25,7 @@ namespace melnoTix
         /// Oznaceni sekce v souboru 
         /// </summary>
         private const string ID_PLOCHY_START = "[PAMETPLOCH_START]";
-        private const string ID_PlOCHY_END = "[PAMETPLOCH_KONEC]";
+        private const string ID_PLOCHY_END = "[PAMETPLOCH_KONEC]";
 
         /// <summary>
         /// Oznaceni jedne plochy v souboru 
@@ -87,7 +87,7 @@ namespace melnoTix
         public static PametPlochy NacistObjekt(ArrayList radkySPameti, ArrayList nastavenePodplochy, dlgMessage dlgChybZprav)
         {
             // vytvoření Hashtabulky z předaného pole - klicem je "nazev_polozky" a hodnotou je "hodnota_polozky"
-            StringBuilder chByk = new StringBuilder();
+            StringBuilder chyby = new StringBuilder();
             Hashtable mapa = RozparsovatRadkyNaMapu(radkySPameti);
 
             Hashtable mapaChyb = new Hashtable();
@@ -103,8 +103,8 @@ namespace melnoTix
             // načtení objektu s plochou, podle nalezených parametrů
             // parametry ze souboru
             string serialObjektSPlochou = VybratHodnotuZMapy(mapa, mapaChyb, "OBJEKT").ToString();
-            obrazce.IObjektPametiPloch objektSPlochoou = RekonstruovatObjektSPlochou(serialObjektSPlochou);
-            if (objektSPlochoou == null)
+            obrazce.IObjektPametiPloch objektSPlochou = RekonstruovatObjektSPlochou(serialObjektSPlochou);
+            if (objektSPlochou == null)
             {
                 dlgChybZprav.Message = "Při obnovování jednoho z tělesa nastaly tyto chyby: \n" +
                     "Nepodařilo se zrekonstruovat zdrojový objekt z řetězce \"" + serialObjektSPlochou + "\".";
@@ -126,7 +126,7 @@ namespace melnoTix
             JednHustoty jednHustoty = new JednHustoty();
             JednHmotnosti jednHmotnosti = new JednHmotnosti();
 
-            if (objektSPlochoou is telesa.Teleso)
+            if (objektSPlochou is telesa.Teleso)
             {
                 // načtení jednotek a hustoty
                 mapaChyb.Add("JEDNOBJEMU_ORIG", "Nebyl nalezen parametr s jednotkami objemu nastavenými při přidání objektu do paměti.");
@@ -145,13 +145,13 @@ namespace melnoTix
                 double hustotaHod = Global.ToDouble(hustota);
 
                 // převzita pamět jednotlivých operací
-                TypOperace typOPper, typPameti;
+                TypOperace typOrig, typPameti;
 
                 // kontroly načtených hodnot ze souboru
                 if (mapaChyb.Count > 0)
                 {
                     foreach (string nazevCh in mapaChyb.Keys)
-                        chByk.Append(mapaChyb[nazevCh].ToString());
+                        chyby.Append(mapaChyb[nazevCh].ToString());
                 }
                 if (!Global.OvereniExistenceRetezceVSeznamu(jednPlochy.NazvyJednotek, origJedPlochy))
                 {
@@ -163,7 +163,7 @@ namespace melnoTix
                 }
                 else if (!Global.OvereniExistenceRetezceVSeznamu(jednPlochy.NazvyJednotek, pametJedPlochy))
                 {
-                    chByk.Append("Neznámá jednotka v parametru s aktuálními jednotkami plochy v dialogu správy " +
+                    chyby.Append("Neznámá jednotka v parametru s aktuálními jednotkami plochy v dialogu správy " +
                         "paměti - nastavena původní.");
                     pametJedPlochy = origJedPlochy;
                 }
@@ -178,7 +178,7 @@ namespace melnoTix
                 }
                 else if (!Global.OvereniExistenceRetezceVSeznamu(jednObjemu.NazvyJednotek, pametJedObjemu))
                 {
-                    chByk.Append("Neznámá jednotka v parametru s aktuálními jednotkami objemu v dialogu správy " +
+                    chyby.Append("Neznámá jednotka v parametru s aktuálními jednotkami objemu v dialogu správy " +
                         "paměti - nastavena původní.");
                     pametJedObjemu = origJedObjemu;
                 }
@@ -192,7 +192,7 @@ namespace melnoTix
                 }
                 else if (!Global.OvereniExistenceRetezceVSeznamu(jednHmotnosti.NazvyJednotek, pametJedHmotnosti))
                 {
-                    chByk.Append("Neznámá jednotka v parametru s aktuálními jednotkami hmotnosti v dialogu " +
+                    chyby.Append("Neznámá jednotka v parametru s aktuálními jednotkami hmotnosti v dialogu " +
                         "správy paměti - nastavena původní.");
                     pametJedHmotnosti = origJedHmotnosti;
                 }
@@ -206,37 +206,37 @@ namespace melnoTix
                 }
                 if (hustotaHod == 0 && hustota.Trim() != "0")
                 {
-                    chByk.Append("Parametr hustoty tělesa neobsahuje číselnou hodnotu - nastavena hodnota 7850 " + jednHustoty.JmenoSIjednotky + ".");
+                    chyby.Append("Parametr hustoty tělesa neobsahuje číselnou hodnotu - nastavena hodnota 7850 " + jednHustoty.JmenoSIjednotky + ".");
                     hustotaHod = 7850;
                     origJedHustoty = jednHustoty.JmenoSIjednotky;
                 }
 
                 // nastavení typu operací s objektem
-                typOPper = TypOperace.eScitani;
+                typOrig = TypOperace.eScitani;
                 typPameti = TypOperace.eScitani;
 
                 if (TypOperace.IsDefined(typeof(TypOperace), origTypOperace))
-                    typOPper = (TypOperace)Enum.Parse(typeof(TypOperace), origTypOperace);
+                    typOrig = (TypOperace)Enum.Parse(typeof(TypOperace), origTypOperace);
                 else
                 {
-                    chByk.Append("Neočekávaná hodnota v parametru s typem operace nastaveným při přidání " +
+                    chyby.Append("Neočekávaná hodnota v parametru s typem operace nastaveným při přidání " +
                         "tělesa do paměti - nastavena implicitní.");
-                    typOPper = TypOperace.eNeuvazovat;
+                    typOrig = TypOperace.eNeuvazovat;
                 }
                 if (TypOperace.IsDefined(typeof(TypOperace), pametTypOperace))
                     typPameti = (TypOperace)Enum.Parse(typeof(TypOperace), pametTypOperace);
                 else
                 {
-                    chByk.Append("Neočekávaná hodnota v parametru s typem operace nastaveným v dialogu " +
+                    chyby.Append("Neočekávaná hodnota v parametru s typem operace nastaveným v dialogu " +
                         "správy paměti - nastavena původní, případně implicitní.");
-                    typPameti = typOPper;
+                    typPameti = typOrig;
                 }
 
-                PametTelesa objekt = new PametTelesa(objektSPlochoou as telesa.Teleso, origPocetPloch, origJedObjemu, popis, hustotaHod, origJedPlochy, origJedHmotnosti, origJedHustoty)
+                PametTelesa objekt = new PametTelesa(objektSPlochou as telesa.Teleso, origPocetPloch, origJedObjemu, popis, hustotaHod, origJedPlochy, origJedHmotnosti, origJedHustoty)
                 {
                     JednPlochaPamet = pametJedPlochy,
                     TypOperaceSObjektem = typPameti,
-                    TypOperaceSObjektemOrig = typOPper,
+                    TypOperaceSObjektemOrig = typOrig,
                     PocetPamet = pametPocetPloch,
                     JednHmotnostiPamet = pametJedHmotnosti,
                     JednObjemuPamet = pametJedObjemu
@@ -246,68 +246,68 @@ namespace melnoTix
                 objekt.CastiPlochy.AddRange(nastavenePodplochy);
 
                 // předání informácií o chybách při načítání objektu - předpokládá se tichý provoz
-                if (chByk.Length != 0)
+                if (chyby.Length != 0)
                 {
-                    dlgChybZprav.Message = "Při obnovování jednoho z tělesa se objevily tyto chyby: \n" + chByk.ToString();
+                    dlgChybZprav.Message = "Při obnovování jednoho z tělesa se objevily tyto chyby: \n" + chyby.ToString();
                     dlgChybZprav.ShowDialog();
                 }
 
                 return objekt;
             }
-            else if (objektSPlochoou is obrazce.Obrazec)
+            else if (objektSPlochou is obrazce.Obrazec)
             {
                 // z nakonfigurovaných dat načte objekt s plochou a vytvoří z něj novou instanci plochy
                 string origJedObvodu = VybratHodnotuZMapy(mapa, mapaChyb, "JEDNOBVODU_ORIG").ToString();
                 string pametJedObvodu = VybratHodnotuZMapy(mapa, mapaChyb, "JEDNOBVODU_PAMET").ToString();
 
                 // převzita pamět jednotlivých operací
-                TypOperace typOPper, typPameti;
+                TypOperace typOrig, typPameti;
 
                 // kontroly načtených hodnot ze souboru
                 if (mapaChyb.Count > 0)
                 {
                     foreach (string nazevCh in mapaChyb.Keys)
-                        chByk.Append(mapaChyb[nazevCh].ToString());
+                        chyby.Append(mapaChyb[nazevCh].ToString());
                 }
                 if (!Global.OvereniExistenceRetezceVSeznamu(jednPlochy.NazvyJednotek, pametJedPlochy))
                 {
-                    chByk.Append("Neznámá jednotka v parametru s aktuálními jednotkami plochy v dialogu správy " +
+                    chyby.Append("Neznámá jednotka v parametru s aktuálními jednotkami plochy v dialogu správy " +
                         "paměti ploch - nastavena původní.");
                     pametJedPlochy = origJedPlochy;
                 }
 
                 // nastavení typu operací s objektem
-                typOPper = TypOperace.eScitani;
+                typOrig = TypOperace.eScitani;
                 typPameti = TypOperace.eScitani;
 
                 if (TypOperace.IsDefined(typeof(TypOperace), origTypOperace))
-                    typOPper = (TypOperace)Enum.Parse(typeof(TypOperace), origTypOperace);
+                    typOrig = (TypOperace)Enum.Parse(typeof(TypOperace), origTypOperace);
                 else
                 {
-                    chByk.Append("Neočekávaná hodnota v parametru s typem operace nastaveným při přidání " +
+                    chyby.Append("Neočekávaná hodnota v parametru s typem operace nastaveným při přidání " +
                         "plochy do paměti - nastavena implicitní.");
-                    typOPper = TypOperace.eNeuvazovat;
+                    typOrig = TypOperace.eNeuvazovat;
                 }
                 if (TypOperace.IsDefined(typeof(TypOperace), pametTypOperace))
                     typPameti = (TypOperace)Enum.Parse(typeof(TypOperace), pametTypOperace);
                 else
                 {
-                    chByk.Append("Neočekávaná hodnota v parametru s typem operace nastaveným v dialogu " +
+                    chyby.Append("Neočekávaná hodnota v parametru s typem operace nastaveným v dialogu " +
                         "správy paměti ploch - nastavena původní, případně implicitní.");
-                    typPameti = typOPper;
+                    typPameti = typOrig;
                 }
 
-                PametPlochy objekt = new PametPlochy(objektSPlochoou, origPocetPloch, origJedPlochy, popis, origJedObvodu);
+                PametPlochy objekt = new PametPlochy(objektSPlochou, origPocetPloch, origJedPlochy, popis, origJedObvodu);
                 objekt.JednPlochaPamet = pametJedPlochy;
                 objekt.JednObvodPamet = pametJedObvodu;
                 objekt.TypOperaceSObjektem = typPameti;
-                objekt.TypOperaceSObjektemOrig = typOPper;
+                objekt.TypOperaceSObjektemOrig = typOrig;
                 objekt.PocetPamet = pametPocetPloch;
 
                 // předání informácií o chybách při načítání objektu - předpokládá se tichý provoz
-                if (chByk.Length != 0)
+                if (chyby.Length != 0)
                 {
-                    dlgChybZprav.Message = "Při obnovování jedné z ploch se objevily tyto chyby: \n" + chByk.ToString();
+                    dlgChybZprav.Message = "Při obnovování jedné z ploch se objevily tyto chyby: \n" + chyby.ToString();
                     dlgChybZprav.ShowDialog();
                 }
 
@@ -409,7 +409,7 @@ namespace melnoTix
             }
 
             //konec paměti ploch
-            vystup.Append(Sifrovani.ZasifrujRetezec(ID_PlOCHY_END) + END);
+            vystup.Append(Sifrovani.ZasifrujRetezec(ID_PLOCHY_END) + END);
 
             // samotny zapis do souboru
             try
@@ -461,7 +461,7 @@ namespace melnoTix
 
                 if (radek == ID_PLOCHY_START)
                     precteno = true;
-                else if (radek == ID_PlOCHY_END)
+                else if (radek == ID_PLOCHY_END)
                     precteno = false;
                 else
                 {
