@@ -143,9 +143,9 @@ namespace melnoTix
 					{
 						foreach (PametPlochy plocha in mojePamet.CastiPlochy)
 						{
-							uiRadekPametiPlochy d = VytvoritNovyRadek(iIndexRadky++);
-							panelRadek.Controls.Add(d);
-							d.NaplnPlochou(this, plocha, bLzeVkladatPlochu, radek);
+							uiRadekPametiPlochy radekCasti = VytvoritNovyRadek(iIndexRadky++);
+							panelRadek.Controls.Add(radekCasti);
+							radekCasti.NaplnPlochou(this, plocha, bLzeVkladatPlochu, radek);
 						}
 					}
 				}
@@ -291,12 +291,12 @@ namespace melnoTix
 				{
 
 					PametTelesa telesoKVymazani = ((uiRadekPametiPlochy)sender).TelesoVpameti;
-					PametTelesa telesoVLOupajicimSeSeznamu;
+					PametTelesa telesoVSeznamu;
 
 					for (int i = 0; i < frmAplikace.PametObjemu.Count; i++)
 					{
-						telesoVLOupajicimSeSeznamu = (PametTelesa)frmAplikace.PametObjemu[i];
-						if (telesoVLOupajicimSeSeznamu == telesoKVymazani)
+						telesoVSeznamu = (PametTelesa)frmAplikace.PametObjemu[i];
+						if (telesoVSeznamu == telesoKVymazani)
 						{
 							frmAplikace.PametObjemu.RemoveAt(i);
 							break;
@@ -315,8 +315,8 @@ namespace melnoTix
 								iPocetBeznychRadku++;
 							else
 							{
-								telesoVLOupajicimSeSeznamu = (PametTelesa)frmAplikace.PametObjemu[i];
-								radek.NaplnObjem(this, telesoVLOupajicimSeSeznamu, m_bLzeVkladatVelicinu);
+								telesoVSeznamu = (PametTelesa)frmAplikace.PametObjemu[i];
+								radek.NaplnObjem(this, telesoVSeznamu, m_bLzeVkladatVelicinu);
 							}
 						}
 
@@ -328,12 +328,12 @@ namespace melnoTix
 				{
 
 					PametTelesa pametTelesaKVymazani = ((uiRadekPametiPlochy)sender).TelesoVpameti;
-					PametTelesa pametKVymazaniTelesa;
+					PametTelesa telesoVSeznamu;
 
 					for (int i = 0; i < frmAplikace.PametHmotnosti.Count; i++)
 					{
-						pametKVymazaniTelesa = (PametTelesa)frmAplikace.PametHmotnosti[i];
-						if (pametKVymazaniTelesa == pametTelesaKVymazani)
+						telesoVSeznamu = (PametTelesa)frmAplikace.PametHmotnosti[i];
+						if (telesoVSeznamu == pametTelesaKVymazani)
 						{
 							frmAplikace.PametHmotnosti.RemoveAt(i);
 							break;
@@ -352,8 +352,8 @@ namespace melnoTix
 								iPocetBeznychRadku++;
 							else
 							{
-								pametKVymazaniTelesa = (PametTelesa)frmAplikace.PametHmotnosti[i];
-								radek.NaplnHmotnost(this, pametKVymazaniTelesa, m_bLzeVkladatVelicinu);
+								telesoVSeznamu = (PametTelesa)frmAplikace.PametHmotnosti[i];
+								radek.NaplnHmotnost(this, telesoVSeznamu, m_bLzeVkladatVelicinu);
 							}
 						}
 
@@ -397,12 +397,12 @@ namespace melnoTix
 		{
 			
 			int iIndexRadkuKPosunu = -1, iIndexCilovehoRadku = -1;
-			uiRadekPametiPlochy radekVRadimani;
+			uiRadekPametiPlochy prochazenyRadek;
 
 			for (int i = 0; i < panelRadek.Controls.Count; i++)
 			{
-				radekVRadimani = (uiRadekPametiPlochy)panelRadek.Controls[i];
-				if (objem == radekVRadimani.TelesoVpameti)
+				prochazenyRadek = (uiRadekPametiPlochy)panelRadek.Controls[i];
+				if (objem == prochazenyRadek.TelesoVpameti)
 				{
 					iIndexRadkuKPosunu = i;
 					break;
@@ -439,12 +439,12 @@ namespace melnoTix
 		private void PosunRadkuHmotnost(PametTelesa teleso, bool bNahoru)
 		{
 			int iIndexRadkuKPosunu = -1, iIndexCilovehoRadku = -1;
-			uiRadekPametiPlochy radekVRadimani;
+			uiRadekPametiPlochy prochazenyRadek;
 
 			for (int i = 0; i < panelRadek.Controls.Count; i++)
 			{
-				radekVRadimani = (uiRadekPametiPlochy)panelRadek.Controls[i];
-				if (teleso == radekVRadimani.TelesoVpameti)
+				prochazenyRadek = (uiRadekPametiPlochy)panelRadek.Controls[i];
+				if (teleso == prochazenyRadek.TelesoVpameti)
 				{
 					iIndexRadkuKPosunu = i;
 					break;
@@ -830,17 +830,17 @@ namespace melnoTix
 
 		private int ZjistitPocetRadkuPametiPloch()
 		{
-			int iPocetPamatikLAst = 0;
+			int iPocetRadku = 0;
 
 			foreach (PametPlochy plocha in frmAplikace.PametPloch)
 			{
-				iPocetPamatikLAst++;
+				iPocetRadku++;
 
 				if (plocha.TypOperaceSObjektem == TypOperace.eSegmenty)
-					iPocetPamatikLAst += plocha.CastiPlochy.Count;
+					iPocetRadku += plocha.CastiPlochy.Count;
 			}
 
-			return iPocetPamatikLAst;
+			return iPocetRadku;
 		}
 
 		private void AktualizovatRadkyPametiPloch ()
