@@ -397,13 +397,13 @@ namespace melnoTix
         // Preferenční veličina v comboboxu
         private void cmbVelicina_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string clen = cmbVelicina.Items[cmbVelicina.SelectedIndex].ToString();
-            SIsymbol sim = (SIsymbol)m_mapaSymbolu[clen];
-            lblZnacka.Text = sim.Znacka;
-            lblJednotky.Text = sim.ZakladniJednotka;
-            lblSIjednotky.Text = sim.PopisSIjednotky;
-            lblPopisJednotky.Text = sim.PopisZakladniJednotky;
-            if (sim.JeSIvelicina)
+            string velicina = cmbVelicina.Items[cmbVelicina.SelectedIndex].ToString();
+            SIsymbol symbol = (SIsymbol)m_mapaSymbolu[velicina];
+            lblZnacka.Text = symbol.Znacka;
+            lblJednotky.Text = symbol.ZakladniJednotka;
+            lblSIjednotky.Text = symbol.PopisSIjednotky;
+            lblPopisJednotky.Text = symbol.PopisZakladniJednotky;
+            if (symbol.JeSIvelicina)
             {
                 pbHelpIconPrehled.Visible = true;
                 lblZaklSIjednAnoNe.Text = "Základní SI jednotka";
@@ -414,7 +414,7 @@ namespace melnoTix
                 lblZaklSIjednAnoNe.Text = "";
             }
             // --------------- Povídaní o definici -------------
-            ttHelp.SetToolTip(pbHelpIconPrehled, sim.PovidaniOdefinici);
+            ttHelp.SetToolTip(pbHelpIconPrehled, symbol.PovidaniOdefinici);
         } // cmbVelicina_SelectedIndexChanged()
 
 
@@ -457,29 +457,29 @@ namespace melnoTix
         #region Vyřeš vzorec
         void VyresVzorec()
         {
-            string chyba, vzorec, vysledek, vszorec, velicina;
+            string chyba, vzorec, vysledek, formatovanyVzorec, velicina;
             ResitelSIvzorcu rsSI = new ResitelSIvzorcu();
-            if (!rsSI.VyresVzorec(txtVzorec.Text, m_mapaZnacek, out vysledek, out chyba, out vszorec, out velicina, out vzorec))
+            if (!rsSI.VyresVzorec(txtVzorec.Text, m_mapaZnacek, out vysledek, out chyba, out formatovanyVzorec, out velicina, out vzorec))
             {
-                txtVzorec.Text = vszorec;
+                txtVzorec.Text = formatovanyVzorec;
                 txtVysledek.Text = "";
                 txtVyslVelicina.Text = "";
                 ttInfo.SetToolTip(txtVyslVelicina, "");
                 // HLÁŠENÍ
-                dlgMessage vykresleni = new dlgMessage();
-                vykresleni.Text = "Chyba při řešení vzorce";
-                vykresleni.Message = "Řešení vzorce skončilo s následující chybou: " + chyba;
-                vykresleni.Location = new System.Drawing.Point(aplikace.Location.X + txtVzorec.Location.X, aplikace.Location.Y + txtVzorec.Location.Y + 80);
+                dlgMessage dlgZprava = new dlgMessage();
+                dlgZprava.Text = "Chyba při řešení vzorce";
+                dlgZprava.Message = "Řešení vzorce skončilo s následující chybou: " + chyba;
+                dlgZprava.Location = new System.Drawing.Point(aplikace.Location.X + txtVzorec.Location.X, aplikace.Location.Y + txtVzorec.Location.Y + 80);
                 if (aplikace.TopMost)
                 {
-                    vykresleni.TopMost = true;
+                    dlgZprava.TopMost = true;
                 }
-                vykresleni.ShowDialog();
+                dlgZprava.ShowDialog();
             }
             else
             {
                 txtVysledek.Text = vysledek;
-                txtVzorec.Text = vszorec;
+                txtVzorec.Text = formatovanyVzorec;
                 txtVyslVelicina.Text = velicina; ;
                 ttInfo.SetToolTip(txtVyslVelicina, vzorec);
             }
