@@ -66,11 +66,9 @@ namespace melnoTix
 
          // nahraje díly palce z objektu JednDelky
          JednDelky delky = new JednDelky();
-         string s;
          for (int i = 0; i < delky.m_dilyPalce.Count; i++)
          {
-            s = "/" + delky.m_dilyPalce[i].ToString();
-            cmbDil.Items.Add(s);
+            cmbDil.Items.Add("/" + delky.m_dilyPalce[i].ToString());
          }
 
          cmbDil.SelectedIndex = 0;
@@ -121,39 +119,39 @@ namespace melnoTix
       public void ZapisVysledek(double stopa, double palec, double diluPalce, 
          int dilPalce, double zbytekVpalcich)
       {
-         string s1 = "";
-         string s11 = "";
+         string znakStopy = "";
+         string textStopy = "";
          if (stopa != 0)
          {
             if (palec > 0 || diluPalce > 0)
-               s1 = "'-";
+               znakStopy = "'-";
             else
-               s1 = "'";
-            s11 = stopa.ToString();
+               znakStopy = "'";
+            textStopy = stopa.ToString();
          }
 
-         string s2 = "";
+         string znakPalce = "";
          if ((palec != 0) || (diluPalce != 0))
-            s2 = "\"";
+            znakPalce = "\"";
 
-         string s21 = "";
+         string textPalce = "";
          if (palec != 0)
-            s21 = palec.ToString();
+            textPalce = palec.ToString();
 
-         string s22 = "";
+         string textDiluPalce = "";
          if ((diluPalce != 0) && (dilPalce != 0))
          {
             if (palec != 0)
-               s21 += " ";
-            s22 = String.Format("{0}/{1}", diluPalce.ToString(), dilPalce.ToString());
+               textPalce += " ";
+            textDiluPalce = String.Format("{0}/{1}", diluPalce.ToString(), dilPalce.ToString());
          }
 
-         string s3 = "";
+         string textZbytku = "";
          if (zbytekVpalcich < 0)
-            s3 = String.Format(" (přebývá {0}\")", Math.Abs(zbytekVpalcich));
+            textZbytku = String.Format(" (přebývá {0}\")", Math.Abs(zbytekVpalcich));
          else if (zbytekVpalcich > 0)
-            s3 = String.Format(" (chybí {0}\")", Math.Abs(zbytekVpalcich));
-         txtVysledek.Text = s11 + s1 + s21 + s22 + s2 + s3;
+            textZbytku = String.Format(" (chybí {0}\")", Math.Abs(zbytekVpalcich));
+         txtVysledek.Text = textStopy + znakStopy + textPalce + textDiluPalce + znakPalce + textZbytku;
 
          NastavToolTipy();
       }
