@@ -247,11 +247,11 @@ namespace melnoTix {
         }
 
         private void NaplnitOperace() {
-            string text;
+            string textOperace;
             string nazevSymbolu;
             TypOperace operaceEnum;
             int iIndex;
-            string hodnotaPoznamky = "";
+            string textVybraneOperace = "";
             string hodnotaNeuvazovat = "";
             m_mapaOperaci.Clear();
             cmbOperace.Items.Clear();
@@ -267,30 +267,30 @@ namespace melnoTix {
             }
             System.Collections.IDictionaryEnumerator povolenaOperace = m_mapaOperaci.GetEnumerator();
             while (povolenaOperace.MoveNext()) {
-                text = povolenaOperace.Key.ToString();
+                textOperace = povolenaOperace.Key.ToString();
                 operaceEnum = (TypOperace)povolenaOperace.Value;
 
                 if ((m_druhPameti == DruhPameti.ePlochy) && (operaceEnum == m_plocha.TypOperaceSObjektem)) {
-                    hodnotaPoznamky = text;
+                    textVybraneOperace = textOperace;
                 }
 
                 if ((m_druhPameti == DruhPameti.eObjemy) && (operaceEnum == m_teleso.TypOperaceSObjektem)) {
-                    hodnotaPoznamky = text;
+                    textVybraneOperace = textOperace;
                 }
 
                 if ((m_druhPameti == DruhPameti.eHmotnosti) && (operaceEnum == m_teleso.TypOperaceSObjektem)) {
-                    hodnotaPoznamky = text;
+                    textVybraneOperace = textOperace;
                 }
 
                 if (operaceEnum == TypOperace.eNeuvazovat) {
-                    hodnotaNeuvazovat = text;
+                    hodnotaNeuvazovat = textOperace;
                 }
 
-                cmbOperace.Items.Add(text);
+                cmbOperace.Items.Add(textOperace);
             }
 
             // operace, která v seznamu není (např. SEGMENTY bez segmentů), nesmí najít první položku podle prázdného textu
-            iIndex = cmbOperace.FindStringExact(hodnotaPoznamky);
+            iIndex = cmbOperace.FindStringExact(textVybraneOperace);
 
             if (iIndex < 0) {
                 iIndex = cmbOperace.FindString(hodnotaNeuvazovat);
@@ -426,15 +426,15 @@ namespace melnoTix {
         }
 
         private void txtPocet_Leave(object sender, EventArgs e) {
-            double dPomocna=0;
+            double dPocet=0;
             try{
-                dPomocna=Global.ToDouble(txtPocet.Text);
+                dPocet=Global.ToDouble(txtPocet.Text);
             }catch{
-				dPomocna=0;
+				dPocet=0;
 			}
 			
             
-            if (dPomocna == 0) {
+            if (dPocet == 0) {
                 dlgMessage dlgZprava = new dlgMessage();
                 dlgZprava.Text = "Neplatná hodnota";
                 dlgZprava.Message = "Počet musí být větší než nula.";
@@ -446,22 +446,22 @@ namespace melnoTix {
                 dlgZprava.ShowDialog();
                 if (m_druhPameti == DruhPameti.ePlochy)
                 {
-                    dPomocna=m_plocha.PocetOrig;                    
+                    dPocet=m_plocha.PocetOrig;                    
                 }else if (m_druhPameti == DruhPameti.eObjemy || m_druhPameti == DruhPameti.eHmotnosti)
                 {
-                    dPomocna=m_teleso.PocetOrig;
+                    dPocet=m_teleso.PocetOrig;
 					
                 }
             }
 
             if (m_druhPameti == DruhPameti.ePlochy)
             {
-                m_plocha.PocetPamet = dPomocna;                
+                m_plocha.PocetPamet = dPocet;                
             }else if (m_druhPameti == DruhPameti.eObjemy || m_druhPameti == DruhPameti.eHmotnosti)
             {
-                m_teleso.PocetPamet = dPomocna;                
+                m_teleso.PocetPamet = dPocet;                
             }
-            txtPocet.Text = dPomocna.ToString();
+            txtPocet.Text = dPocet.ToString();
             
             OdpovedZmenena(sender, e);
         }
