@@ -44,7 +44,7 @@ namespace melnoTix {
 
             cmbJednotkyDelky.Tag = TypJednotek.eDelka;
 
-            nastavitMozneObrazce();
+            nastavitMozneTelesa();
             nastavitObjektyKontrolky();
 
             m_bvypocetProveden = false;
@@ -54,7 +54,7 @@ namespace melnoTix {
             ttInfo.SetToolTip(txbObjem, txbObjem.Text);
         }
 
-        private void nastavitMozneObrazce()
+        private void nastavitMozneTelesa()
         {
 			m_mozneTelesa.Add(ID_TrojbokyHranol, ucTrojbokyHranol);
 			m_mozneTelesa.Add(ID_CtyrbokyJehlan, ucCtyrbokyJehlan);
@@ -275,7 +275,7 @@ namespace melnoTix {
         /// </summary>
 		private void cmbTelesa_SelectedIndexChanged(object sender, EventArgs e) {
 
-            var objektyKontrolky = m_mozneTelesa[cmbTelesa.SelectedItem.ToString()];
+            var vybraneTeleso = m_mozneTelesa[cmbTelesa.SelectedItem.ToString()];
 
             foreach (ITeleso ctrl in m_mozneTelesa.Values)
             {
@@ -285,7 +285,7 @@ namespace melnoTix {
                     throw new Exception("Exception: Aktuální objekt není uživatelskou kontrolkou.");
                 }
 
-                uiCtrl.Visible = ctrl == objektyKontrolky;
+                uiCtrl.Visible = ctrl == vybraneTeleso;
  				ctrl.NovyVypocet();
             }
         }
