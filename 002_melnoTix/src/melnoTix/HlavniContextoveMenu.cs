@@ -158,9 +158,9 @@ namespace melnoTix
 				double hodnota = pp.HodnotaVelicinyProVlozeni;
 				ComboBox cbx = (ComboBox)m_pracovniTxb.Tag;
 				string jednFinal = cbx.Items[cbx.SelectedIndex].ToString();
-				JednHmotnosti jObs = new JednHmotnosti();
+				JednHmotnosti jednHmotnosti = new JednHmotnosti();
 
-				double vysledek = jObs.VratHodnotu(jednFinal, jednotky, hodnota);
+				double vysledek = jednHmotnosti.VratHodnotu(jednFinal, jednotky, hodnota);
 				
 				m_pracovniTxb.Text =  Global.Zaokrouhleni(vysledek).ToString();
 				VyvolatStisknutiEnterNadPracTxb();
@@ -280,9 +280,9 @@ namespace melnoTix
 				double hodnota = pp.HodnotaVelicinyProVlozeni;
 				ComboBox cbx = (ComboBox)m_pracovniTxb.Tag;
 				string jednFinal = cbx.Items[cbx.SelectedIndex].ToString();
-				JednObjemu jObs = new JednObjemu();
+				JednObjemu jednObjemu = new JednObjemu();
 
-				double vysledek = jObs.VratHodnotu(jednFinal, jednotky, hodnota);
+				double vysledek = jednObjemu.VratHodnotu(jednFinal, jednotky, hodnota);
 				
 				m_pracovniTxb.Text =  Global.Zaokrouhleni(vysledek).ToString();
 				VyvolatStisknutiEnterNadPracTxb();
@@ -346,7 +346,7 @@ namespace melnoTix
 		{
 			HlavniContextoveMenu cxt =(HlavniContextoveMenu)sender;
 
-			if(((Control)cxt.SourceControl) is TextBox == false)
+			if(cxt.SourceControl is TextBox == false)
 			{
 				m_pracovniTxb = null;
 				return;
