@@ -177,12 +177,12 @@ namespace melnoTix
 			}
 
 			// dopočtení poměru hustot
-			double hustota = tlakZadani * teplotaVysledek / (teplotaZadani * tlakVysledek);
-			if (JednPrutoku.JeJednotkaN (JednPrutokVysledek)) hustota = 1.0 / hustota; // JednPrutoku dělí koefN při převodu na Nm3
+			double pomerHustot = tlakZadani * teplotaVysledek / (teplotaZadani * tlakVysledek);
+			if (JednPrutoku.JeJednotkaN (JednPrutokVysledek)) pomerHustot = 1.0 / pomerHustot; // JednPrutoku dělí koefN při převodu na Nm3
 
 			// dopočítání výsledné hodnoty v jednotkách cmbJednVysledek.SelectedItem
 			txbVysledek.Text = Global.Zaokrouhleni (m_jPrutoku.VratHodnotu (Convert.ToString(cmbJednVysledek.SelectedItem),
-				Convert.ToString(cmbJednZadani.SelectedItem), Global.ToDouble(txbZadani.Text), hustota)).ToString();
+				Convert.ToString(cmbJednZadani.SelectedItem), Global.ToDouble(txbZadani.Text), pomerHustot)).ToString();
 		}
 
 		/// <summary>
