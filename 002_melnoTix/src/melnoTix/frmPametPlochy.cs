@@ -796,27 +796,27 @@ namespace melnoTix
 		{
 			int iPocetPixeluRadku = new uiRadekPametiPlochy().Height;
 			double dKoeficient = ((double)iPocetPixeluRadku) / 23.0; // 23 pixelù èiní jednu ráku
-			int iHorniPravidekOddelu = (int)(152.0 * dKoeficient);
+			int iVyskaBezRadku = (int)(152.0 * dKoeficient);
 
-			int iMaximalniMaxVyskaDialogu = iHorniPravidekOddelu + iPocetPixeluRadku;
+			int iMaximalniMaxVyskaDialogu = iVyskaBezRadku + iPocetPixeluRadku;
 
 			if (m_druhPameti == DruhPameti.ePlochy)
 			{
 				if (frmAplikace.PametPloch.Count != 0)
-					iMaximalniMaxVyskaDialogu = iHorniPravidekOddelu + (panelRadek.Controls.Count * iPocetPixeluRadku);
+					iMaximalniMaxVyskaDialogu = iVyskaBezRadku + (panelRadek.Controls.Count * iPocetPixeluRadku);
 			}
 			else if (m_druhPameti == DruhPameti.eObjemy)
 			{
 				if (frmAplikace.PametObjemu.Count != 0)
-					iMaximalniMaxVyskaDialogu = iHorniPravidekOddelu + (panelRadek.Controls.Count * iPocetPixeluRadku);
+					iMaximalniMaxVyskaDialogu = iVyskaBezRadku + (panelRadek.Controls.Count * iPocetPixeluRadku);
 			}
 			else if (m_druhPameti == DruhPameti.eHmotnosti)
 			{
 				if (frmAplikace.PametHmotnosti.Count != 0)
-					iMaximalniMaxVyskaDialogu = iHorniPravidekOddelu + (panelRadek.Controls.Count * iPocetPixeluRadku);
+					iMaximalniMaxVyskaDialogu = iVyskaBezRadku + (panelRadek.Controls.Count * iPocetPixeluRadku);
 			}
 
-			int iPozadovanaVyskaDialogu = iHorniPravidekOddelu + (15 * iPocetPixeluRadku);
+			int iPozadovanaVyskaDialogu = iVyskaBezRadku + (15 * iPocetPixeluRadku);
 
 			MaximumSize = new Size(Int32.MaxValue, iMaximalniMaxVyskaDialogu);
 
@@ -944,15 +944,15 @@ namespace melnoTix
 			}
 			else if (m_druhPameti == DruhPameti.eObjemy)
 			{
-				JednObjemu jednotkyObsahuProVypocet = new JednObjemu();
-				seznamNazvuJednotek = jednotkyObsahuProVypocet.NazvyJednotek;
-				nazevJednotkyDefaultnejeNastavene = jednotkyObsahuProVypocet.JmenoSIjednotky;
+				JednObjemu jednotkyObjemuProVypocet = new JednObjemu();
+				seznamNazvuJednotek = jednotkyObjemuProVypocet.NazvyJednotek;
+				nazevJednotkyDefaultnejeNastavene = jednotkyObjemuProVypocet.JmenoSIjednotky;
 			}
 			else if (m_druhPameti == DruhPameti.eHmotnosti)
 			{
-				JednHmotnosti jednotkyObsahuProVypocet = new JednHmotnosti();
-				seznamNazvuJednotek = jednotkyObsahuProVypocet.NazvyJednotek;
-				nazevJednotkyDefaultnejeNastavene = jednotkyObsahuProVypocet.JmenoSIjednotky;
+				JednHmotnosti jednotkyHmotnostiProVypocet = new JednHmotnosti();
+				seznamNazvuJednotek = jednotkyHmotnostiProVypocet.NazvyJednotek;
+				nazevJednotkyDefaultnejeNastavene = jednotkyHmotnostiProVypocet.JmenoSIjednotky;
 			}
 			else
 			{
@@ -1123,14 +1123,14 @@ namespace melnoTix
 			}
 			else if (m_druhPameti == DruhPameti.eObjemy)
 			{
-				JednObjemu jednotkyObsahuVlastnostiKomponenty = new JednObjemu();
-				ttInfo.SetToolTip(cmbCelkemJednotky, jednotkyObsahuVlastnostiKomponenty.Popisy[
+				JednObjemu jednotkyObjemuVlastnostiKomponenty = new JednObjemu();
+				ttInfo.SetToolTip(cmbCelkemJednotky, jednotkyObjemuVlastnostiKomponenty.Popisy[
 					cmbCelkemJednotky.Items[cmbCelkemJednotky.SelectedIndex].ToString()].ToString());
 			}
 			else if (m_druhPameti == DruhPameti.eHmotnosti)
 			{
-				JednHmotnosti jednotkyObsahuVlastnostiKomponenty = new JednHmotnosti();
-				ttInfo.SetToolTip(cmbCelkemJednotky, jednotkyObsahuVlastnostiKomponenty.Popisy[
+				JednHmotnosti jednotkyHmotnostiVlastnostiKomponenty = new JednHmotnosti();
+				ttInfo.SetToolTip(cmbCelkemJednotky, jednotkyHmotnostiVlastnostiKomponenty.Popisy[
 					cmbCelkemJednotky.Items[cmbCelkemJednotky.SelectedIndex].ToString()].ToString());
 			}
 			
