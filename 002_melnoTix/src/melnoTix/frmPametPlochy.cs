@@ -143,9 +143,9 @@ namespace melnoTix
 					{
 						foreach (PametPlochy plocha in mojePamet.CastiPlochy)
 						{
-							uiRadekPametiPlochy d = VytvoritNovyRadek(iIndexRadky++);
-							panelRadek.Controls.Add(d);
-							d.NaplnPlochou(this, plocha, bLzeVkladatPlochu, radek);
+							uiRadekPametiPlochy radekCasti = VytvoritNovyRadek(iIndexRadky++);
+							panelRadek.Controls.Add(radekCasti);
+							radekCasti.NaplnPlochou(this, plocha, bLzeVkladatPlochu, radek);
 						}
 					}
 				}
@@ -291,12 +291,12 @@ namespace melnoTix
 				{
 
 					PametTelesa telesoKVymazani = ((uiRadekPametiPlochy)sender).TelesoVpameti;
-					PametTelesa telesoVLOupajicimSeSeznamu;
+					PametTelesa telesoVSeznamu;
 
 					for (int i = 0; i < frmAplikace.PametObjemu.Count; i++)
 					{
-						telesoVLOupajicimSeSeznamu = (PametTelesa)frmAplikace.PametObjemu[i];
-						if (telesoVLOupajicimSeSeznamu == telesoKVymazani)
+						telesoVSeznamu = (PametTelesa)frmAplikace.PametObjemu[i];
+						if (telesoVSeznamu == telesoKVymazani)
 						{
 							frmAplikace.PametObjemu.RemoveAt(i);
 							break;
@@ -315,8 +315,8 @@ namespace melnoTix
 								iPocetBeznychRadku++;
 							else
 							{
-								telesoVLOupajicimSeSeznamu = (PametTelesa)frmAplikace.PametObjemu[i];
-								radek.NaplnObjem(this, telesoVLOupajicimSeSeznamu, m_bLzeVkladatVelicinu);
+								telesoVSeznamu = (PametTelesa)frmAplikace.PametObjemu[i];
+								radek.NaplnObjem(this, telesoVSeznamu, m_bLzeVkladatVelicinu);
 							}
 						}
 
@@ -328,12 +328,12 @@ namespace melnoTix
 				{
 
 					PametTelesa pametTelesaKVymazani = ((uiRadekPametiPlochy)sender).TelesoVpameti;
-					PametTelesa pametKVymazaniTelesa;
+					PametTelesa telesoVSeznamu;
 
 					for (int i = 0; i < frmAplikace.PametHmotnosti.Count; i++)
 					{
-						pametKVymazaniTelesa = (PametTelesa)frmAplikace.PametHmotnosti[i];
-						if (pametKVymazaniTelesa == pametTelesaKVymazani)
+						telesoVSeznamu = (PametTelesa)frmAplikace.PametHmotnosti[i];
+						if (telesoVSeznamu == pametTelesaKVymazani)
 						{
 							frmAplikace.PametHmotnosti.RemoveAt(i);
 							break;
@@ -352,8 +352,8 @@ namespace melnoTix
 								iPocetBeznychRadku++;
 							else
 							{
-								pametKVymazaniTelesa = (PametTelesa)frmAplikace.PametHmotnosti[i];
-								radek.NaplnHmotnost(this, pametKVymazaniTelesa, m_bLzeVkladatVelicinu);
+								telesoVSeznamu = (PametTelesa)frmAplikace.PametHmotnosti[i];
+								radek.NaplnHmotnost(this, telesoVSeznamu, m_bLzeVkladatVelicinu);
 							}
 						}
 
@@ -397,12 +397,12 @@ namespace melnoTix
 		{
 			
 			int iIndexRadkuKPosunu = -1, iIndexCilovehoRadku = -1;
-			uiRadekPametiPlochy radekVRadimani;
+			uiRadekPametiPlochy prochazenyRadek;
 
 			for (int i = 0; i < panelRadek.Controls.Count; i++)
 			{
-				radekVRadimani = (uiRadekPametiPlochy)panelRadek.Controls[i];
-				if (objem == radekVRadimani.TelesoVpameti)
+				prochazenyRadek = (uiRadekPametiPlochy)panelRadek.Controls[i];
+				if (objem == prochazenyRadek.TelesoVpameti)
 				{
 					iIndexRadkuKPosunu = i;
 					break;
@@ -439,12 +439,12 @@ namespace melnoTix
 		private void PosunRadkuHmotnost(PametTelesa teleso, bool bNahoru)
 		{
 			int iIndexRadkuKPosunu = -1, iIndexCilovehoRadku = -1;
-			uiRadekPametiPlochy radekVRadimani;
+			uiRadekPametiPlochy prochazenyRadek;
 
 			for (int i = 0; i < panelRadek.Controls.Count; i++)
 			{
-				radekVRadimani = (uiRadekPametiPlochy)panelRadek.Controls[i];
-				if (teleso == radekVRadimani.TelesoVpameti)
+				prochazenyRadek = (uiRadekPametiPlochy)panelRadek.Controls[i];
+				if (teleso == prochazenyRadek.TelesoVpameti)
 				{
 					iIndexRadkuKPosunu = i;
 					break;
@@ -796,27 +796,27 @@ namespace melnoTix
 		{
 			int iPocetPixeluRadku = new uiRadekPametiPlochy().Height;
 			double dKoeficient = ((double)iPocetPixeluRadku) / 23.0; // 23 pixelù èiní jednu ráku
-			int iHorniPravidekOddelu = (int)(152.0 * dKoeficient);
+			int iVyskaBezRadku = (int)(152.0 * dKoeficient);
 
-			int iMaximalniMaxVyskaDialogu = iHorniPravidekOddelu + iPocetPixeluRadku;
+			int iMaximalniMaxVyskaDialogu = iVyskaBezRadku + iPocetPixeluRadku;
 
 			if (m_druhPameti == DruhPameti.ePlochy)
 			{
 				if (frmAplikace.PametPloch.Count != 0)
-					iMaximalniMaxVyskaDialogu = iHorniPravidekOddelu + (panelRadek.Controls.Count * iPocetPixeluRadku);
+					iMaximalniMaxVyskaDialogu = iVyskaBezRadku + (panelRadek.Controls.Count * iPocetPixeluRadku);
 			}
 			else if (m_druhPameti == DruhPameti.eObjemy)
 			{
 				if (frmAplikace.PametObjemu.Count != 0)
-					iMaximalniMaxVyskaDialogu = iHorniPravidekOddelu + (panelRadek.Controls.Count * iPocetPixeluRadku);
+					iMaximalniMaxVyskaDialogu = iVyskaBezRadku + (panelRadek.Controls.Count * iPocetPixeluRadku);
 			}
 			else if (m_druhPameti == DruhPameti.eHmotnosti)
 			{
 				if (frmAplikace.PametHmotnosti.Count != 0)
-					iMaximalniMaxVyskaDialogu = iHorniPravidekOddelu + (panelRadek.Controls.Count * iPocetPixeluRadku);
+					iMaximalniMaxVyskaDialogu = iVyskaBezRadku + (panelRadek.Controls.Count * iPocetPixeluRadku);
 			}
 
-			int iPozadovanaVyskaDialogu = iHorniPravidekOddelu + (15 * iPocetPixeluRadku);
+			int iPozadovanaVyskaDialogu = iVyskaBezRadku + (15 * iPocetPixeluRadku);
 
 			MaximumSize = new Size(Int32.MaxValue, iMaximalniMaxVyskaDialogu);
 
@@ -830,17 +830,17 @@ namespace melnoTix
 
 		private int ZjistitPocetRadkuPametiPloch()
 		{
-			int iPocetPamatikLAst = 0;
+			int iPocetRadku = 0;
 
 			foreach (PametPlochy plocha in frmAplikace.PametPloch)
 			{
-				iPocetPamatikLAst++;
+				iPocetRadku++;
 
 				if (plocha.TypOperaceSObjektem == TypOperace.eSegmenty)
-					iPocetPamatikLAst += plocha.CastiPlochy.Count;
+					iPocetRadku += plocha.CastiPlochy.Count;
 			}
 
-			return iPocetPamatikLAst;
+			return iPocetRadku;
 		}
 
 		private void AktualizovatRadkyPametiPloch ()
@@ -944,15 +944,15 @@ namespace melnoTix
 			}
 			else if (m_druhPameti == DruhPameti.eObjemy)
 			{
-				JednObjemu jednotkyObsahuProVypocet = new JednObjemu();
-				seznamNazvuJednotek = jednotkyObsahuProVypocet.NazvyJednotek;
-				nazevJednotkyDefaultnejeNastavene = jednotkyObsahuProVypocet.JmenoSIjednotky;
+				JednObjemu jednotkyObjemuProVypocet = new JednObjemu();
+				seznamNazvuJednotek = jednotkyObjemuProVypocet.NazvyJednotek;
+				nazevJednotkyDefaultnejeNastavene = jednotkyObjemuProVypocet.JmenoSIjednotky;
 			}
 			else if (m_druhPameti == DruhPameti.eHmotnosti)
 			{
-				JednHmotnosti jednotkyObsahuProVypocet = new JednHmotnosti();
-				seznamNazvuJednotek = jednotkyObsahuProVypocet.NazvyJednotek;
-				nazevJednotkyDefaultnejeNastavene = jednotkyObsahuProVypocet.JmenoSIjednotky;
+				JednHmotnosti jednotkyHmotnostiProVypocet = new JednHmotnosti();
+				seznamNazvuJednotek = jednotkyHmotnostiProVypocet.NazvyJednotek;
+				nazevJednotkyDefaultnejeNastavene = jednotkyHmotnostiProVypocet.JmenoSIjednotky;
 			}
 			else
 			{
@@ -1123,14 +1123,14 @@ namespace melnoTix
 			}
 			else if (m_druhPameti == DruhPameti.eObjemy)
 			{
-				JednObjemu jednotkyObsahuVlastnostiKomponenty = new JednObjemu();
-				ttInfo.SetToolTip(cmbCelkemJednotky, jednotkyObsahuVlastnostiKomponenty.Popisy[
+				JednObjemu jednotkyObjemuVlastnostiKomponenty = new JednObjemu();
+				ttInfo.SetToolTip(cmbCelkemJednotky, jednotkyObjemuVlastnostiKomponenty.Popisy[
 					cmbCelkemJednotky.Items[cmbCelkemJednotky.SelectedIndex].ToString()].ToString());
 			}
 			else if (m_druhPameti == DruhPameti.eHmotnosti)
 			{
-				JednHmotnosti jednotkyObsahuVlastnostiKomponenty = new JednHmotnosti();
-				ttInfo.SetToolTip(cmbCelkemJednotky, jednotkyObsahuVlastnostiKomponenty.Popisy[
+				JednHmotnosti jednotkyHmotnostiVlastnostiKomponenty = new JednHmotnosti();
+				ttInfo.SetToolTip(cmbCelkemJednotky, jednotkyHmotnostiVlastnostiKomponenty.Popisy[
 					cmbCelkemJednotky.Items[cmbCelkemJednotky.SelectedIndex].ToString()].ToString());
 			}
 			
