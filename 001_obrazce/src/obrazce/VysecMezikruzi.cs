@@ -651,7 +651,7 @@ namespace obrazce
         }
         #endregion
 
-        #region Mezihotodvyporty
+        #region Mezivýpočty
         private void PrepocitatParametryPlatnaProNakresleni()
         {
             float maxY = float.MinValue;

@@ -11,7 +11,7 @@ namespace melnoTix
 	public partial class frmPametPlochy : Form
 	{
 
-		#region Promìnné
+		#region Proměnné
 
 		private PametPlochy           	  m_vybranaPametPlochy			= null;
 		private PametTelesa            	  m_vybranaPametTelesa			= null;
@@ -42,7 +42,7 @@ namespace melnoTix
 			m_bStart = false;
 			VypocetCelkemVeliciny();
 
-			panelRadek.VerticalScroll.SmallChange = 23; //jedna rádka má 23 pixelù
+			panelRadek.VerticalScroll.SmallChange = 23; //jedna rádka má 23 pixelů
 
 			NastavitZobrazeniDialogu();
 
@@ -220,7 +220,7 @@ namespace melnoTix
 
 		#endregion
 
-		#region Události radkù
+		#region Události radků
 
 		private void uiRadekPametiPlochy_OdpovedZmenena(object sender, EventArgs e)
 		{
@@ -491,11 +491,11 @@ namespace melnoTix
 		private void uiRadekPametiPlochy_PosunDolu(object sender, EventArgs e)
 		{
 			if (m_druhPameti == DruhPameti.ePlochy)
-				PosunRadku((PametPlochy)sender, false); //je nastaveno false => posuvat dolù
+				PosunRadku((PametPlochy)sender, false); //je nastaveno false => posuvat dolů
 			else if (m_druhPameti == DruhPameti.eObjemy)
-				PosunRadkuObjem((PametTelesa)sender, false); //je nastaveno false => posuvat dolù
+				PosunRadkuObjem((PametTelesa)sender, false); //je nastaveno false => posuvat dolů
 			else if (m_druhPameti == DruhPameti.eHmotnosti)
-				PosunRadkuHmotnost((PametTelesa)sender, false); //je nastaveno false => posuvat dolù
+				PosunRadkuHmotnost((PametTelesa)sender, false); //je nastaveno false => posuvat dolů
 		}
 
 		private void tsbInsert_Click(object sender, EventArgs e)
@@ -795,7 +795,7 @@ namespace melnoTix
 		private void UpravitVyskuDialogu()
 		{
 			int iPocetPixeluRadku = new uiRadekPametiPlochy().Height;
-			double dKoeficient = ((double)iPocetPixeluRadku) / 23.0; // 23 pixelù èiní jednu ráku
+			double dKoeficient = ((double)iPocetPixeluRadku) / 23.0; // 23 pixelů činí jednu ráku
 			int iVyskaBezRadku = (int)(152.0 * dKoeficient);
 
 			int iMaximalniMaxVyskaDialogu = iVyskaBezRadku + iPocetPixeluRadku;
@@ -925,9 +925,9 @@ namespace melnoTix
 
 		#endregion
 
-		#region Výpoèty celkové hodnoty
+		#region Výpočty celkové hodnoty
 
-		#region Založení a pøepoèty seznamù jednotek
+		#region Založení a přepočty seznamů jednotek
 
 		private void NaplnCmbCelkemJednotky()
 		{
@@ -980,7 +980,7 @@ namespace melnoTix
 
 		#endregion
 
-		#region Výpoèty celkové hodnoty objektù pamìti
+		#region Výpočty celkové hodnoty objektů paměti
 
 		private void VypocetCelkemPlochy()
 		{
