@@ -295,8 +295,14 @@ namespace melnoTix.Tests
             jednotky.Tag = TypJednotek.eObjem;
             pole.Tag = jednotky;
             pole.ContextMenuStrip = Okna.Pole<ContextMenuStrip>(Okna.Pole<uiTelesa>(app, "uiTelesa"), "hlavniContextoveMenu");
-            Assert.True(Okna.Menu(pole, "Vložit z paměti objemů").Available);
+            ToolStripItem vlozitObjem = Okna.Menu(pole, "Vložit z paměti objemů");
+            Assert.True(vlozitObjem.Available);
             Assert.False(Okna.Menu(pole, "Přičíst objem do paměti objemů").Available);
+
+            // totéž menu otevřené nad jiným prvkem než textovým polem už vkládání z paměti nenabízí
+            Okna.Volej(pole.ContextMenuStrip, "SetSourceControl", jednotky);
+            Okna.Volej(pole.ContextMenuStrip, "OnOpening", new CancelEventArgs());
+            Assert.False(vlozitObjem.Available);
         }
 
         [Fact]

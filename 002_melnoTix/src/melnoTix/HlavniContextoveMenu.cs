@@ -349,6 +349,9 @@ namespace melnoTix
 			if(cxt.SourceControl is TextBox == false)
 			{
 				m_pracovniTxb = null;
+				// položky pamětí (za oddělovačem) patří jen textovému poli, skrýt i ty z minulého otevření
+				for(int i = Items.IndexOf(tssOddelovacPameti); i < Items.Count; i++)
+					Items[i].Visible = false;
 				return;
 			}
 
