@@ -346,19 +346,6 @@ namespace melnoTix
 		{
 			HlavniContextoveMenu cxt =(HlavniContextoveMenu)sender;
 
-			if(cxt.SourceControl is TextBox == false)
-			{
-				m_pracovniTxb = null;
-				// položky pamětí (za oddělovačem) patří jen textovému poli, skrýt i ty z minulého otevření
-				for(int i = Items.IndexOf(tssOddelovacPameti); i < Items.Count; i++)
-					Items[i].Visible = false;
-				return;
-			}
-
-			m_pracovniTxb = (TextBox) cxt.SourceControl;
-			tsmiVlozit.Enabled = !m_pracovniTxb.ReadOnly;
-			tsmiKopirovat.Enabled = m_pracovniTxb.Text != "";
-
 			tssOddelovacPameti.Visible = false;
 			tsmiPricistObsah.Visible = false;
 			tsmiOdecistObsah.Visible = false;
@@ -374,6 +361,16 @@ namespace melnoTix
 			tsmiPametHmotnostiVlozit.Visible = false;
 			tsmiPricistHmotnost.Visible = false;
 			tsmiOdecistHmotnost.Visible = false;
+
+			if(cxt.SourceControl is TextBox == false)
+			{
+				m_pracovniTxb = null;
+				return;
+			}
+
+			m_pracovniTxb = (TextBox) cxt.SourceControl;
+			tsmiVlozit.Enabled = !m_pracovniTxb.ReadOnly;
+			tsmiKopirovat.Enabled = m_pracovniTxb.Text != "";
 
 
 			if(m_pracovniTxb.Tag is ComboBox && ((ComboBox)m_pracovniTxb.Tag).Tag is TypJednotek)
